@@ -8,7 +8,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using DevExpress.XtraEditors;
-using System.Data.SqlClient;
+using MySqlConnector;
+using ARCHIVE_SYS.DAL;
 
 namespace ARCHIVE_SYS
 {
@@ -21,7 +22,7 @@ namespace ARCHIVE_SYS
     {
         #region class data
         ARCHIVE_SYS.DAL.dataAccess access = new ARCHIVE_SYS.DAL.dataAccess();
-        SqlConnection con;
+        MySqlConnection con;
         private int txt1_loc_Y, txt2_loc_Y, txt3_loc_Y, txt4_loc_Y;
         private int test_insert_and_update = 0;
         Barcode bar = new Barcode();
@@ -113,11 +114,11 @@ namespace ARCHIVE_SYS
             {
                 if (ARCHIVE_SYS.Properties.Settings.Default.Mode == "windows")
                 {
-                    con = new SqlConnection("Server=" + ARCHIVE_SYS.Properties.Settings.Default.Server + ";Database=" + ARCHIVE_SYS.Properties.Settings.Default.Database + ";Integrated Security=true");
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 else if (ARCHIVE_SYS.Properties.Settings.Default.Mode == "sql")
                 {
-                    con = new SqlConnection("Server=" + ARCHIVE_SYS.Properties.Settings.Default.Server + ";Database=" + ARCHIVE_SYS.Properties.Settings.Default.Database + ";Integrated Security=false; User ID=" + ARCHIVE_SYS.Properties.Settings.Default.ID + "; Password=" + ARCHIVE_SYS.Properties.Settings.Default.Password);
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 con.Open();
             }
@@ -727,7 +728,7 @@ namespace ARCHIVE_SYS
                 // column order exactly.
                 string query = "insert into arch_barcode_setting values(@pattern_no,@pattern_name,@barcode_type," +
                     "@width,@height,@category,@print_logo,@print_comp_name,@print_branch_name,@print_box_name,@print_file_name);";
-                SqlCommand cm = new SqlCommand(query, con);
+                MySqlCommand cm = OracleConnectionFactory.CreateCommand(query, con);
                 cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
                 cm.Parameters.AddWithValue("@pattern_name", txt_pattern_name.Text);
                 cm.Parameters.AddWithValue("@barcode_type", cbEncodeType.Text);
@@ -749,7 +750,7 @@ namespace ARCHIVE_SYS
                     // as max(ID)+1 by a separate query, the current local time, the form title,
                     // the action word, a description, the pattern number and the user id from
                     // settings.
-                    cm = new SqlCommand(userTracing, con);
+                    cm = OracleConnectionFactory.CreateCommand(userTracing, con);
                     cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
                     if (cm.ExecuteNonQuery() > 0)
                     {
@@ -775,7 +776,7 @@ namespace ARCHIVE_SYS
                     ",print_logo=@print_logo,print_comp_name=@print_comp_name,print_branch_name=@print_branch_name" +
                     ",print_box_name=@print_box_name,print_file_name=@print_file_name where pattern_no=" +
                     "@pattern_no;";
-                SqlCommand cm = new SqlCommand(query, con);
+                MySqlCommand cm = OracleConnectionFactory.CreateCommand(query, con);
                 cm.Parameters.AddWithValue("@pattern_name", txt_pattern_name.Text);
                 cm.Parameters.AddWithValue("@barcode_type", cbEncodeType.Text);
                 cm.Parameters.AddWithValue("@width", txt_barcode_width.Text);
@@ -794,7 +795,7 @@ namespace ARCHIVE_SYS
                 {
                     // insert In user Tracing --------------
                     string userTracing = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;")?.Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','إضافة','تم تعديل نمط',@pattern_no," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'');";
-                    cm = new SqlCommand(userTracing, con);
+                    cm = OracleConnectionFactory.CreateCommand(userTracing, con);
                     cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
                     if (cm.ExecuteNonQuery() > 0)
                     {
@@ -823,14 +824,14 @@ namespace ARCHIVE_SYS
         private void btn_delete_Click(object sender, EventArgs e)
         {
             string query = "delete from arch_barcode_setting where pattern_no=@pattern_no;";
-            SqlCommand cm = new SqlCommand(query, con);
+            MySqlCommand cm = OracleConnectionFactory.CreateCommand(query, con);
             cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
             // The audit row is written only when a row was actually removed.
             if (cm.ExecuteNonQuery() > 0)
             {
                 // insert In user Tracing --------------
                 string userTracing = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;")?.Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','حذف','تم حذف نمط',@pattern_no," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'');";
-                cm = new SqlCommand(userTracing, con);
+                cm = OracleConnectionFactory.CreateCommand(userTracing, con);
                 cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
                 if (cm.ExecuteNonQuery() > 0)
                 {

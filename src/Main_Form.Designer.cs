@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ARCHIVE_SYS.SEC_FORM;
 
 namespace ARCHIVE_SYS
 {

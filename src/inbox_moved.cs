@@ -4,7 +4,7 @@ using DevExpress.XtraBars.Ribbon;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -22,7 +22,7 @@ namespace ARCHIVE_SYS
         /// Shared connection used by every SqlCommand on this form. It is opened once in the
         /// constructor and stays open while the form is open.
         /// </summary>
-        private SqlConnection con;
+        private MySqlConnection con;
         private IContainer components = null;
         private dataAccess access = new dataAccess();
         private DataGridViewButtonColumn dgv_accept_btn = new DataGridViewButtonColumn();
@@ -59,11 +59,11 @@ namespace ARCHIVE_SYS
                 // swallowed, so the form still loads without a connection.
                 if (Settings.Default.Mode == "windows")
                 {
-                    con = new SqlConnection("Server=" + Settings.Default.Server + ";Database=" + Settings.Default.Database + ";Integrated Security=true");
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 else if (Settings.Default.Mode == "sql")
                 {
-                    con = new SqlConnection("Server=" + Settings.Default.Server + ";Database=" + Settings.Default.Database + ";Integrated Security=false; User ID=" + Settings.Default.ID + "; Password=" + Settings.Default.Password);
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 con.Open();
             }
@@ -549,14 +549,14 @@ namespace ARCHIVE_SYS
                         // The state is set first. Logging, copying or moving runs only when this
                         // update changed a row.
                         string q1 = "update arch_moved set moved_state='1' where moved_no=@moved_no;";
-                        SqlCommand sql1 = new SqlCommand(q1, con);
+                        MySqlCommand sql1 = OracleConnectionFactory.CreateCommand(q1, con);
                         sql1.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
                         if (sql1.ExecuteNonQuery() > 0)
                         {
                             // Audit row. Its ID is max(ID)+1, read just before the insert, and the
                             // action label is 'قبول'.
                             string q2 = "insert into Roles_UsersTracing values( " + Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',@form_text,'قبول','قبول حركة وثيقة',@moved_ref," + Settings.Default.user_id + ",'');";
-                            sql1 = new SqlCommand(q2, con);
+                            sql1 = OracleConnectionFactory.CreateCommand(q2, con);
                             sql1.Parameters.AddWithValue("@form_text", this.Text);
                             sql1.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
                             if (sql1.ExecuteNonQuery() > 0)
@@ -617,7 +617,7 @@ namespace ARCHIVE_SYS
                                     + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0);";
                                 }
 
-                                sql1 = new SqlCommand(query, con);
+                                sql1 = OracleConnectionFactory.CreateCommand(query, con);
                                 if (dt2.Rows[0][13].ToString() != "")
                                 {
                                     sql1.Parameters.AddWithValue("@col13", Convert.ToDateTime(dt2.Rows[0][13].ToString()).ToShortDateString());
@@ -660,7 +660,7 @@ namespace ARCHIVE_SYS
                                             // the loop, so every row reads the table again after
                                             // the previous insert.
                                             string q3 = "insert into arch_categorys_data values(" + access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data;").Rows[0][0].ToString() + ",@category_no,@field_no," + new_file_no + ",@value);";
-                                            sql1 = new SqlCommand(q3, con);
+                                            sql1 = OracleConnectionFactory.CreateCommand(q3, con);
                                             sql1.Parameters.AddWithValue("@category_no", dr["category_no"]);
                                             sql1.Parameters.AddWithValue("@field_no", dr["field_no"]);
                                             sql1.Parameters.AddWithValue("@value", dr["value"].ToString());
@@ -682,7 +682,7 @@ namespace ARCHIVE_SYS
                                             // attached to new_file_no and owned by the current
                                             // user.
                                             string q4 = "insert into arch_documents values(" + access.SelectData("select nvl(max(doc_no),0)+1 from arch_documents;").Rows[0][0].ToString() + ",@name,@english_name,@archive_date,@doc_type,@doc_path,@doc_data," + new_file_no + "," + Settings.Default.user_id + ");";
-                                            sql1 = new SqlCommand(q4, con);
+                                            sql1 = OracleConnectionFactory.CreateCommand(q4, con);
                                             sql1.Parameters.AddWithValue("@name", dr["Name"].ToString());
                                             sql1.Parameters.AddWithValue("@english_name", dr["EnglishName"].ToString());
                                             sql1.Parameters.AddWithValue("@archive_date", Convert.ToDateTime(dr["doc_archive_date"].ToString()).ToShortDateString());
@@ -708,7 +708,7 @@ namespace ARCHIVE_SYS
                                 // moved_no as file_ref, stamps today's save date and places the
                                 // file in the receiving box.
                                 string q5 = "update arch_files set BranchID=" + Settings.Default.branch_id + ", file_ref=@file_ref, file_save_date=@save_date,box_no=@box_no where file_no=@file_no;";
-                                sql1 = new SqlCommand(q5, con);
+                                sql1 = OracleConnectionFactory.CreateCommand(q5, con);
                                 sql1.Parameters.AddWithValue("@file_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
                                 sql1.Parameters.AddWithValue("@save_date", DateTime.Now.ToShortDateString());
                                 sql1.Parameters.AddWithValue("@box_no", dgv_inbox_moved.CurrentRow.Cells[13].Value);
@@ -739,13 +739,13 @@ namespace ARCHIVE_SYS
                         // The rejection cause is read from column 17, the editable cell in the
                         // inbox grid.
                         string q1 = "update arch_moved set moved_state='2',cause_file_reject=@cause where moved_no=@moved_no;";
-                        SqlCommand sql1 = new SqlCommand(q1, con);
+                        MySqlCommand sql1 = OracleConnectionFactory.CreateCommand(q1, con);
                         sql1.Parameters.AddWithValue("@cause", dgv_inbox_moved.CurrentRow.Cells[17].Value.ToString());
                         sql1.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
                         if (sql1.ExecuteNonQuery() > 0)
                         {
                             string q2 = "insert into Roles_UsersTracing values( " + Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',@form_text,'رفض','رفض حركة وثيقة',@moved_ref," + Settings.Default.user_id + ",'');";
-                            sql1 = new SqlCommand(q2, con);
+                            sql1 = OracleConnectionFactory.CreateCommand(q2, con);
                             sql1.Parameters.AddWithValue("@form_text", this.Text);
                             sql1.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
                             if (sql1.ExecuteNonQuery() > 0)
@@ -792,10 +792,10 @@ namespace ARCHIVE_SYS
         private DataTable SelectByFileNo(string sql, object fileNo)
         {
             DataTable table = new DataTable();
-            using (SqlCommand cmd = new SqlCommand(sql, con))
+            using (MySqlCommand cmd = OracleConnectionFactory.CreateCommand(sql, con))
             {
                 cmd.Parameters.AddWithValue("@file_no", fileNo);
-                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                using (MySqlDataAdapter da = OracleConnectionFactory.CreateDataAdapter(cmd))
                 {
                     da.Fill(table);
                 }

@@ -2,11 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using MySqlConnector;
+using ARCHIVE_SYS.DAL;
 using System.IO;
 using Microsoft.Reporting.WinForms;
-using ARCHIVE_SYS.Custom_Controls;
-using ARCHIVE_SYS.Filters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -24,7 +23,7 @@ namespace ARCHIVE_SYS
         /// Opened once in the constructor and held for the form's lifetime. Only btn_print_Click
         /// uses it, to write the print record.
         /// </summary>
-        SqlConnection con;
+        MySqlConnection con;
         /// <summary>
         /// The grid query as it currently stands. Each active filter is appended to it as a text
         /// fragment kept in one of the fields below. Clearing a filter removes that exact text
@@ -50,11 +49,11 @@ namespace ARCHIVE_SYS
                 // other value con stays null.
                 if (Properties.Settings.Default.Mode == "windows")
                 {
-                    con = new SqlConnection("Server=" + Properties.Settings.Default.Server + ";Database=" + Properties.Settings.Default.Database + ";Integrated Security=true");
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 else if (Properties.Settings.Default.Mode == "sql")
                 {
-                    con = new SqlConnection("Server=" + Properties.Settings.Default.Server + ";Database=" + Properties.Settings.Default.Database + ";Integrated Security=false; User ID=" + Properties.Settings.Default.ID + "; Password=" + Properties.Settings.Default.Password);
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 // Any failure here is caught and ignored, so the form still opens. con is then
                 // null or not open when printing.
@@ -324,7 +323,7 @@ namespace ARCHIVE_SYS
             // This positional insert relies on the table's column order: branch, ID, date, screen,
             // action, details, then user ID between the empty literals.
             string strsql = "insert into Roles_UsersTracing values(@branch_id,@id,@date,@screen_name,'طباعة','طباعة تقرير تتبع حركات المستخدمين','',@user_id,'');";
-            SqlCommand com = new SqlCommand(strsql, con);
+            MySqlCommand com = OracleConnectionFactory.CreateCommand(strsql, con);
             com.Parameters.AddWithValue("@branch_id", (object)Properties.Settings.Default.branch_id ?? DBNull.Value);
             // The new ID is the current maximum plus one, or 1 when the table is empty.
             com.Parameters.AddWithValue("@id", access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString());

@@ -2,7 +2,7 @@ using ARCHIVE_SYS.DAL;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -11,7 +11,7 @@ namespace ARCHIVE_SYS
 {
     public partial class report_files_moved : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        SqlConnection con;
+        MySqlConnection con;
         dataAccess access = new dataAccess();
 
 
@@ -32,11 +32,11 @@ namespace ARCHIVE_SYS
                 if (Properties.Settings.Default.Mode == "windows")
                 {
 
-                    con = new SqlConnection("Server=" + Properties.Settings.Default.Server + ";Database=" + Properties.Settings.Default.Database + ";Integrated Security=true");
+                    con = OracleConnectionFactory.CreateConnection();
                 }
                 else if (Properties.Settings.Default.Mode == "sql")
                 {
-                    con = new SqlConnection("Server=" + Properties.Settings.Default.Server + ";Database=" + Properties.Settings.Default.Database + ";Integrated Security=false; User ID=" + Properties.Settings.Default.ID + "; Password=" + Properties.Settings.Default.Password);
+                    con = OracleConnectionFactory.CreateConnection();
                 }
 
 
@@ -321,7 +321,7 @@ namespace ARCHIVE_SYS
             rdlc.reportViewer1.LocalReport.SetParameters(report_parm);
 
             string s = "insert into Roles_UsersTracing values( " + Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','" + "طباعة" + "','" + "طباعة تقرير الحركات على الوثيقة" + "','" + "" + "'," + Properties.Settings.Default.user_id + ",'');";
-            SqlCommand cmd = new SqlCommand(s, con);
+            MySqlCommand cmd = OracleConnectionFactory.CreateCommand(s, con);
             if (cmd.ExecuteNonQuery() > 0)
             {
             }

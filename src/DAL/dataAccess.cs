@@ -15,6 +15,7 @@ namespace ARCHIVE_SYS.DAL
             {
                 using (System.Data.Common.DbConnection Connection = OracleConnectionFactory.CreateConnection())
                 {
+                    Connection.Open();
                     return Connection.State == System.Data.ConnectionState.Open;     
                 }
             }
@@ -108,6 +109,50 @@ namespace ARCHIVE_SYS.DAL
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// SelectData with its values passed as parameters: the i-th value is bound to @p{i}.
+        /// </summary>
+        public DataTable SelectData(string strslect, params object[] values)
+        {
+            DataTable result = new DataTable();
+            using (System.Data.Common.DbConnection conn = OracleConnectionFactory.CreateConnection())
+            using (MySqlConnector.MySqlCommand cmd = Bind(OracleConnectionFactory.CreateCommand(strslect, conn), values))
+            using (System.Data.Common.DbDataAdapter adapter = OracleConnectionFactory.CreateDataAdapter(cmd))
+            {
+                adapter.Fill(result);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// ExecData with its values passed as parameters: the i-th value is bound to @p{i}.
+        /// </summary>
+        public void ExecData(string str, params object[] values)
+        {
+            try
+            {
+                using (System.Data.Common.DbConnection cn = OracleConnectionFactory.CreateConnection())
+                {
+                    cn.Open();
+                    using (MySqlConnector.MySqlCommand cmd = Bind(OracleConnectionFactory.CreateCommand(str, cn), values))
+                    {
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private static MySqlConnector.MySqlCommand Bind(MySqlConnector.MySqlCommand cmd, object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            return cmd;
         }
 
         private static string Quote(string value)
@@ -265,6 +310,42 @@ namespace ARCHIVE_SYS.DAL
             }
             return false;
         }
+        #endregion
+
+        #region Documents
+
+        /// <summary>
+        /// The stored document whose code (ref_no) is given, as the base64 text kept in doc_data.
+        /// </summary>
+        public string show_doc(string ref_no, string option, string financial_doc_id, string extension)
+        {
+            DataTable doc = SelectData("select doc_data from arch_documents where ref_no=@p0 and financial_doc_id=@p1", ref_no, financial_doc_id);
+            return doc.Rows.Count == 0 ? "" : doc.Rows[0][0].ToString();
+        }
+
+        public byte[] get_image(string doc_data)
+        {
+            return Convert.FromBase64String(doc_data);
+        }
+
+        public System.Drawing.Image ConvertBase64ToImage(string base64)
+        {
+            using (MemoryStream stream = new MemoryStream(get_image(base64)))
+            {
+                return new System.Drawing.Bitmap(System.Drawing.Image.FromStream(stream));
+            }
+        }
+
+        public void WriteFile(string base64, string path)
+        {
+            File.WriteAllBytes(path, get_image(base64));
+        }
+
+        public string get_guid()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
         #endregion
     }
 }
