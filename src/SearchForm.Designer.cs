@@ -271,7 +271,7 @@ namespace ARCHIVE_SYS
                 else if (FormName == "ArchiveFiles" && searchField != "")
                 {
                     DataTable dt2 = new DataTable();
-                    string sqlstring = "select file_no رقم_الملف, Name اسم_الملف ,FINANCIAL_DOC_ID from arch_files,FINANCIAL_DOC_TYPE where FINANCIAL_DOC_TYPE.DOC_ID=arch_files.FINANCIAL_DOC_ID  and BranchID =" + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "and box_no='" + searchField.Replace("'", "''") + "' and file_state!='1'";
+                    string sqlstring = "select file_no رقم_الملف, Name اسم_الملف ,FINANCIAL_DOC_ID from arch_files,FINANCIAL_DOC_TYPE where FINANCIAL_DOC_TYPE.DOC_ID=arch_files.FINANCIAL_DOC_ID  and BranchID =" + ARCHIVE_SYS.Properties.Settings.Default.branch_id + " and box_no='" + searchField.Replace("'", "''") + "' and file_state!='1'";
                     dt2 = access.SelectData(sqlstring);
                     dgv_search.DataSource = dt2;
                 }
