@@ -1,0 +1,324 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace ARCHIVE_SYS
+{
+    // Departments of the session's branch (arch_departments): the archive screens look them up
+    // by dep_no with BranchID = the session's branch_code (arch_files.dep_no, OrigFileDepID).
+    public class departments : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        System.Windows.Forms.DataGridView dgv_departments;
+        System.Windows.Forms.Panel panel5;
+        System.Windows.Forms.Label label9;
+        System.Windows.Forms.TextBox txt_dep_name;
+        System.Windows.Forms.Label label10;
+        System.Windows.Forms.TextBox txt_dep_no;
+        System.Windows.Forms.Panel panel1;
+        private DevExpress.XtraEditors.SimpleButton btn_new;
+        private DevExpress.XtraEditors.SimpleButton btn_save;
+        private DevExpress.XtraEditors.SimpleButton btn_delete;
+        private DevExpress.XtraEditors.SimpleButton btn_close;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar1;
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
+
+        ARCHIVE_SYS.DAL.dataAccess access = new ARCHIVE_SYS.DAL.dataAccess();
+        int test_insert_and_update = 0;
+        private System.ComponentModel.IContainer components = null;
+
+        public departments()
+        {
+            InitializeComponent();
+        }
+
+        private void departments_Load(object sender, EventArgs e)
+        {
+            this.txt_dep_no.Text = access.SelectData("select nvl(max(dep_no),0)+1 from arch_departments where BranchID=@p0", ARCHIVE_SYS.Properties.Settings.Default.branch_code).Rows[0][0].ToString();
+            fill_departments();
+        }
+
+        private void fill_departments()
+        {
+            dgv_departments.DataSource = access.SelectData("select dep_no,Name as اسم_القسم from arch_departments where BranchID=@p0", ARCHIVE_SYS.Properties.Settings.Default.branch_code);
+            this.dgv_departments.Columns[0].Visible = false;
+        }
+
+        // Writes the Roles_UsersTracing row of a change, as files_types does.
+        private void tracing(string action, string details)
+        {
+            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
+                ARCHIVE_SYS.Properties.Settings.Default.branch_id,
+                access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
+                DateTime.Now, this.Text, action, details, this.txt_dep_no.Text,
+                ARCHIVE_SYS.Properties.Settings.Default.user_id);
+        }
+
+        private void dgv_departments_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            test_insert_and_update = 1;
+            this.txt_dep_no.Text = this.dgv_departments.CurrentRow.Cells[0].Value.ToString();
+            this.txt_dep_name.Text = this.dgv_departments.CurrentRow.Cells[1].Value.ToString();
+            this.btn_delete.Enabled = true;
+        }
+
+        private void btn_new_Click(object sender, EventArgs e)
+        {
+            this.txt_dep_no.Text = access.SelectData("select nvl(max(dep_no),0)+1 from arch_departments where BranchID=@p0", ARCHIVE_SYS.Properties.Settings.Default.branch_code).Rows[0][0].ToString();
+            test_insert_and_update = 0;
+            this.txt_dep_name.Text = "";
+            this.btn_delete.Enabled = false;
+        }
+
+        private void btn_save_Click(object sender, EventArgs e)
+        {
+            if (txt_dep_name.Text == "")
+            {
+                MessageBox.Show("بعض القيم فارغة يرجى ملئ الحقول");
+            }
+            else if (test_insert_and_update == 0)
+            {
+                access.ExecData("insert into arch_departments values(@p0,@p1,@p2)", txt_dep_no.Text, txt_dep_name.Text, ARCHIVE_SYS.Properties.Settings.Default.branch_code);
+                tracing("اضافة", "اضافة قسم");
+                MessageBox.Show("تمت الإضافة بنجاح");
+                fill_departments();
+                // the saved row stays in the fields as the picked one
+                test_insert_and_update = 1;
+                this.btn_delete.Enabled = true;
+            }
+            else
+            {
+                access.ExecData("update arch_departments set Name=@p0 where dep_no=@p1 and BranchID=@p2", txt_dep_name.Text, txt_dep_no.Text, ARCHIVE_SYS.Properties.Settings.Default.branch_code);
+                tracing("تعديل", "تعديل قسم");
+                MessageBox.Show("تم التعديل بنجاح");
+                fill_departments();
+            }
+        }
+
+        private void btn_delete_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(this, "هل انت متأكد من حذف هذه البيانات", "تأكيد الحذف", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            {
+                if (access.SelectData("select * from arch_files where BranchID=@p1 and (dep_no=@p0 or OrigFileDepID=@p0)", txt_dep_no.Text, ARCHIVE_SYS.Properties.Settings.Default.branch_code).Rows.Count > 0)
+                {
+                    MessageBox.Show("لا يمكن عملية الحذف ،هناك ارتباطات اخرى بهذه البيانات");
+                }
+                else
+                {
+                    access.ExecData("delete from arch_departments where dep_no=@p0 and BranchID=@p1", txt_dep_no.Text, ARCHIVE_SYS.Properties.Settings.Default.branch_code);
+                    tracing("حذف", "حذف قسم");
+                    MessageBox.Show("تم الحذف بنجاح");
+                    fill_departments();
+                    btn_new_Click(sender, e);
+                }
+            }
+        }
+
+        private void btn_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.dgv_departments = new System.Windows.Forms.DataGridView();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txt_dep_name = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.txt_dep_no = new System.Windows.Forms.TextBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.btn_close = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_new = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_save = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_delete = new DevExpress.XtraEditors.SimpleButton();
+            this.ribbonStatusBar1 = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
+            this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_departments)).BeginInit();
+            this.panel5.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgv_departments
+            // 
+            this.dgv_departments.AllowUserToAddRows = false;
+            this.dgv_departments.AllowUserToDeleteRows = false;
+            this.dgv_departments.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgv_departments.BackgroundColor = System.Drawing.Color.Ivory;
+            this.dgv_departments.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_departments.Location = new System.Drawing.Point(9, 97);
+            this.dgv_departments.Name = "dgv_departments";
+            this.dgv_departments.ReadOnly = true;
+            this.dgv_departments.RowHeadersWidth = 20;
+            this.dgv_departments.Size = new System.Drawing.Size(396, 171);
+            this.dgv_departments.TabIndex = 24;
+            this.dgv_departments.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_departments_CellClick);
+            // 
+            // panel5
+            // 
+            this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel5.Controls.Add(this.label9);
+            this.panel5.Controls.Add(this.txt_dep_name);
+            this.panel5.Controls.Add(this.label10);
+            this.panel5.Controls.Add(this.txt_dep_no);
+            this.panel5.Location = new System.Drawing.Point(9, 54);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(396, 37);
+            this.panel5.TabIndex = 23;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.label9.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
+            this.label9.Location = new System.Drawing.Point(305, 10);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(56, 15);
+            this.label9.TabIndex = 11;
+            this.label9.Text = "رقم القسم";
+            // 
+            // txt_dep_name
+            // 
+            this.txt_dep_name.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txt_dep_name.Location = new System.Drawing.Point(8, 8);
+            this.txt_dep_name.Name = "txt_dep_name";
+            this.txt_dep_name.Size = new System.Drawing.Size(149, 20);
+            this.txt_dep_name.TabIndex = 0;
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.label10.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
+            this.label10.Location = new System.Drawing.Point(158, 10);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(58, 15);
+            this.label10.TabIndex = 13;
+            this.label10.Text = "اسم القسم";
+            // 
+            // txt_dep_no
+            // 
+            this.txt_dep_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txt_dep_no.Enabled = false;
+            this.txt_dep_no.Location = new System.Drawing.Point(222, 8);
+            this.txt_dep_no.Name = "txt_dep_no";
+            this.txt_dep_no.Size = new System.Drawing.Size(80, 20);
+            this.txt_dep_no.TabIndex = 10;
+            // 
+            // panel1
+            // 
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.btn_close);
+            this.panel1.Controls.Add(this.btn_new);
+            this.panel1.Controls.Add(this.btn_save);
+            this.panel1.Controls.Add(this.btn_delete);
+            this.panel1.Location = new System.Drawing.Point(9, 274);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(396, 47);
+            this.panel1.TabIndex = 35;
+            // 
+            // btn_close
+            // 
+            this.btn_close.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_close.Appearance.Options.UseFont = true;
+            this.btn_close.Image = ARCHIVE_SYS.Properties.Resources.iconfinder_Cancel_27836;
+            this.btn_close.Location = new System.Drawing.Point(9, 5);
+            this.btn_close.Name = "btn_close";
+            this.btn_close.Size = new System.Drawing.Size(74, 34);
+            this.btn_close.TabIndex = 237;
+            this.btn_close.Text = "اغلاق";
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            // 
+            // btn_new
+            // 
+            this.btn_new.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_new.Appearance.Options.UseFont = true;
+            this.btn_new.Image = ARCHIVE_SYS.Properties.Resources.open2_32x32;
+            this.btn_new.Location = new System.Drawing.Point(241, 5);
+            this.btn_new.Name = "btn_new";
+            this.btn_new.Size = new System.Drawing.Size(73, 34);
+            this.btn_new.TabIndex = 235;
+            this.btn_new.Text = "جديد";
+            this.btn_new.Click += new System.EventHandler(this.btn_new_Click);
+            // 
+            // btn_save
+            // 
+            this.btn_save.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_save.Appearance.Options.UseFont = true;
+            this.btn_save.Image = ARCHIVE_SYS.Properties.Resources.iconfinder_Accept_85350;
+            this.btn_save.Location = new System.Drawing.Point(163, 5);
+            this.btn_save.Name = "btn_save";
+            this.btn_save.Size = new System.Drawing.Size(74, 34);
+            this.btn_save.TabIndex = 234;
+            this.btn_save.Text = "حفظ";
+            this.btn_save.Click += new System.EventHandler(this.btn_save_Click);
+            // 
+            // btn_delete
+            // 
+            this.btn_delete.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_delete.Appearance.Options.UseFont = true;
+            this.btn_delete.Enabled = false;
+            this.btn_delete.Image = ARCHIVE_SYS.Properties.Resources.delete;
+            this.btn_delete.Location = new System.Drawing.Point(86, 5);
+            this.btn_delete.Name = "btn_delete";
+            this.btn_delete.Size = new System.Drawing.Size(73, 34);
+            this.btn_delete.TabIndex = 233;
+            this.btn_delete.Text = "حذف";
+            this.btn_delete.Click += new System.EventHandler(this.btn_delete_Click);
+            // 
+            // ribbonStatusBar1
+            // 
+            this.ribbonStatusBar1.Location = new System.Drawing.Point(0, 328);
+            this.ribbonStatusBar1.Name = "ribbonStatusBar1";
+            this.ribbonStatusBar1.Ribbon = this.ribbonControl1;
+            this.ribbonStatusBar1.Size = new System.Drawing.Size(414, 27);
+            // 
+            // ribbonControl1
+            // 
+            this.ribbonControl1.ExpandCollapseItem.Id = 0;
+            this.ribbonControl1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ribbonControl1.ExpandCollapseItem});
+            this.ribbonControl1.Location = new System.Drawing.Point(0, 0);
+            this.ribbonControl1.MaxItemId = 1;
+            this.ribbonControl1.Name = "ribbonControl1";
+            this.ribbonControl1.Size = new System.Drawing.Size(414, 49);
+            this.ribbonControl1.StatusBar = this.ribbonStatusBar1;
+            // 
+            // departments
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(414, 355);
+            this.Controls.Add(this.ribbonStatusBar1);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.dgv_departments);
+            this.Controls.Add(this.panel5);
+            this.Controls.Add(this.ribbonControl1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "departments";
+            this.Ribbon = this.ribbonControl1;
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StatusBar = this.ribbonStatusBar1;
+            this.Text = "بيانات الاقسام";
+            this.Load += new System.EventHandler(this.departments_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_departments)).EndInit();
+            this.panel5.ResumeLayout(false);
+            this.panel5.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
