@@ -25,7 +25,7 @@ namespace OpenCvSharp.Extensions
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Load()
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libOpenCvSharpExtern.so");
+            string path = Path.Combine(Path.GetDirectoryName(typeof(OpenCvNativeLoader).Assembly.Location), "libOpenCvSharpExtern.so");
             if (Environment.OSVersion.Platform == PlatformID.Unix && File.Exists(path))
             {
                 // libgdiplus, with Debian's libpng and libjpeg, first and for all: else those come
