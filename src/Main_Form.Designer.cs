@@ -658,6 +658,7 @@ namespace ARCHIVE_SYS
             this.barButtonItem6.ImageUri.Uri = "Columns";
             this.barButtonItem6.LargeWidth = 80;
             this.barButtonItem6.Name = "barButtonItem6";
+            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
             // 
             // box_priv
             // 
@@ -831,6 +832,7 @@ namespace ARCHIVE_SYS
             // ribbonPageGroup25
             // 
             this.ribbonPageGroup25.ItemLinks.Add(this.barcode_conf);
+            this.ribbonPageGroup25.ItemLinks.Add(this.barButtonItem6);
             this.ribbonPageGroup25.Name = "ribbonPageGroup25";
             // 
             // ribbonPageGroup3
@@ -1831,7 +1833,7 @@ namespace ARCHIVE_SYS
 
         private void file_archiving_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ArchiveFiles archive = new ArchiveFiles("");
+            boxes archive = new boxes("");
             archive.Show();
         }
         private void file_searching_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1902,6 +1904,12 @@ namespace ARCHIVE_SYS
             branche.Show();
         }
 
+        private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BarCodeTest barcode = new BarCodeTest();
+            barcode.Show();
+        }
+
         private void boxes_location_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             boxes_locations boxloc = new boxes_locations();
@@ -1928,7 +1936,7 @@ namespace ARCHIVE_SYS
 
         private void backup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            observation_screen_ scre = new observation_screen_();
+            observation_screen scre = new observation_screen();
             scre.ShowDialog();
         }
 
