@@ -41,7 +41,7 @@ namespace ARCHIVE_SYS
             DataTable branch = access.SelectData("select Roles_Users.BranchID, BranchCode, BranchName, CompanyName from Roles_Users, Roles_Branches where Roles_Branches.BranchID=Roles_Users.BranchID and Roles_Users.ID=@p0", ARCHIVE_SYS.Properties.Settings.Default.user_id);
             if (branch.Rows.Count > 0)
             {
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id = branch.Rows[0]["BranchID"].ToString();
+                ARCHIVE_SYS.Properties.Settings.Default.branch_id = Convert.ToInt32(branch.Rows[0]["BranchID"]);
                 ARCHIVE_SYS.Properties.Settings.Default.branch_code = branch.Rows[0]["BranchCode"].ToString();
                 ARCHIVE_SYS.Properties.Settings.Default.branch_name = branch.Rows[0]["BranchName"].ToString();
                 ARCHIVE_SYS.Properties.Settings.Default.comp_name = branch.Rows[0]["CompanyName"].ToString();

@@ -74,9 +74,9 @@ namespace ARCHIVE_SYS.Properties
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public string branch_id
+        public int branch_id
         {
-            get { return ((string)(this["branch_id"])); }
+            get { return ((int)(this["branch_id"])); }
             set { this["branch_id"] = value; }
         }
 

@@ -41,7 +41,7 @@ namespace ARCHIVE_SYS.Tests
             Ui.Answering(() => Ui.Call(form, "btn_login_Click", null, EventArgs.Empty));
             DataRow branch = Ui.Db.SelectData("select * from Roles_Branches where BranchID=1").Rows[0];
             Assert.Equal(new[] { "1", "مدير النظام", "1", branch["BranchCode"].ToString(), branch["BranchName"].ToString(), branch["CompanyName"].ToString() },
-                new[] { Session.user_id, Session.user_name, Session.branch_id, Session.branch_code, Session.branch_name, Session.comp_name });
+                new[] { Session.user_id, Session.user_name, Session.branch_id.ToString(), Session.branch_code, Session.branch_name, Session.comp_name });
             Assert.False(form.Visible);
             Main_Form main = Application.OpenForms.OfType<Main_Form>().Single();
             Assert.True(main.Visible);

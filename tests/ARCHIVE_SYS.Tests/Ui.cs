@@ -18,7 +18,7 @@ namespace ARCHIVE_SYS.Tests
         {
             Assert(Db.GetUserLogin("admin", "admin"), "the administrator signs in");
             Properties.Settings.Default.user_name = Properties.Settings.Default.active_user_name;
-            Properties.Settings.Default.branch_id = "1";
+            Properties.Settings.Default.branch_id = 1;
             Properties.Settings.Default.branch_code = "1";
         }
 
