@@ -72,3 +72,11 @@ insert into FINANCIAL_DOC_TYPE (DOC_ID, DOC_NAME) values
 insert into arch_barcode_setting (pattern_no, pattern_name, barcode_type, width, height, category,
   print_logo, print_comp_name, print_branch_name, print_box_name, print_file_name)
 values (1, 'باركود البوكسات', 'Code 128', 200, 30, '0', '1', '1', '1', '1', '0');
+
+-- Report headers. report_files_moved, observation_screen and the other report screens print
+-- arch_reports row 1 of the user's branch; search_files prints the report_header row that
+-- forms row 1 (its screen) names, users_privilges report_header row 1.
+insert into arch_reports (report_no, BranchID, report_name) values (1, 1, 'شركة الأرشيف الإلكتروني - الفرع الرئيسي');
+insert into report_header (id, report_name, header_right, header_left, footer_right, footer_middle, footer_left, footer_middle2)
+values (1, 'تقرير الوثائق', 'شركة الأرشيف الإلكتروني', 'الفرع الرئيسي', 'اعداد', 'مراجعة', 'اعتماد', '');
+insert into forms (win_id, win_name, rep_id) values (1, 'العمليات على الوثائق', 1);
