@@ -34,7 +34,7 @@ namespace ARCHIVE_SYS
                 cmb_branch.DisplayMember = "BranchName";
                 cmb_branch.ValueMember = "BranchID";
                 cmb_branch.DataSource = access.SelectData("select * from Roles_Branches");
-                cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
+                cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
             }
             else
             {
@@ -90,7 +90,7 @@ namespace ARCHIVE_SYS
         {
             List<object> values = new List<object> { branch(), Properties.Settings.Default.user_id };
             string sql = "select arch_files.file_no as 'رقم_الوثيقة', arch_files.Name as 'اسم_الوثيقة', arch_doc_type.Name as 'نوع_الوثيقة', arch_boxes.Name as 'البوكس', " +
-                         "arch_files.file_archive_date as 'تاريخ_الأرشفة', arch_files.file_ref as 'المرجع' " +
+                         "to_char(arch_files.file_archive_date,'YYYY-MM-DD') as 'تاريخ_الأرشفة', arch_files.file_ref as 'المرجع' " +
                          "from arch_files left join arch_doc_type on arch_doc_type.doc_type_no=arch_files.doc_type_no left join arch_boxes on arch_boxes.box_no=arch_files.box_no " +
                          "where arch_files.BranchID=@p0 and arch_files.file_state='0' and (arch_files.box_no,arch_files.BranchID) in(select box_no,BranchID from arch_boxes_priv where UserID=@p1)";
             if (box_filter())
@@ -128,7 +128,7 @@ namespace ARCHIVE_SYS
             else
             {
                 cmb_branch.Enabled = false;
-                cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
+                cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
             }
         }
 

@@ -1394,6 +1394,7 @@ namespace ARCHIVE_SYS
                 term_to_seach_file = "select file_no رقم_العملية, Name اسم_العملية, DOC_NAME نوع_العملية,file_arch_check,box_no,file_archive_date تاريخ_الأرشفة,REF_NO ,remit_users.USER_NAME المستخدم,file_shape شكل_الوثيقه  ,ARCH_FILES.financial_doc_id from ARCH_FILES,FINANCIAL_DOC_TYPE,remit_users where remit_users.USER_ID=ARCH_FILES.USERID  and ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID ";
                 term_to_replace_file = "select BRANCH_NAME,user_name,decode(is_arch,0,'غير مؤرشفة','مؤرشفة')is_arch,count(*) cnt from ARCH_FILES,FINANCIAL_DOC_TYPE,remit_users,BRANCHES where remit_users.USER_ID=ARCH_FILES.USERID  and ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and BranchID =BRANCHES.BRANCH_CODE ";
             }
+            sql_query_print = sql_query_print.Replace("replace(Name,'\"',' ') اسم_العملية", "Name اسم_العملية");
             sql_query_print = System.Text.RegularExpressions.Regex.Replace(sql_query_print, term_to_seach_file, term_to_replace_file, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             if (!chk_total_print.Checked)
             {

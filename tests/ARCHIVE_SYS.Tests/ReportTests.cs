@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.Reporting.WinForms;
 using Xunit;
 
 namespace ARCHIVE_SYS.Tests
@@ -75,7 +77,20 @@ namespace ARCHIVE_SYS.Tests
             Assert.Empty(Ui.Answering(() => Ui.Call(screen, handler, null, EventArgs.Empty)));
             rdlc_reports_form report = Application.OpenForms.OfType<rdlc_reports_form>().Except(before).Single();
             Assert.Empty(report.reportViewer1.Controls.Find("error", true));
+            FieldCheck(report);
             return report;
+        }
+
+        // Every data set of the definition has as fields exactly the columns of the rows given to
+        // it: the real viewer shows #Error for a field that the rows lack.
+        static void FieldCheck(rdlc_reports_form report)
+        {
+            LocalReport definition = report.reportViewer1.LocalReport;
+            using (Stream file = definition.ReportPath != null ? File.OpenRead(definition.ReportPath.Replace('\\', '/'))
+                : typeof(rdlc_reports_form).Assembly.GetManifestResourceStream(definition.ReportEmbeddedResource))
+                foreach (XElement dataSet in XDocument.Load(file).Descendants().Where(e => e.Name.LocalName == "DataSet"))
+                    Assert.Equal(dataSet.Descendants().Where(e => e.Name.LocalName == "Field").Select(e => (string)e.Attribute("Name")),
+                        Grid(report, (string)dataSet.Attribute("Name")).Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName));
         }
 
         static DataGridView Grid(rdlc_reports_form report, string dataSet)
