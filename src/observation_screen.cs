@@ -84,7 +84,7 @@ namespace ARCHIVE_SYS
                 this.cmb_branch.DataSource = dt_branchs;
                 // Starts on the current user's branch so the list matches the branch fragment in
                 // the initial query.
-                this.cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
+                this.cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
                 dt_users_observ = access.SelectData(sql_query);
                 this.dgv_users_observ.DataSource = dt_users_observ;
                 // Column 0 is the operation ID. It stays in the data but is hidden from the grid.
@@ -155,7 +155,7 @@ namespace ARCHIVE_SYS
             {
                 this.cmb_branch.Enabled = false;
          
-                this.cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
+                this.cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
                 DataTable dt_users_observ = new DataTable();
 
                 // The old branch fragment is removed before the new one is appended. If this order

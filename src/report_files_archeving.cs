@@ -57,7 +57,7 @@ namespace ARCHIVE_SYS
         {
             if (Properties.Settings.Default.user_id == "1" && cmb_branch.SelectedValue != null)
                 return cmb_branch.SelectedValue.ToString();
-            return Properties.Settings.Default.branch_id;
+            return Properties.Settings.Default.branch_id.ToString();
         }
 
         private bool box_filter()

@@ -68,7 +68,7 @@ namespace ARCHIVE_SYS
                 dtable = access.SelectData("select * from Roles_Branches;");
                 cmb_branch.DataSource = dtable;
 
-                cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
+                cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
 
                 cmb_boxes.DisplayMember = "Name";
                 cmb_boxes.ValueMember = "box_no";
@@ -143,7 +143,7 @@ namespace ARCHIVE_SYS
             else
             {
                 cmb_branch.Enabled = false;
-                cmb_branch.SelectedValue = Convert.ToInt32(Properties.Settings.Default.branch_id);
+                cmb_branch.SelectedValue = Properties.Settings.Default.branch_id;
                 DataTable dtable = new DataTable();
                 sql_query = Regex.Replace(sql_query, branch_name, "", RegexOptions.IgnoreCase);
                 branch_name = " and arch_moved.SBranchID=" + Properties.Settings.Default.branch_id;
