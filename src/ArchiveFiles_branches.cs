@@ -19,7 +19,7 @@ using System.Globalization;
 
 namespace ARCHIVE_SYS
 {
-    public class ArchiveFiles_branches : RibbonForm
+    public class ArchiveFiles_branches : ArchiveFiles
     {
         string box_type = "";
         bool _newNode = false, _thisLevel = false, _update = false;
@@ -687,11 +687,11 @@ namespace ARCHIVE_SYS
 
                     if (cmb_alerting_date.Checked == true)
                     {
-                        s = "insert into arch_files values('" + txt_file_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.branch_code + ",'" + SqlText(txt_file_name.Text) + "','" + SqlText(txt_file_eng_name.Text) + "','" + SqlText(txt_ref_id.Text) + "', '" + cmb_archive_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cmb_save_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(txt_file_cue_words.Text) + "','" + SqlText(txt_sender_name.Text) + "','" + SqlText(txt_file_describe.Text) + "','" + cmb_file_state.SelectedIndex.ToString() + "','0','" + (cmb_save_date.Value.Year.ToString()) + "','" + cmb_alerting_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'," + txt_box_id.Text + "," + cmb_file_type.SelectedValue?.ToString() + "," + cmb_file_degree.SelectedValue?.ToString() + "," + cmb_sending_mode.SelectedValue?.ToString() + "," + cmb_categorys.SelectedValue?.ToString() + "," + dep_no_val + "," + org_no_val + ",'" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "','0','"+ cmb_doc_shape.Text + "'," + (txt_fileDep.Text == "" ? "0": txt_fileDep.AccessibleName) +",'1','0','0')";
+                        s = "insert into arch_files(file_no,BranchID,Name,EnglishName,file_ref,file_archive_date,file_save_date,file_cue_words,file_sender_name,file_describe,file_final_state,file_state,file_year,file_alrting_date,box_no,doc_type_no,degree_no,mode_no,category_no,dep_no,org_no,userid,file_arch_check,file_shape,OrigFileDepID,FINANCIAL_DOC_ID,REF_NO,IS_ARCH) values('" + txt_file_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.branch_code + ",'" + SqlText(txt_file_name.Text) + "','" + SqlText(txt_file_eng_name.Text) + "','" + SqlText(txt_ref_id.Text) + "', '" + cmb_archive_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cmb_save_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(txt_file_cue_words.Text) + "','" + SqlText(txt_sender_name.Text) + "','" + SqlText(txt_file_describe.Text) + "','" + cmb_file_state.SelectedIndex.ToString() + "','0','" + (cmb_save_date.Value.Year.ToString()) + "','" + cmb_alerting_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'," + txt_box_id.Text + "," + cmb_file_type.SelectedValue?.ToString() + "," + cmb_file_degree.SelectedValue?.ToString() + "," + cmb_sending_mode.SelectedValue?.ToString() + "," + cmb_categorys.SelectedValue?.ToString() + "," + dep_no_val + "," + org_no_val + ",'" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "','0','"+ cmb_doc_shape.Text + "'," + (txt_fileDep.Text == "" ? "0": txt_fileDep.AccessibleName) +",'" + financial_doc_id_ + "','0','0')";
                     }
                     else
                     {
-                        s = "insert into arch_files values('" + txt_file_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.branch_code + ",'" + SqlText(txt_file_name.Text) + "','" + SqlText(txt_file_eng_name.Text) + "','" + SqlText(txt_ref_id.Text) + "', '" + cmb_archive_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cmb_save_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(txt_file_cue_words.Text) + "','" + SqlText(txt_sender_name.Text) + "','" + SqlText(txt_file_describe.Text) + "','" + cmb_file_state.SelectedIndex.ToString() + "','0','" + (cmb_save_date.Value.Year.ToString()) + "',null," + txt_box_id.Text + "," + cmb_file_type.SelectedValue?.ToString() + "," + cmb_file_degree.SelectedValue?.ToString() + "," + cmb_sending_mode.SelectedValue?.ToString() + "," + cmb_categorys.SelectedValue?.ToString() + "," + dep_no_val + "," + org_no_val + ",'" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "','0','" + cmb_doc_shape.Text + "'," + (txt_fileDep.Text == "" ? "0" : txt_fileDep.AccessibleName) + ",'1','0','0')";
+                        s = "insert into arch_files(file_no,BranchID,Name,EnglishName,file_ref,file_archive_date,file_save_date,file_cue_words,file_sender_name,file_describe,file_final_state,file_state,file_year,file_alrting_date,box_no,doc_type_no,degree_no,mode_no,category_no,dep_no,org_no,userid,file_arch_check,file_shape,OrigFileDepID,FINANCIAL_DOC_ID,REF_NO,IS_ARCH) values('" + txt_file_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.branch_code + ",'" + SqlText(txt_file_name.Text) + "','" + SqlText(txt_file_eng_name.Text) + "','" + SqlText(txt_ref_id.Text) + "', '" + cmb_archive_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cmb_save_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(txt_file_cue_words.Text) + "','" + SqlText(txt_sender_name.Text) + "','" + SqlText(txt_file_describe.Text) + "','" + cmb_file_state.SelectedIndex.ToString() + "','0','" + (cmb_save_date.Value.Year.ToString()) + "',null," + txt_box_id.Text + "," + cmb_file_type.SelectedValue?.ToString() + "," + cmb_file_degree.SelectedValue?.ToString() + "," + cmb_sending_mode.SelectedValue?.ToString() + "," + cmb_categorys.SelectedValue?.ToString() + "," + dep_no_val + "," + org_no_val + ",'" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "','0','" + cmb_doc_shape.Text + "'," + (txt_fileDep.Text == "" ? "0" : txt_fileDep.AccessibleName) + ",'" + financial_doc_id_ + "','0','0')";
                     }
                     access.ExecData(s);
 
@@ -763,7 +763,7 @@ namespace ARCHIVE_SYS
                 financial_doc_id = (financial_doc_id == "") ? "0" : financial_doc_id;
                 txt_box_id.Text = p_box_id;
                 DataTable dt = new DataTable();
-                string sql = "select * from arch_files where file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'";
+                string sql = "select arch_files.*,sender_name,ben_name,curr_name,acc_name,CUST_ID,CUST_NAME,MOBILE_NO from arch_files where file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'";
                 dt = access.SelectData(sql);
 
                 txt_file_name.Text = dt.Rows[0][2].ToString();
@@ -1085,7 +1085,7 @@ namespace ARCHIVE_SYS
         }
 
         #region Arch file
-        public static string dep_id, dep_name, file_id, test_call, financial_doc_id;
+        public static string test_call;
         private void dgv_arch_files_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             try
@@ -1306,7 +1306,7 @@ namespace ARCHIVE_SYS
                     panel1.Enabled = true;
 
                     DataTable dt2 = new DataTable();
-                    string q = "select * from arch_files where file_no='" + test_call + "'";
+                    string q = "select file_no,RegID,CID,CityID,AID,ComID,BranchID,Name,EnglishName,file_ref,file_archive_date,file_save_date,file_cue_words,file_sender_name,file_describe,file_final_state,file_state,file_year,file_alrting_date,box_no,doc_type_no,degree_no,mode_no,category_no,dep_no,org_no from arch_files where file_no='" + test_call + "'";
                     dt2 = access.SelectData(q);
 
                     txt_file_id.Text = dt2.Rows[0][0].ToString();

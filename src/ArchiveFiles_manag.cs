@@ -15,7 +15,7 @@ namespace ARCHIVE_SYS
 {
     using DevExpress.XtraBars.Ribbon;
 
-    public class ArchiveFiles_manag : RibbonForm
+    public class ArchiveFiles_manag : ArchiveFiles
     {
         #region form_variables
         dataAccess access = new dataAccess();
@@ -32,7 +32,7 @@ namespace ARCHIVE_SYS
         private TreeNode _selectedNode = null;
         private DataTable _acountsTb = null;
         private bool _newNode, _thisLevel, _update;
-        public static string dep_id, dep_name, file_id, test_call, financial_doc_id;
+        public static string test_call;
 
         #endregion
         public ArchiveFiles_manag()

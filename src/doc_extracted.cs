@@ -82,7 +82,7 @@ namespace ARCHIVE_SYS
                         {
                             reason = dt.Rows[dt.Rows.Count - 1][0].ToString();
                         }
-                        string insert = "insert into arch_moved values(" + moved_no + "," + Properties.Settings.Default.branch_id + ",0,'استخراج','" + file_id + "','" + DateTime.Now.Year.ToString() + "'," + DateTime.Now.ToShortDateString() + ",null,null,'" + file_state + "','" + reason.Replace("'", "''") + "'," + file_id + "," + box_id + ",0," + Properties.Settings.Default.user_id + ",'1',0)";
+                        string insert = "insert into arch_moved values(" + moved_no + "," + Properties.Settings.Default.branch_id + ",0,'استخراج','" + file_id + "','" + DateTime.Now.Year.ToString() + "','" + DateTime.Now.ToShortDateString() + "',null,null,'" + file_state + "','" + reason.Replace("'", "''") + "'," + file_id + "," + box_id + ",0," + Properties.Settings.Default.user_id + ",'1',0)";
                         access.ExecData(insert);
                         MessageBox.Show("تم استخراج المرفقات بنجاح");
                         folder = "";

@@ -601,20 +601,21 @@ namespace ARCHIVE_SYS
                                 // the child rows below.
                                 string new_file_no = access.SelectData("select nvl(max(file_no),0)+1 from arch_files;").Rows[0][0].ToString();
                                 string query = "";
+                                string columns = "file_no,BranchID,Name,EnglishName,file_ref,file_archive_date,file_save_date,file_cue_words,file_sender_name,file_describe,file_final_state,file_state,file_year,file_alrting_date,box_no,doc_type_no,degree_no,mode_no,category_no,dep_no,org_no,userid,file_arch_check,file_shape,OrigFileDepID,FINANCIAL_DOC_ID";
                                 // When column 13 is empty the statement writes a literal null, so
                                 // @col13 is only added when there is a date.
                                 if (dt2.Rows[0][13].ToString() == "")
                                 {
-                                    // The insert lists values by position. Column 11 is forced to
-                                    // '0' and the last column to 0, and the branch and user come
-                                    // from the current session.
-                                    query = "insert into arch_files values(" + new_file_no + "," + Settings.Default.branch_id + ",@col2,@col3,@col4,@col5,@col6,@col7,@col8,@col9,@col10,'0',@col12" + ",null,@col14,@col15,@col16,@col17,@col18"
-                                    + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0);";
+                                    // The insert lists values in the order of columns. Column 11 is
+                                    // forced to '0' and OrigFileDepID to 0, FINANCIAL_DOC_ID is the
+                                    // source's, and the branch and user come from the current session.
+                                    query = "insert into arch_files(" + columns + ") values(" + new_file_no + "," + Settings.Default.branch_id + ",@col2,@col3,@col4,@col5,@col6,@col7,@col8,@col9,@col10,'0',@col12" + ",null,@col14,@col15,@col16,@col17,@col18"
+                                    + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0,@col26);";
                                 }
                                 else
                                 {
-                                    query = "insert into arch_files values(" + new_file_no + "," + Settings.Default.branch_id + ",@col2,@col3,@col4,@col5,@col6,@col7,@col8,@col9,@col10,'0',@col12,@col13" + ",@col14,@col15,@col16,@col17,@col18"
-                                    + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0);";
+                                    query = "insert into arch_files(" + columns + ") values(" + new_file_no + "," + Settings.Default.branch_id + ",@col2,@col3,@col4,@col5,@col6,@col7,@col8,@col9,@col10,'0',@col12,@col13" + ",@col14,@col15,@col16,@col17,@col18"
+                                    + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0,@col26);";
                                 }
 
                                 sql1 = OracleConnectionFactory.CreateCommand(query, con);
@@ -647,6 +648,7 @@ namespace ARCHIVE_SYS
                                 sql1.Parameters.AddWithValue("@col10", dt2.Rows[0][10].ToString());
                                 sql1.Parameters.AddWithValue("@col12", dt2.Rows[0][12].ToString());
                                 sql1.Parameters.AddWithValue("@col22", dt2.Rows[0][22].ToString());
+                                sql1.Parameters.AddWithValue("@col26", dt2.Rows[0][26]);
                                 // Child rows are copied only if the file row was inserted.
                                 if (sql1.ExecuteNonQuery() > 0)
                                 {
@@ -783,7 +785,7 @@ namespace ARCHIVE_SYS
                 else if (dgv_inbox_moved.CurrentCell.ColumnIndex == 20)
                 {
                     // Column 20 opens the file screen for the transfer's file_no (cell 14).
-                    ArchiveFiles af = new ArchiveFiles(dgv_inbox_moved.CurrentRow.Cells[14].Value.ToString());
+                    ArchiveFiles af = new ArchiveFiles_branches(dgv_inbox_moved.CurrentRow.Cells[14].Value.ToString(), "", "");
                     af.ShowDialog();
                 }
             }
