@@ -621,12 +621,12 @@ namespace ARCHIVE_SYS
                                 sql1 = OracleConnectionFactory.CreateCommand(query, con);
                                 if (dt2.Rows[0][13].ToString() != "")
                                 {
-                                    sql1.Parameters.AddWithValue("@col13", Convert.ToDateTime(dt2.Rows[0][13].ToString()).ToShortDateString());
+                                    sql1.Parameters.AddWithValue("@col13", dt2.Rows[0][13]);
                                 }
                                 // @col4 holds the source file_no. This is how the copy records
                                 // which file it came from.
                                 sql1.Parameters.AddWithValue("@col4", dgv_inbox_moved.CurrentRow.Cells[14].Value.ToString());
-                                sql1.Parameters.AddWithValue("@col5", Convert.ToDateTime(dt2.Rows[0][5].ToString()).ToShortDateString());
+                                sql1.Parameters.AddWithValue("@col5", dt2.Rows[0][5]);
                                 sql1.Parameters.AddWithValue("@col6", DateTime.Now.ToShortDateString());
                                 // The copy is placed in the receiving box (cell 13,
                                 // box_receiver_no), not in the sender's box.

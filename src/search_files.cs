@@ -2584,7 +2584,6 @@ namespace ARCHIVE_SYS
             this.dgv_files.RowHeadersVisible = false;
             this.dgv_files.Size = new System.Drawing.Size(790, 396);
             this.dgv_files.TabIndex = 46;
-            this.dgv_files.VirtualMode = true;
             this.dgv_files.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_files_CellClick);
             this.dgv_files.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_files_CellContentClick);
             this.dgv_files.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_files_CellDoubleClick);

@@ -21,10 +21,12 @@ namespace ARCHIVE_SYS.Tests
             return random.Next(100000000, 2000000000);
         }
 
-        // A sub box of branch 1 on which the administrator has privileges.
+        // A sub box of branch 1 on which the administrator has privileges. The archive screens
+        // select their first file category on opening, so one is made too.
         static int NewBox()
         {
             int box = NewNumber();
+            Ui.Db.ExecData("insert into arch_file_categorys values(@p0,@p1)", box, "تصنيف " + box);
             Ui.Db.ExecData("insert into arch_boxes(box_no,BranchID,box_parent_no,Name,box_date_creation,box_stop,box_type,box_state) values(@p0,1,0,@p1,@p2,'0','داخلي','فرعي')",
                 box, "بوكس " + box, DateTime.Now);
             Ui.Db.ExecData("insert into arch_boxes_priv values(1,@p0,1)", box);
@@ -184,9 +186,9 @@ namespace ARCHIVE_SYS.Tests
                 }, DialogResult.Yes);
 
                 Assert.Equal("1", Ui.Db.SelectData("select moved_state from arch_moved where moved_no=@p0", moved.Rows[0]["moved_no"]).Rows[0][0].ToString());
-                DataTable copy = Ui.Db.SelectData("select Name,file_shape,FINANCIAL_DOC_ID from arch_files where box_no=@p0 and file_ref=@p1", to, file.ToString());
+                DataTable copy = Ui.Db.SelectData("select Name,file_shape,FINANCIAL_DOC_ID,cast(file_archive_date as char) from arch_files where box_no=@p0 and file_ref=@p1", to, file.ToString());
                 Assert.Equal(1, copy.Rows.Count);
-                Assert.Equal(new object[] { "عملية " + file, "الوثيقة اصل", "1" }, copy.Rows[0].ItemArray.Select(v => (object)v.ToString()));
+                Assert.Equal(new object[] { "عملية " + file, "الوثيقة اصل", "1", today }, copy.Rows[0].ItemArray.Select(v => (object)v.ToString()));
             }
             finally
             {
