@@ -133,7 +133,7 @@ namespace ARCHIVE_SYS
             label.AutoSize = true;
             label.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
             label.ForeColor = System.Drawing.Color.FromArgb(0, 0, 64);
-            label.Location = new System.Drawing.Point(325, y);
+            label.Location = new System.Drawing.Point(300, y);
             label.Name = name;
             label.Text = text;
             return label;
@@ -145,7 +145,7 @@ namespace ARCHIVE_SYS
             combo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             combo.Location = new System.Drawing.Point(8, y);
             combo.Name = name;
-            combo.Size = new System.Drawing.Size(310, 21);
+            combo.Size = new System.Drawing.Size(285, 21);
             return combo;
         }
 
@@ -186,7 +186,7 @@ namespace ARCHIVE_SYS
             this.txt_details.Location = new System.Drawing.Point(8, 116);
             this.txt_details.Multiline = true;
             this.txt_details.Name = "txt_details";
-            this.txt_details.Size = new System.Drawing.Size(310, 50);
+            this.txt_details.Size = new System.Drawing.Size(285, 50);
             this.txt_details.TabIndex = 4;
             // 
             // panel5
