@@ -769,8 +769,8 @@ namespace ARCHIVE_SYS
                 txt_file_name.Text = dt.Rows[0][2].ToString();
                 txt_file_eng_name.Text = dt.Rows[0][3].ToString();
                 txt_ref_id.Text = dt.Rows[0][4].ToString();
-                cmb_archive_date.Text = dt.Rows[0][5].ToString();
-                cmb_save_date.Text = dt.Rows[0][6].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt.Rows[0][6]);
                 txt_file_cue_words.Text = dt.Rows[0][7].ToString();
                 txt_sender_name.Text = dt.Rows[0][8].ToString();
                 try
@@ -796,7 +796,7 @@ namespace ARCHIVE_SYS
                 if (dt.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Text = dt.Rows[0][13].ToString();
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt.Rows[0][13]);
                 }
 
                 cmb_file_type.SelectedValue = dt.Rows[0][15].ToString();
@@ -908,8 +908,8 @@ namespace ARCHIVE_SYS
                 txt_file_name.Text = dt.Rows[0][2].ToString();
                 txt_file_eng_name.Text = dt.Rows[0][3].ToString();
                 txt_ref_id.Text = dt.Rows[0][4].ToString();
-                cmb_archive_date.Text = dt.Rows[0][5].ToString();
-                cmb_save_date.Text = dt.Rows[0][6].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt.Rows[0][6]);
                 txt_file_cue_words.Text = dt.Rows[0][7].ToString();
                 txt_sender_name.Text = dt.Rows[0][8].ToString();
                 txt_file_describe.Text = dt.Rows[0][9].ToString();
@@ -917,7 +917,7 @@ namespace ARCHIVE_SYS
                 if (dt.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Text = dt.Rows[0][13].ToString();
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt.Rows[0][13]);
                 }
 
                 cmb_file_type.SelectedValue = dt.Rows[0][15].ToString();
@@ -1313,13 +1313,13 @@ namespace ARCHIVE_SYS
                     txt_file_name.Text = dt2.Rows[0][7].ToString();
                     txt_file_eng_name.Text = dt2.Rows[0][8].ToString();
                     txt_ref_id.Text = dt2.Rows[0][9].ToString();
-                    cmb_archive_date.Text = dt2.Rows[0][10].ToString();
-                    cmb_save_date.Text = dt2.Rows[0][11].ToString();
+                    cmb_archive_date.Value = Convert.ToDateTime(dt2.Rows[0][10]);
+                    cmb_save_date.Value = Convert.ToDateTime(dt2.Rows[0][11]);
                     txt_file_cue_words.Text = dt2.Rows[0][12].ToString();
                     txt_sender_name.Text = dt2.Rows[0][13].ToString();
                     txt_file_describe.Text = dt2.Rows[0][14].ToString();
                     cmb_file_state.SelectedIndex = Convert.ToInt16(dt2.Rows[0][15].ToString());
-                    cmb_alerting_date.Text = dt2.Rows[0][18].ToString();
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt2.Rows[0][18]);
                     cmb_file_type.SelectedValue = dt2.Rows[0][20].ToString();
                     cmb_file_degree.SelectedValue = dt2.Rows[0][21].ToString();
                     cmb_sending_mode.SelectedValue = dt2.Rows[0][22].ToString();

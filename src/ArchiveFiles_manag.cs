@@ -602,8 +602,8 @@ namespace ARCHIVE_SYS
                 txt_file_name.Text = s.Rows[0][2].ToString();
                 txt_file_eng_name.Text = s.Rows[0][3].ToString();
                 txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Text = s.Rows[0][5].ToString();
-                cmb_save_date.Text = s.Rows[0][6].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
                 txt_file_cue_words.Text = s.Rows[0][7].ToString();
                 txt_sender_name.Text = s.Rows[0][8].ToString();
                 txt_file_describe.Text = s.Rows[0][9].ToString();
@@ -611,7 +611,7 @@ namespace ARCHIVE_SYS
                 if (s.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Text = s.Rows[0][13].ToString();
+                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
                 }
                 cmb_file_type.SelectedValue = s.Rows[0][15].ToString();
                 cmb_file_degree.SelectedValue = s.Rows[0][16].ToString();
@@ -700,8 +700,8 @@ namespace ARCHIVE_SYS
                 txt_file_name.Text = s.Rows[0][2].ToString();
                 txt_file_eng_name.Text = s.Rows[0][3].ToString();
                 txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Text = s.Rows[0][5].ToString();
-                cmb_save_date.Text = s.Rows[0][6].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
                 txt_file_cue_words.Text = s.Rows[0][7].ToString();
                 txt_sender_name.Text = s.Rows[0][8].ToString();
                 txt_file_describe.Text = s.Rows[0][9].ToString();
@@ -709,7 +709,7 @@ namespace ARCHIVE_SYS
                 if (s.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Text = s.Rows[0][13].ToString();
+                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
                 }
                 cmb_file_type.SelectedValue = s.Rows[0][15].ToString();
                 cmb_file_degree.SelectedValue = s.Rows[0][16].ToString();

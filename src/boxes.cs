@@ -67,12 +67,12 @@ namespace ARCHIVE_SYS
                     category_name.Text = dt.Rows[0][3].ToString();
                     txt_box_eng_name.Text = dt.Rows[0][4].ToString();
                     txt_par_num.Text = dt.Rows[0][2].ToString();
-                    cmb_date_creation.Text = dt.Rows[0][5].ToString();
+                    cmb_date_creation.Value = Convert.ToDateTime(dt.Rows[0][5]);
                     check_deal_stoping.Checked = dt.Rows[0][6].ToString() == "0" ? false : true;
 
                     if (!string.IsNullOrEmpty(dt.Rows[0][7].ToString()))
                     {
-                        cmb_stoping_date.Text = dt.Rows[0][7].ToString();
+                        cmb_stoping_date.Value = Convert.ToDateTime(dt.Rows[0][7]);
                     }
                     txt_cause_stoping.Text = dt.Rows[0][8].ToString();
                     txt_stoping_person.Text = dt.Rows[0][9].ToString();

@@ -16,12 +16,14 @@ dotnet build "$top/tests/ARCHIVE_SYS.Tests" -nologo -v q
 out="$top/tests/ARCHIVE_SYS.Tests/bin/Debug/net48"
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
 cd "$out"
-set +e
-MONO_IOMAP=all mono "$runner" ARCHIVE_SYS.Tests.dll -parallel none -noshadow -xml "$out/results.xml" "$@"
-status=$?
-set -e
-total=$(grep -o 'total="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*' || echo 0)
-failed=$(grep -o 'failed="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*' || echo 0)
-skipped=$(grep -o 'skipped="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*' || echo 0)
+rm -f "$out/results.xml"
+# The verdict is read from the results file: Mono may still fail while finalizing forms at exit,
+# after every result is written.
+MONO_IOMAP=all mono "$runner" ARCHIVE_SYS.Tests.dll -parallel none -noappdomain -xml "$out/results.xml" "$@" || true
+[ -f results.xml ] || { echo "0 passed, 0 failed (the test run did not finish)"; exit 1; }
+total=$(grep -o 'total="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
+failed=$(grep -o 'failed="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
+skipped=$(grep -o 'skipped="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
+errors=$(grep -o 'errors="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
 echo "$((total - failed - skipped)) passed, $failed failed"
-exit $status
+[ "$total" -gt 0 ] && [ "$failed" -eq 0 ] && [ "$errors" -eq 0 ]
