@@ -106,6 +106,27 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
+        public void ArchiveFiles_branches_shows_a_picked_file_with_its_dates_and_description()
+        {
+            Ui.SignInAdmin();
+            int file = NewFile(NewBox());
+            Ui.Db.ExecData("update arch_files set file_describe='وصف العملية' where file_no=@p0", file);
+            ArchiveFiles_branches form = new ArchiveFiles_branches("", "1", "");
+            try
+            {
+                Ui.Answering(() =>
+                {
+                    form.Show();
+                    DataGridView files = Ui.Get<DataGridView>(form, "dgv_arch_files");
+                    Click(files, RowOf(files, "FILE_NO", file), 0, a => Ui.Call(form, "dgv_arch_files_CellClick", files, a));
+                });
+                Assert.Equal(DateTime.Today, Ui.Get<DateTimePicker>(form, "cmb_archive_date").Value.Date);
+                Assert.Equal("وصف العملية", Ui.Get<TextBox>(form, "txt_file_describe").Text);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
         public void ArchiveFiles_branches_attaches_a_straightened_card_and_a_page_that_list_and_show()
         {
             Ui.SignInAdmin();
