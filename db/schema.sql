@@ -287,6 +287,7 @@ create table users (
   user_id           varchar(20) not null,
   user_name         varchar(200),
   BRANCH_ID         int,
+  DEPT_ID           int,              -- DEPARTMENTS.DEPT_ID, picked in employees through SearchForm
   primary key (user_id)
 );
 

@@ -1,2 +1,0 @@
-// PLACEHOLDER until the real screen is written: delete this file then.
-namespace ARCHIVE_SYS { public class reports_header : DevExpress.XtraBars.Ribbon.RibbonForm {  } }
