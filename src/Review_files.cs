@@ -65,9 +65,7 @@ namespace ARCHIVE_SYS
                 access.ExecData("insert into arch_moved(moved_no,SBranchID,RBranchID,moved_type,moved_ref_no,moved_year,moved_date,moved_arch_check,file_no,box_sender_no,box_receiver_no,UserID,moved_state,moved_package_no) values(@p6,@p0,0,'مراجعة',@p1,@p2,@p3,'1',@p1,@p4,0,@p5,'1',0)",
                     ARCHIVE_SYS.Properties.Settings.Default.branch_id, file_no, DateTime.Now.Year, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), row["box_no"], ARCHIVE_SYS.Properties.Settings.Default.user_id,
                     access.SelectData("select nvl(max(moved_no),0)+1 from arch_moved").Rows[0][0].ToString());
-                access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,'تعديل','اعتماد وثيقة',@p4,@p5,'')",
-                    ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString(),
-                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), this.Text, file_no.ToString(), ARCHIVE_SYS.Properties.Settings.Default.user_id);
+                access.Tracing(this.Text, "تعديل", "اعتماد وثيقة", file_no.ToString());
             }
             MessageBox.Show("تم الاعتماد بنجاح");
             fill_files();

@@ -65,9 +65,7 @@ namespace ARCHIVE_SYS
                 if ((bool)row.Cells[0].Value)
                     access.ExecData("insert into arch_boxes_priv(UserID, box_no, BranchID) values(@p0,@p1,@p2)", cmb_users.SelectedValue, row.Cells[1].Value, row.Cells[3].Value);
             }
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now, this.Text, "تعديل", "تعديل صلاحيات البوكسات", cmb_users.SelectedValue.ToString(), ARCHIVE_SYS.Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, "تعديل", "تعديل صلاحيات البوكسات", cmb_users.SelectedValue.ToString());
             MessageBox.Show("تم الحفظ بنجاح");
         }
 

@@ -44,9 +44,7 @@ namespace ARCHIVE_SYS
                 MessageBox.Show("اسم المستخدم او كلمة المرور القديمة غير صحيحة");
                 return;
             }
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now, this.Text, "تعديل", "تغيير كلمة المرور", txt_user_name.Text, ARCHIVE_SYS.Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, "تعديل", "تغيير كلمة المرور", txt_user_name.Text);
             MessageBox.Show("تم تغيير كلمة المرور بنجاح");
             txt_old_password.Text = txt_new_password.Text = txt_confirm_password.Text = "";
         }

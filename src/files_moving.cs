@@ -105,9 +105,7 @@ namespace ARCHIVE_SYS
                     DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), cmb_user.SelectedValue, (operation == "تعديل") ? txt_details.Text : row[2].ToString(),
                     (state.Rows.Count > 0) ? state.Rows[0][0] : null, (causes.Rows.Count > 0) ? causes.Rows[causes.Rows.Count - 1][0] : null,
                     row[1], cmb_box.SelectedValue, ARCHIVE_SYS.Properties.Settings.Default.user_id, moved_package_no);
-                access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,'اضافة',@p4,@p5,@p6,'')",
-                    ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString(),
-                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), this.Text, cmb_moved_type.Text + " وثيقة", moved_no, ARCHIVE_SYS.Properties.Settings.Default.user_id);
+                access.Tracing(this.Text, "اضافة", cmb_moved_type.Text + " وثيقة", moved_no);
             }
             MessageBox.Show("تم ارسال الوثائق بنجاح");
             this.Close();

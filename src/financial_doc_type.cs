@@ -51,11 +51,7 @@ namespace ARCHIVE_SYS
 
         private void trace(string action, string details)
         {
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id,
-                access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), this.Text, action, details, this.txt_doc_id.Text,
-                ARCHIVE_SYS.Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, action, details, this.txt_doc_id.Text);
         }
 
         private void dgv_doc_types_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -287,9 +287,7 @@ namespace ARCHIVE_SYS
                 access.ExecData("insert into arch_documents(doc_no,Name,doc_archive_date,doc_type,doc_path,doc_data,file_no,UserID,file_name,ref_no,is_arch,financial_doc_id) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,0,@p10)",
                     doc_no, row["اسم_المرفق"].ToString().Trim(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), row["الأمتداد"].ToString(), row["doc_path"].ToString(), doc_data,
                     file_id, ARCHIVE_SYS.Properties.Settings.Default.user_id, file_name, access.get_guid(), financial_doc_id);
-                access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,'اضافة','اضافة مرفق',@p4,@p5,'')",
-                    ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString(),
-                    DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), this.Text, doc_no, ARCHIVE_SYS.Properties.Settings.Default.user_id);
+                access.Tracing(this.Text, "اضافة", "اضافة مرفق", doc_no);
             }
             MessageBox.Show("تمت الإضافة بنجاح");
             this.DialogResult = DialogResult.OK;

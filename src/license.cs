@@ -48,9 +48,7 @@ namespace ARCHIVE_SYS
                 }
                 ARCHIVE_SYS.Properties.Settings.Default.license_key = txt_key.Text;
                 ARCHIVE_SYS.Properties.Settings.Default.Save();
-                access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                    ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                    DateTime.Now, this.Text, "اضافة", "تسجيل ترخيص النظام", txt_serial.Text, ARCHIVE_SYS.Properties.Settings.Default.user_id);
+                access.Tracing(this.Text, "اضافة", "تسجيل ترخيص النظام", txt_serial.Text);
                 MessageBox.Show("تم ترخيص النظام بنجاح");
             }
             catch (Exception ex)

@@ -201,9 +201,7 @@ namespace ARCHIVE_SYS
             rdlc.reportViewer1.LocalReport.ReportPath = Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "report_files_archeving.rdlc");
             rdlc.reportViewer1.LocalReport.SetParameters(report_parm);
 
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), this.Text, "طباعة", "طباعة تقرير الوثائق", "", Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, "طباعة", "طباعة تقرير الوثائق", "");
 
             rdlc.reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
             rdlc.reportViewer1.RefreshReport();

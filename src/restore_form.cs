@@ -93,9 +93,7 @@ namespace ARCHIVE_SYS
                 MessageBox.Show("فشل استرجاع النسخة الاحتياطية: " + ex.Message);
                 return;
             }
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id, access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now, this.Text, "تعديل", "استرجاع نسخة احتياطية", Path.GetFileName(txt_path.Text), ARCHIVE_SYS.Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, "تعديل", "استرجاع نسخة احتياطية", Path.GetFileName(txt_path.Text));
             MessageBox.Show("تم استرجاع النسخة الاحتياطية بنجاح");
         }
 

@@ -46,11 +46,7 @@ namespace ARCHIVE_SYS
         // Writes the Roles_UsersTracing row of a change, as files_types does.
         private void tracing(string action, string details)
         {
-            access.ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
-                ARCHIVE_SYS.Properties.Settings.Default.branch_id,
-                access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
-                DateTime.Now, this.Text, action, details, this.txt_mode_no.Text,
-                ARCHIVE_SYS.Properties.Settings.Default.user_id);
+            access.Tracing(this.Text, action, details, this.txt_mode_no.Text);
         }
 
         private void dgv_modes_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -148,6 +148,17 @@ namespace ARCHIVE_SYS.DAL
             }
         }
 
+        /// <summary>
+        /// Writes the Roles_UsersTracing row of a change made on a screen, as the screens do: the
+        /// session's branch and user, the next ID and the time.
+        /// </summary>
+        public void Tracing(string screen, string action, string details, object reference)
+        {
+            ExecData("insert into Roles_UsersTracing values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'')",
+                ARCHIVE_SYS.Properties.Settings.Default.branch_id, SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0],
+                DateTime.Now, screen, action, details, reference, ARCHIVE_SYS.Properties.Settings.Default.user_id);
+        }
+
         private static MySqlConnector.MySqlCommand Bind(MySqlConnector.MySqlCommand cmd, object[] values)
         {
             for (int i = 0; i < values.Length; i++)
