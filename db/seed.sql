@@ -80,3 +80,6 @@ insert into arch_reports (report_no, BranchID, report_name) values (1, 1, 'شر�
 insert into report_header (id, report_name, header_right, header_left, footer_right, footer_middle, footer_left, footer_middle2)
 values (1, 'تقرير الوثائق', 'شركة الأرشيف الإلكتروني', 'الفرع الرئيسي', 'اعداد', 'مراجعة', 'اعتماد', '');
 insert into forms (win_id, win_name, rep_id) values (1, 'العمليات على الوثائق', 1);
+
+-- search_files and ArchiveFiles_branches pick the first file category when they open.
+insert into arch_file_categorys (category_no, Name) values (1, 'عام');
