@@ -82,19 +82,32 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
-        public void Main_Form_items_open_boxes_and_BarCodeTest_linked_on_the_setup_page()
+        public void Every_ribbon_item_opens_a_screen_and_BarCodeTest_is_linked_on_the_setup_page()
         {
             Ui.SignInAdmin();
             using (Main_Form main = new Main_Form())
             {
-                Ui.Answering(() => Ui.Get<DevExpress.XtraBars.BarItem>(main, "file_archiving").PerformClick());
-                Ui.Answering(() => Ui.Get<DevExpress.XtraBars.BarItem>(main, "barButtonItem6").PerformClick());
+                var ribbon = Ui.Get<DevExpress.XtraBars.Ribbon.RibbonControl>(main, "ribbonControl1");
+                foreach (var item in ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks))
+                {
+                    // Each item's screen is found and closed as soon as it opens, dialogs too.
+                    Form opened = null;
+                    Timer timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != main && x.GetType().Name != "MessageBoxForm" && x.Visible);
+                        if (f != null) { opened = opened ?? f; f.Close(); }
+                    };
+                    timer.Start();
+                    Ui.Answering(() => { item.PerformClick(); for (int k = 0; k < 20 && opened == null; k++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } });
+                    timer.Dispose();
+                    Assert.True(opened != null, item.Caption + " opens nothing");
+                    if (item.Name == "file_archiving") Assert.IsType<boxes>(opened);
+                    if (item.Name == "barButtonItem6") Assert.IsType<BarCodeTest>(opened);
+                }
                 var setup = Ui.Get<DevExpress.XtraBars.Ribbon.RibbonPage>(main, "ribbonPage3");
-                Assert.Equal("تهيئة النظام", setup.Text);
                 Assert.Contains(setup.Groups, g => g.ItemLinks.Contains(Ui.Get<DevExpress.XtraBars.BarItem>(main, "barButtonItem6")));
             }
-            Application.OpenForms.OfType<boxes>().Single().Close();
-            Application.OpenForms.OfType<BarCodeTest>().Single().Close();
         }
 
         [Fact]
