@@ -20,8 +20,7 @@ namespace ARCHIVE_SYS.DAL
                 Database = settings.Database,
                 UserID = settings.ID,
                 Password = settings.Password,
-                CharacterSet = "utf8mb4",
-                AllowUserVariables = true
+                CharacterSet = "utf8mb4"
             };
             return new MySqlConnection(builder.ConnectionString);
         }
