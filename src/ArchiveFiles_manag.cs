@@ -397,7 +397,8 @@ namespace ARCHIVE_SYS
                 {
                     foreach (DataGridViewRow row in dgv_categorys.Rows)
                     {
-                        row.Cells[2].Value = dt_fields_data.Rows[row.Index][4].ToString();
+                        foreach (DataRow value in dt_fields_data.Select("field_no=" + row.Cells[0].Value))
+                            row.Cells[2].Value = value[4].ToString();
                     }
                 }
             }
@@ -493,8 +494,8 @@ namespace ARCHIVE_SYS
                         sql_text(txt_sender_name.Text) + "','" +
                         sql_text(txt_file_describe.Text) + "','" +
                         cmb_file_state.SelectedIndex.ToString() + "','0','" +
-                        cmb_save_date.Value.Year.ToString() + "','" +
-                       cmb_alerting_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'," +
+                        cmb_save_date.Value.Year.ToString() + "'," +
+                       (cmb_alerting_date.Checked ? "'" + cmb_alerting_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'" : "null") + "," +
                         cmb_boxes.SelectedValue + "," +
                         cmb_file_type.SelectedValue + "," +
                         cmb_file_degree.SelectedValue + "," +
@@ -516,6 +517,7 @@ namespace ARCHIVE_SYS
                             ref_no = dt.Rows[0][1].ToString();
                         txt_file_id.Text = dt.Rows[0][0].ToString();
                         file_id=txt_file_id.Text;
+                        financial_doc_id = txt_financial_doc_id.Text;
                         }
                     string setting_column = "insert into Roles_UsersTracing values( " +
                         Properties.Settings.Default.branch_code + "," +
@@ -608,15 +610,16 @@ namespace ARCHIVE_SYS
                 txt_sender_name.Text = s.Rows[0][8].ToString();
                 txt_file_describe.Text = s.Rows[0][9].ToString();
                 cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                cmb_alerting_date.Checked = false;
                 if (s.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
                     cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15].ToString();
-                cmb_file_degree.SelectedValue = s.Rows[0][16].ToString();
-                cmb_sending_mode.SelectedValue = s.Rows[0][17].ToString();
-                cmb_categorys.SelectedValue = s.Rows[0][18].ToString();
+                cmb_file_type.SelectedValue = s.Rows[0][15];
+                cmb_file_degree.SelectedValue = s.Rows[0][16];
+                cmb_sending_mode.SelectedValue = s.Rows[0][17];
+                cmb_categorys.SelectedValue = s.Rows[0][18];
                 cmb_doc_shape.Text = s.Rows[0][23].ToString();
                 txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
                 ref_no = s.Rows[0]["ref_no"].ToString();
@@ -649,11 +652,11 @@ namespace ARCHIVE_SYS
                 {
                     foreach (DataGridViewRow row in dgv_categorys.Rows)
                     {
-                        if (row.Index < dt_fields_data.Rows.Count)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
-                            if (row.Cells[0].Value.ToString() == dt_fields_data.Rows[row.Index][2].ToString())
+                            if (row.Cells[0].Value.ToString() == value[2].ToString())
                             {
-                                row.Cells[2].Value = dt_fields_data.Rows[row.Index][4].ToString();
+                                row.Cells[2].Value = value[4].ToString();
                             }
                         }
                     }
@@ -848,13 +851,15 @@ namespace ARCHIVE_SYS
             if (cmb_boxes.Items.Count > 0)
             {
 
-                string sql = "select distinct FINANCIAL_DOC_ID from ARCH_BOXES where  BOX_no='" + cmb_boxes.SelectedValue + "'";
+                string sql = "select distinct FINANCIAL_DOC_ID,box_type from ARCH_BOXES where  BOX_no='" + cmb_boxes.SelectedValue + "'";
                 DataTable dt = new DataTable();
                 dt = access.SelectData(sql);
                 if (dt.Rows.Count > 0)
                 {
                     txt_financial_doc_id.Text = dt.Rows[0][0].ToString();
                     financial_doc_id_ = txt_financial_doc_id.Text;
+                    Properties.Settings.Default.archive_type = dt.Rows[0][1].ToString();
+                    chk_files_is_arch_CheckedChanged(sender, e);
 
                 }
             }
