@@ -1319,7 +1319,7 @@ namespace ARCHIVE_SYS
                     txt_sender_name.Text = dt2.Rows[0][13].ToString();
                     txt_file_describe.Text = dt2.Rows[0][14].ToString();
                     cmb_file_state.SelectedIndex = Convert.ToInt16(dt2.Rows[0][15].ToString());
-                    cmb_alerting_date.Value = Convert.ToDateTime(dt2.Rows[0][18]);
+                    if (dt2.Rows[0][18].ToString() != "") cmb_alerting_date.Value = Convert.ToDateTime(dt2.Rows[0][18]);
                     cmb_file_type.SelectedValue = dt2.Rows[0][20].ToString();
                     cmb_file_degree.SelectedValue = dt2.Rows[0][21].ToString();
                     cmb_sending_mode.SelectedValue = dt2.Rows[0][22].ToString();
