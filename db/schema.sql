@@ -268,12 +268,9 @@ create table FINANCIAL_DOC_TYPE (
   primary key (DOC_ID)
 );
 
-create table DEPARTMENTS (
-  DEPT_ID           int not null,
-  DEPT_NAME         varchar(200),
-  BRANCH_ID         int,
-  primary key (DEPT_ID)
-);
+-- SearchForm lists departments from DEPARTMENTS, and the archive screens look the picked number up
+-- in arch_departments: one set of departments under two names.
+create view DEPARTMENTS as select dep_no DEPT_ID, Name DEPT_NAME, BranchID BRANCH_ID from arch_departments;
 
 create table BRANCHES (
   BRANCH_CODE       int not null,

@@ -32,13 +32,14 @@ namespace ARCHIVE_SYS.Tests
         // internal sub box of operations of kind 1 on which the administrator has privileges.
         class Setup
         {
-            public int box = NewNumber(), type = NewNumber(), degree = NewNumber(), mode = NewNumber(), category = NewNumber();
+            public int box = NewNumber(), type = NewNumber(), degree = NewNumber(), mode = NewNumber(), category = NewNumber(), dep = NewNumber();
             public Setup(string archiveType = "داخلي")
             {
                 Ui.Db.ExecData("insert into arch_doc_type values(@p0,@p1,@p1)", type, "نوع " + type);
                 Ui.Db.ExecData("insert into arch_degrees values(@p0,@p1)", degree, "درجة " + degree);
                 Ui.Db.ExecData("insert into arch_send_modes values(@p0,@p1)", mode, "طريقة " + mode);
                 Ui.Db.ExecData("insert into arch_file_categorys values(@p0,@p1)", category, "تصنيف " + category);
+                Ui.Db.ExecData("insert into arch_departments values(@p0,@p1,1)", dep, "قسم " + dep);
                 Ui.Db.ExecData("insert into arch_categorys_setting values(@p0,1,'رقم الصك'),(@p0,2,'اسم البنك')", category);
                 Ui.Db.ExecData("insert into arch_boxes(box_no,BranchID,box_parent_no,Name,box_date_creation,box_stop,box_type,box_state,FINANCIAL_DOC_ID) values(@p0,1,0,@p1,@p2,'0',@p3,'فرعي',1)",
                     box, "بوكس " + box, DateTime.Now, archiveType);
@@ -51,8 +52,8 @@ namespace ARCHIVE_SYS.Tests
         {
             int file = NewNumber();
             Ui.Db.ExecData("insert into arch_files(file_no,BranchID,Name,EnglishName,file_ref,file_archive_date,file_save_date,file_cue_words,file_sender_name,file_describe,file_final_state,file_state,file_year,file_alrting_date,box_no,doc_type_no,degree_no,mode_no,category_no,dep_no,org_no,userid,file_arch_check,file_shape,OrigFileDepID,FILE_CODE,FINANCIAL_DOC_ID,REF_NO,IS_ARCH) "
-                + "values(@p0,1,@p1,'eng','مرجع','2025-03-04','2025-03-05 00:00:00','كلمات','المرسل',@p2,'1','0',2025,null,@p3,@p4,@p5,@p6,@p7,1,1,1,0,'صورة بدون اصل',0,@p8,1,@p0,0)",
-                file, name, "وصف " + name, s.box, s.type, s.degree, s.mode, s.category, Ui.Db.get_guid());
+                + "values(@p0,1,@p1,'eng','مرجع','2025-03-04','2025-03-05 00:00:00','كلمات','المرسل',@p2,'1','0',2025,null,@p3,@p4,@p5,@p6,@p7,@p9,@p9,1,0,'صورة بدون اصل',0,@p8,1,@p0,0)",
+                file, name, "وصف " + name, s.box, s.type, s.degree, s.mode, s.category, Ui.Db.get_guid(), s.dep);
             return file;
         }
 
