@@ -225,10 +225,9 @@ create table arch_boxes_priv (
 );
 
 -- Barcode patterns. Order fixed by BarCodeTest.cs insert (11 values); boxes.cs reads the row
--- with category='0' by index. No unique key: BarCodeTest.cs proposes max(pattern_no) itself
--- as the number of a new pattern.
+-- with category='0' by index. BarCodeTest.cs updates and deletes a pattern by pattern_no.
 create table arch_barcode_setting (
-  pattern_no        int,
+  pattern_no        int not null,
   pattern_name      varchar(200),
   barcode_type      varchar(50),      -- 'Code 93', 'Standard 2 of 5', 'Code 128', 'Code 128-A/B/C'
   width             int,
@@ -239,7 +238,7 @@ create table arch_barcode_setting (
   print_branch_name varchar(1),
   print_box_name    varchar(1),
   print_file_name   varchar(1),
-  key (pattern_no)
+  primary key (pattern_no)
 );
 
 create table arch_reports (

@@ -144,9 +144,9 @@ namespace ARCHIVE_SYS
         {
             try
             {
-                // The current highest pattern_no goes into the id box. Its TextChanged handler
+                // The next pattern_no (highest + 1) goes into the id box. Its TextChanged handler
                 // encodes that text as the barcode data.
-                txt_pattern_id.Text = access.SelectData("select max(pattern_no) from arch_barcode_setting;").Rows[0][0].ToString();
+                txt_pattern_id.Text = access.SelectData("select nvl(max(pattern_no),0)+1 from arch_barcode_setting;").Rows[0][0].ToString();
                 DataTable dt = new DataTable();
                 // Column order here is a contract. Indexes 2 to 10 are hidden, and
                 // dgv_pattern_CellClick reads the cells back by the same indexes. Adding or moving
@@ -687,7 +687,7 @@ namespace ARCHIVE_SYS
         /// </summary>
         private void btn_new_Click(object sender, EventArgs e)
         {           
-            txt_pattern_id.Text = access.SelectData("select max(pattern_no) from arch_barcode_setting;").Rows[0][0].ToString();
+            txt_pattern_id.Text = access.SelectData("select nvl(max(pattern_no),0)+1 from arch_barcode_setting;").Rows[0][0].ToString();
             // 0 means the next save inserts, and 1 means it updates the row whose pattern_no is in
             // the id box.
             test_insert_and_update = 0;
@@ -794,7 +794,7 @@ namespace ARCHIVE_SYS
                 if (cm.ExecuteNonQuery() > 0)
                 {
                     // insert In user Tracing --------------
-                    string userTracing = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;")?.Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','إضافة','تم تعديل نمط',@pattern_no," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'');";
+                    string userTracing = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;")?.Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','تعديل','تم تعديل نمط',@pattern_no," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'');";
                     cm = OracleConnectionFactory.CreateCommand(userTracing, con);
                     cm.Parameters.AddWithValue("@pattern_no", txt_pattern_id.Text);
                     if (cm.ExecuteNonQuery() > 0)

@@ -462,7 +462,7 @@ namespace ARCHIVE_SYS
             this.barcode.Controls.Add(this.pictureBox1);
             this.barcode.Location = new System.Drawing.Point(66, 209);
             this.barcode.Name = "barcode";
-            this.barcode.Size = new System.Drawing.Size(212, 90);
+            this.barcode.Size = new System.Drawing.Size(212, 154);
             this.barcode.TabIndex = 37;
             this.barcode.Visible = false;
             // 
@@ -526,7 +526,7 @@ namespace ARCHIVE_SYS
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Location = new System.Drawing.Point(8, 146);
+            this.pictureBox1.Location = new System.Drawing.Point(8, 107);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(194, 40);
             this.pictureBox1.TabIndex = 0;

@@ -78,9 +78,9 @@ namespace ARCHIVE_SYS
                     txt_stoping_person.Text = dt.Rows[0][9].ToString();
                     cmb_boxType.Text = dt.Rows[0][10].ToString();
                     cmb_box_type.Text = dt.Rows[0][11].ToString();
-                    cmb_box_location.SelectedValue = dt.Rows[0][13].ToString();
+                    cmb_box_location.SelectedValue = dt.Rows[0][13];
 
-                    cmb_box_categ.SelectedValue = dt.Rows[0]["FINANCIAL_DOC_ID"].ToString();
+                    cmb_box_categ.SelectedValue = dt.Rows[0]["FINANCIAL_DOC_ID"];
                 }
                 else
                 {
@@ -423,6 +423,8 @@ namespace ARCHIVE_SYS
             {
                 Bitmap b = new Bitmap(this.barcode.ClientRectangle.Width, this.barcode.ClientRectangle.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                 this.barcode.DrawToBitmap(b, this.barcode.ClientRectangle);
+                // Mono's DrawToBitmap paints the group alone, not the titles and barcode in it
+                foreach (Control c in this.barcode.Controls) if (c.Visible) c.DrawToBitmap(b, c.Bounds);
                 b.SetResolution(600, 600);
                 ev.Graphics.DrawImage(b, this.barcode.ClientRectangle);
 
@@ -473,7 +475,7 @@ namespace ARCHIVE_SYS
 
         private void add_Click_1(object sender, EventArgs e)
         {
-            if (test == "new")
+            if (test != "update" && test != "update_plus")
             {
                 if (category_name.Text == "")
                 {
@@ -535,19 +537,19 @@ namespace ARCHIVE_SYS
             try
             {
                 barcode.Visible = true;
-                txt_Title1.Text = Properties.Settings.Default.company_name;
+                txt_Title1.Text = Properties.Settings.Default.comp_name;
                 txt_Title2.Text = Properties.Settings.Default.branch_name;
                 txt_Title3.Text = category_name.Text;
                 GenerateBarcode();
                 PrintDocument pd = new PrintDocument();
                 printDialog1.Document = pd;
                 pd.PrintPage += new PrintPageEventHandler(this.pd_PrintPage);
-                barcode.Visible = false;
                 DialogResult result = printDialog1.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     pd.Print();
                 }
+                barcode.Visible = false;
             }
             catch { }
         }
