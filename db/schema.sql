@@ -237,8 +237,7 @@ create table arch_barcode_setting (
   print_comp_name   varchar(1),
   print_branch_name varchar(1),
   print_box_name    varchar(1),
-  print_file_name   varchar(1),
-  primary key (pattern_no)
+  print_file_name   varchar(1)
 );
 
 create table arch_reports (
