@@ -17,9 +17,14 @@ out="$top/tests/ARCHIVE_SYS.Tests/bin/Debug/net48"
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
 cd "$out"
 rm -f "$out/results.xml"
-# The verdict is read from the results file: Mono may still fail while finalizing forms at exit,
-# after every result is written.
-MONO_IOMAP=all mono "$runner" ARCHIVE_SYS.Tests.dll -parallel none -noappdomain -xml "$out/results.xml" "$@" || true
+# The verdict is read from the results file: Mono may still fail or hang while finalizing forms at
+# exit, after every result is written, so the runner is given 30 s to end once the file is there.
+MONO_IOMAP=all mono "$runner" ARCHIVE_SYS.Tests.dll -parallel none -noappdomain -xml "$out/results.xml" "$@" &
+runner_pid=$!
+while kill -0 "$runner_pid" 2>/dev/null && [ ! -f results.xml ]; do sleep 1; done
+for _ in $(seq 1 30); do kill -0 "$runner_pid" 2>/dev/null || break; sleep 1; done
+kill -9 "$runner_pid" 2>/dev/null || true
+wait "$runner_pid" 2>/dev/null || true
 [ -f results.xml ] || { echo "0 passed, 0 failed (the test run did not finish)"; exit 1; }
 total=$(grep -o 'total="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
 failed=$(grep -o 'failed="[0-9]*"' results.xml | head -n 1 | grep -o '[0-9]*')
