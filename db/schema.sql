@@ -105,7 +105,7 @@ end;
 //
 delimiter ;
 
--- Attachments. Visible columns: the 9 values of inbox_moved.cs's insert.
+-- Attachments.
 create table arch_documents (
   doc_no            int not null,
   Name              varchar(500),
@@ -116,11 +116,10 @@ create table arch_documents (
   doc_data          longtext,         -- the document as base64 text
   file_no           int,
   UserID            int,
-  -- read by name in the attachment lists
-  file_name         varchar(500) invisible,
-  ref_no            varchar(100) invisible,
-  is_arch           int invisible default 0,
-  financial_doc_id  int invisible,
+  file_name         varchar(500),
+  ref_no            varchar(100),
+  is_arch           int default 0,
+  financial_doc_id  int,
   primary key (doc_no)
 );
 

@@ -262,6 +262,7 @@ namespace ARCHIVE_SYS
         {
             Bitmap bm = new Bitmap(barcode.ClientRectangle.Width, barcode.ClientRectangle.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             barcode.DrawToBitmap(bm, barcode.ClientRectangle);
+            foreach (Control c in barcode.Controls) if (c.Visible) c.DrawToBitmap(bm, c.Bounds);
             bm.SetResolution(600, 600);
             ev.Graphics.DrawImage(bm, barcode.ClientRectangle);
         }

@@ -236,7 +236,7 @@ namespace ARCHIVE_SYS
                 if (FormName == "employees")
                 {
                     DataTable dt2 = new DataTable();
-                    string sqlstring = "select DEPT_ID asرقم_القسم, DEPT_NAME اسم_القسم from DEPARTMENTS where BRANCH_ID ="+ARCHIVE_SYS.Properties.Settings.Default.branch_id;
+                    string sqlstring = "select DEPT_ID as رقم_القسم, DEPT_NAME اسم_القسم from DEPARTMENTS where BRANCH_ID ="+ARCHIVE_SYS.Properties.Settings.Default.branch_id;
                     dt2 = access.SelectData(sqlstring);
                     dgv_search.DataSource = dt2;
                   

@@ -683,7 +683,7 @@ namespace ARCHIVE_SYS
                                             // Each document row is duplicated with a new doc_no,
                                             // attached to new_file_no and owned by the current
                                             // user.
-                                            string q4 = "insert into arch_documents values(" + access.SelectData("select nvl(max(doc_no),0)+1 from arch_documents;").Rows[0][0].ToString() + ",@name,@english_name,@archive_date,@doc_type,@doc_path,@doc_data," + new_file_no + "," + Settings.Default.user_id + ");";
+                                            string q4 = "insert into arch_documents(doc_no,Name,EnglishName,doc_archive_date,doc_type,doc_path,doc_data,file_no,UserID,financial_doc_id,file_name,ref_no) values(" + access.SelectData("select nvl(max(doc_no),0)+1 from arch_documents;").Rows[0][0].ToString() + ",@name,@english_name,@archive_date,@doc_type,@doc_path,@doc_data," + new_file_no + "," + Settings.Default.user_id + ",@financial_doc_id,@file_name,@ref_no);";
                                             sql1 = OracleConnectionFactory.CreateCommand(q4, con);
                                             sql1.Parameters.AddWithValue("@name", dr["Name"].ToString());
                                             sql1.Parameters.AddWithValue("@english_name", dr["EnglishName"].ToString());
@@ -691,6 +691,9 @@ namespace ARCHIVE_SYS
                                             sql1.Parameters.AddWithValue("@doc_type", dr["doc_type"].ToString());
                                             sql1.Parameters.AddWithValue("@doc_path", dr["doc_path"].ToString());
                                             sql1.Parameters.AddWithValue("@doc_data", dr["doc_data"].ToString());
+                                            sql1.Parameters.AddWithValue("@financial_doc_id", dr["financial_doc_id"]);
+                                            sql1.Parameters.AddWithValue("@file_name", dr["file_name"].ToString());
+                                            sql1.Parameters.AddWithValue("@ref_no", access.get_guid());
                                             if (sql1.ExecuteNonQuery() > 0)
                                             {
                                             }
@@ -726,7 +729,7 @@ namespace ARCHIVE_SYS
                             // Runs after a successful accept, whether copy or move, so the row
                             // leaves the pending list. This must stay after every read of
                             // CurrentRow above.
-                            dgv_inbox_moved.Rows.RemoveAt(dgv_inbox_moved.CurrentRow.Index);
+                            ((DataRowView)dgv_inbox_moved.CurrentRow.DataBoundItem).Delete();
                         }
                         else
                         {
@@ -758,7 +761,7 @@ namespace ARCHIVE_SYS
                             }
                             // Here the row is removed before the history reload, unlike accept.
                             // Both code paths only read CurrentRow before this line.
-                            dgv_inbox_moved.Rows.RemoveAt(dgv_inbox_moved.CurrentRow.Index);
+                            ((DataRowView)dgv_inbox_moved.CurrentRow.DataBoundItem).Delete();
                             DataTable dt = new DataTable();
                             string sqql = "select distinct moved_no رقم_الحركة,moved_type نوع_الحركة," +
                "moved_date تاريخ_الحركة,arch_files.Name اسم_الوثيقة,arch_boxes.Name من_البوكس," +

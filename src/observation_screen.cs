@@ -101,9 +101,12 @@ namespace ARCHIVE_SYS
             }
             else
             {
-                this.cmb_branch.Items.Add(Properties.Settings.Default.branch_name);
-                this.cmb_branch.SelectedIndex = 0;
                 sql_query = "SELECT DISTINCT Roles_UsersTracing.ID as 'رقم_العملية', Roles_UsersTracing.ScreenName as 'اسم_الشاشة', Roles_UsersTracing.ActionName as 'نوع_العملية', Roles_UsersTracing.Detailes as 'تفصيل', Roles_UsersTracing.Date as 'التاريخ', Roles_Users.UserName as 'اسم_المستخدم', Roles_UsersTracing.reference as'المرجع',  Roles_UsersTracing.PCName as'اسم_الكمبيوتر' FROM Roles_Users INNER JOIN Roles_UsersTracing ON Roles_Users.UserID = Roles_UsersTracing.UserID where Roles_UsersTracing.BranchID=" + Properties.Settings.Default.branch_id;
+                // The combo holds the user's own branch by its number, which cmb_branch_SelectedIndexChanged
+                // adds to the query as the branch filter.
+                this.cmb_branch.DisplayMember = "BranchName";
+                this.cmb_branch.ValueMember = "BranchID";
+                this.cmb_branch.DataSource = access.SelectData("select * from Roles_Branches where BranchID=@p0", Properties.Settings.Default.branch_id);
                 dt_users_observ = access.SelectData(sql_query);
                 this.dgv_users_observ.DataSource = dt_users_observ;
                 this.dgv_users_observ.Columns[0].Visible = false;
@@ -183,11 +186,9 @@ namespace ARCHIVE_SYS
                     // Removes the previous range first so each change replaces it rather than
                     // stacking another pair of conditions.
                     sql_query = System.Text.RegularExpressions.Regex.Replace(sql_query, this.between_date, "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    // Both bounds keep the pickers' time of day, for example " and
-                    // Date>='2020-01-05 14:30:00' and Date<='2020-01-10 14:30:00'". Entries
-                    // earlier on the first day or later on the last day therefore fall outside the
-                    // range.
-                    between_date = " and Date>='" + this.cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and Date<='" + this.cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss")+"'";
+                    // The range runs from the start of the first day to the end of the last, for
+                    // example " and Date>='2020-01-05 00:00:00' and Date<='2020-01-10 23:59:59'".
+                    between_date = " and Date>='" + this.cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and Date<='" + this.cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59")+"'";
                     sql_query += between_date;
                         dt_users_observ = access.SelectData(sql_query);
                     this.dgv_users_observ.DataSource = dt_users_observ;
@@ -213,7 +214,7 @@ namespace ARCHIVE_SYS
                 if (this.cmb_from_date.Checked == true)
                 {
                     sql_query = System.Text.RegularExpressions.Regex.Replace(sql_query, this.between_date, "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    between_date = " and Date>='" + this.cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and Date<='" + this.cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss")+"'";
+                    between_date = " and Date>='" + this.cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and Date<='" + this.cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59")+"'";
                     sql_query += between_date;
 
                         dt_users_observ = access.SelectData(sql_query);

@@ -313,7 +313,7 @@ namespace ARCHIVE_SYS
                 ReportParameter rprtprm3 = new ReportParameter("box_name", cmb_boxes.Text); report_parm[3] = rprtprm3;
             }
 
-            ReportParameter rprtprm4 = new ReportParameter("user_name", Properties.Settings.Default.branch_name); report_parm[4] = rprtprm4;
+            ReportParameter rprtprm4 = new ReportParameter("user_name", Properties.Settings.Default.user_name); report_parm[4] = rprtprm4;
 
 
             rdlc.reportViewer1.LocalReport.ReportPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\report_files_moved.rdlc";
@@ -359,7 +359,7 @@ namespace ARCHIVE_SYS
                 if (cmb_from_date.Checked == true)
                 {
                     sql_query = Regex.Replace(sql_query, between_date, "", RegexOptions.IgnoreCase);
-                    between_date = " and moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                    between_date = " and moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59") + "'";
                     sql_query = sql_query + between_date;
                     dtable = access.SelectData(sql_query);
                     dgv_moved.DataSource = dtable;
@@ -381,7 +381,7 @@ namespace ARCHIVE_SYS
                 if (cmb_to_date.Checked == true)
                 {
                     sql_query = Regex.Replace(sql_query, between_date, "", RegexOptions.IgnoreCase);
-                    between_date = " and moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                    between_date = " and moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59") + "'";
                     sql_query = sql_query + between_date;
                     dtable = access.SelectData(sql_query);
                     dgv_moved.DataSource = dtable;

@@ -136,7 +136,7 @@ namespace ARCHIVE_SYS
         {
             try
             {
-                if (dgv_files.Rows.Count > 0)
+                if (dgv_files.Columns.Contains(dgvCheck))
                 {
                     dgv_files.Columns.RemoveAt(11);
                     dgv_files.Columns.RemoveAt(10);

@@ -114,31 +114,37 @@ namespace ARCHIVE_SYS.Tests
             }
         }
 
+        // Runs the form's print handler. The print dialog offers no printer here: while it is
+        // open, the page is drawn as pd.Print would draw it, then the dialog is cancelled.
+        static Bitmap PrintedPage(Form form, string print)
+        {
+            Bitmap page = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog == null || page != null) return;
+                page = new Bitmap(400, 300);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    Ui.Call(form, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 400, 300), new Rectangle(0, 0, 400, 300), new PageSettings()));
+                }
+                dialog.Close();
+            };
+            timer.Start();
+            try { Ui.Answering(() => Ui.Call(form, print, null, EventArgs.Empty)); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return page;
+        }
+
         [Fact]
         public void The_printed_label_of_a_box_carries_its_number_as_a_barcode()
         {
             using (boxes form = CreateBox(0, Unique("بوكس"), 0, NewLocation()))
             {
-                // The print dialog offers no printer here: while it is open, the page is drawn
-                // as pd.Print would draw it, then the dialog is cancelled.
-                Bitmap page = null;
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                    if (dialog == null || page != null) return;
-                    page = new Bitmap(400, 300);
-                    using (Graphics g = Graphics.FromImage(page))
-                    {
-                        g.Clear(Color.White);
-                        Ui.Call(form, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(0, 0, 400, 300), new Rectangle(0, 0, 400, 300), new PageSettings()));
-                    }
-                    dialog.Close();
-                };
-                timer.Start();
                 Properties.Settings.Default.comp_name = "شركة الأرشيف";   // as the sign-in sets it
-                try { Ui.Answering(() => Ui.Call(form, "btn_barcode_Click", null, EventArgs.Empty)); }
-                finally { timer.Stop(); timer.Dispose(); }
+                Bitmap page = PrintedPage(form, "btn_barcode_Click");
 
                 Assert.NotNull(page);
                 Assert.Equal("شركة الأرشيف", Ui.Get<TextBox>(form, "txt_Title1").Text);
@@ -192,6 +198,20 @@ namespace ARCHIVE_SYS.Tests
                 Assert.Equal(0, Ui.Db.SelectData("select * from arch_barcode_setting where pattern_no=@p0", no).Rows.Count);
                 DataTable traced = Ui.Db.SelectData("select ActionName from Roles_UsersTracing where ScreenName=@p0 and reference=@p1 order by ID", form.Text, no);
                 Assert.Equal(new[] { "إضافة", "تعديل", "حذف" }, traced.Rows.Cast<DataRow>().Skip(traced.Rows.Count - 3).Select(r => r[0].ToString()));
+            }
+        }
+
+        [Fact]
+        public void BarCodeTest_prints_the_label_with_its_barcode()
+        {
+            using (BarCodeTest form = new BarCodeTest())
+            {
+                Ui.Answering(() => form.Show());
+                Bitmap page = PrintedPage(form, "simpleButton1_Click");
+                ZXing.Result read = new ZXing.BarcodeReader().Decode(page);
+                Assert.NotNull(read);
+                Assert.Equal(Ui.Get<TextBox>(form, "txt_pattern_id").Text, read.Text);
+                page.Dispose();
             }
         }
 

@@ -171,11 +171,13 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
-        public void search_files_copies_a_file_to_another_box_and_inbox_moved_accepts_it()
+        public void search_files_copies_a_file_found_after_an_empty_search_and_inbox_moved_accepts_it_with_its_documents()
         {
             Ui.SignInAdmin();
             int from = NewBox(), to = NewBox();
             int file = NewFile(from);
+            byte[] page = File.ReadAllBytes(DrawPage());
+            NewDocument(file, "مستند " + file, ".png", page);
             search_files search = new search_files(0);
             inbox_moved inbox = new inbox_moved();
             try
@@ -183,6 +185,9 @@ namespace ARCHIVE_SYS.Tests
                 Ui.Answering(() =>
                 {
                     search.Show();
+                    Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
+                    Ui.Get<TextBox>(search, "txt_file_name").Text = "لا شيء " + file;
+                    Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
                     DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
                     int row = RowOf(files, "رقم_العملية", file);
                     Click(files, row, 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
@@ -207,9 +212,22 @@ namespace ARCHIVE_SYS.Tests
                 }, DialogResult.Yes);
 
                 Assert.Equal("1", Ui.Db.SelectData("select moved_state from arch_moved where moved_no=@p0", moved.Rows[0]["moved_no"]).Rows[0][0].ToString());
-                DataTable copy = Ui.Db.SelectData("select Name,file_shape,FINANCIAL_DOC_ID,cast(file_archive_date as char) from arch_files where box_no=@p0 and file_ref=@p1", to, file.ToString());
+                DataTable copy = Ui.Db.SelectData("select Name,file_shape,FINANCIAL_DOC_ID,cast(file_archive_date as char),file_no from arch_files where box_no=@p0 and file_ref=@p1", to, file.ToString());
                 Assert.Equal(1, copy.Rows.Count);
-                Assert.Equal(new object[] { "عملية " + file, "الوثيقة اصل", "1", today }, copy.Rows[0].ItemArray.Select(v => (object)v.ToString()));
+                Assert.Equal(new object[] { "عملية " + file, "الوثيقة اصل", "1", today }, copy.Rows[0].ItemArray.Take(4).Select(v => (object)v.ToString()));
+
+                // The copy lists its document in search_files and shows it.
+                Ui.Answering(() =>
+                {
+                    Ui.Call(search, "txt_file_name_TextChanged", null, EventArgs.Empty);
+                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
+                    Click(files, RowOf(files, "رقم_العملية", copy.Rows[0]["file_no"]), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    DataGridView docs = Ui.Get<DataGridView>(search, "dgv_doc");
+                    Assert.Equal(1, docs.Rows.Count);
+                    Click(docs, 0, 1, e => Ui.Call(search, "dgv_doc_CellClick", null, e));
+                });
+                using (Bitmap shown = new Bitmap(new MemoryStream(page)))
+                    Assert.Equal(shown.Size, Ui.Get<PictureBox>(search, "picrb_show_doc").Image.Size);
             }
             finally
             {

@@ -120,6 +120,11 @@ namespace ARCHIVE_SYS.Tests
             return Ui.Db.SelectData("select max(moved_no) from arch_moved where file_no=@p0", file).Rows[0][0].ToString();
         }
 
+        static string[] Moves(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["رقم_الحركة"].Value.ToString()).ToArray();
+        }
+
         static DataGridViewRow Row(DataGridView grid, string moved)
         {
             return grid.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => r.Cells["رقم_الحركة"].Value.ToString() == moved);
@@ -143,16 +148,20 @@ namespace ARCHIVE_SYS.Tests
             try
             {
                 string moved = Send("نقل", branch, file, to);
+                string other = Send("نقل", branch, NewFile(branch, from, branch), to);
+                string[] pending = null;
                 Ui.Answering(() =>
                 {
                     inbox.Show();
+                    pending = Moves(Ui.Get<DataGridView>(inbox, "dgv_inbox_moved"));
                     ClickInbox(inbox, moved, 18);
                 }, DialogResult.Yes);
                 Assert.Equal("1", Ui.Db.SelectData("select moved_state from arch_moved where moved_no=@p0", moved).Rows[0][0].ToString());
                 Assert.Equal(new object[] { "1", to.ToString(), moved, DateTime.Now.ToShortDateString() },
                     Ui.Db.SelectData("select BranchID,box_no,file_ref,file_save_date from arch_files where file_no=@p0", file).Rows[0].ItemArray.Select(v => (object)v.ToString()));
                 Assert.Equal("1", Ui.Db.SelectData("select count(*) from arch_files where Name=@p0", "عملية " + file).Rows[0][0].ToString());
-                Assert.Null(Row(Ui.Get<DataGridView>(inbox, "dgv_inbox_moved"), moved));
+                Assert.Contains(other, pending);
+                Assert.Equal(pending.Where(m => m != moved), Moves(Ui.Get<DataGridView>(inbox, "dgv_inbox_moved")));
                 Assert.Equal("نقل", Row(Ui.Get<DataGridView>(inbox, "dgv_last_moved"), moved).Cells["نوع_الحركة"].Value);
             }
             finally

@@ -18,9 +18,9 @@ namespace ARCHIVE_SYS.Tests
         static ReportTests()
         {
             // The screens read their .rdlc beside Application.ExecutablePath, which under the test
-            // runner is the runner's own folder: put the built definitions there.
+            // runner is the runner's own folder: put the definitions built beside this assembly there.
             string exe = Path.GetDirectoryName(Application.ExecutablePath);
-            foreach (string rdlc in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.rdlc"))
+            foreach (string rdlc in Directory.GetFiles(Path.GetDirectoryName(typeof(ReportTests).Assembly.Location), "*.rdlc"))
                 if (!string.Equals(Path.GetDirectoryName(rdlc), exe))
                     File.Copy(rdlc, Path.Combine(exe, Path.GetFileName(rdlc)), true);
         }
@@ -108,50 +108,93 @@ namespace ARCHIVE_SYS.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToArray();
         }
 
+        // Entries early on the first day and late on the last day of a two-day range, and one after it.
+        static System.Collections.Generic.Dictionary<DateTime, string> Days(DateTime day)
+        {
+            return new System.Collections.Generic.Dictionary<DateTime, string> { { day.AddMinutes(5), "أول يوم" }, { day.AddDays(1).AddHours(23).AddMinutes(55), "آخر يوم" }, { day.AddDays(2), "بعد" } };
+        }
+
+        // Sets the screen's two date pickers to a time of day and applies the range, as picking
+        // the dates does.
+        static void Range(Form screen, DateTime from, DateTime to)
+        {
+            DateTimePicker fromDate = Ui.Get<DateTimePicker>(screen, "cmb_from_date"), toDate = Ui.Get<DateTimePicker>(screen, "cmb_to_date");
+            fromDate.Value = from; toDate.Value = to;
+            fromDate.Checked = true; toDate.Checked = true;
+            Ui.Call(screen, "cmb_to_date_ValueChanged", toDate, EventArgs.Empty);
+        }
+
         [Fact]
-        public void report_files_moved_prints_the_moves_of_the_file_it_shows()
+        public void report_files_moved_prints_the_moves_of_the_file_it_shows_from_the_first_to_the_last_day()
         {
             string tag = "حركة-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            int file = File_(tag, Box("صندوق-" + tag), 0, Day());
-            Exec("insert into arch_moved (moved_no, SBranchID, RBranchID, moved_type, moved_ref_no, moved_date, moved_detailes, file_no, UserID, moved_state) " +
-                 "values (@p0, 1, 1, 'نقل', @p1, '2090-01-01', @p2, @p3, 1, '1')", Next("moved_no", "arch_moved"), tag, "تفصيل " + tag, file);
+            DateTime day = Day();
+            int file = File_(tag, Box("صندوق-" + tag), 0, day);
+            foreach (var moved in Days(day))
+                Exec("insert into arch_moved (moved_no, SBranchID, RBranchID, moved_type, moved_ref_no, moved_date, moved_detailes, file_no, UserID, moved_state) " +
+                     "values (@p0, 1, 1, 'نقل', @p1, @p2, @p3, @p4, 1, '1')", Next("moved_no", "arch_moved"), tag, moved.Key.ToString("yyyy-MM-dd HH:mm:ss"), moved.Value, file);
             using (var screen = new report_files_moved())
             {
                 screen.Show();
                 Ui.Get<CheckBox>(screen, "chk_file_name").Checked = true;
                 Ui.Get<TextBox>(screen, "txt_file_name").Text = tag;
+                Range(screen, day.AddHours(19).AddMinutes(46), day.AddDays(1).AddHours(19).AddMinutes(46));
                 using (rdlc_reports_form report = Print(screen))
                 {
-                    Assert.Equal(new object[] { tag }, Column(Grid(report, "ds_files_moved"), "اسم_الوثيقة"));
-                    Assert.Equal(new object[] { "تفصيل " + tag }, Column(Grid(report, "ds_files_moved"), "تفصيل_الحركة"));
+                    Assert.Equal(new object[] { tag, tag }, Column(Grid(report, "ds_files_moved"), "اسم_الوثيقة"));
+                    Assert.Equal(new[] { "آخر يوم", "أول يوم" }, Column(Grid(report, "ds_files_moved"), "تفصيل_الحركة").Select(d => d.ToString()).OrderBy(d => d, StringComparer.Ordinal));
                     Assert.Single(Grid(report, "ds_reports").Rows);
                     Assert.Contains("box_name: كل البوكسات", Parameters(report));
                     Assert.Contains("branch_name: الفرع الرئيسي", Parameters(report));
+                    Assert.Contains("user_name: " + Properties.Settings.Default.user_name, Parameters(report));
                 }
             }
         }
 
         [Fact]
-        public void observation_screen_prints_the_tracing_rows_of_its_dates()
+        public void observation_screen_prints_the_tracing_rows_from_the_first_to_the_last_day()
         {
             string tag = "تتبع-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             DateTime day = Day();
-            Exec("insert into Roles_UsersTracing values (1, @p0, @p1, 'اختبار', 'طباعة', @p2, '', 1, '')", Next("ID", "Roles_UsersTracing"), day.AddHours(10), tag);
+            foreach (var done in Days(day))
+                Exec("insert into Roles_UsersTracing values (1, @p0, @p1, 'اختبار', 'طباعة', @p2, '', 1, '')", Next("ID", "Roles_UsersTracing"), done.Key, tag + " " + done.Value);
             using (var screen = new observation_screen())
             {
                 screen.Show();
-                DateTimePicker from = Ui.Get<DateTimePicker>(screen, "cmb_from_date"), to = Ui.Get<DateTimePicker>(screen, "cmb_to_date");
-                from.Value = day; to.Value = day.AddHours(23);
-                from.Checked = true; to.Checked = true;
-                Ui.Call(screen, "cmb_to_date_ValueChanged", to, EventArgs.Empty);
+                Range(screen, day.AddHours(19).AddMinutes(46), day.AddDays(1).AddHours(19).AddMinutes(46));
                 using (rdlc_reports_form report = Print(screen))
                 {
                     DataGridView rows = Grid(report, "ds_users_observ");
                     Assert.Equal(Ui.Get<DataGridView>(screen, "dgv_users_observ").Rows.Count, rows.Rows.Count);
-                    Assert.Contains(tag, Column(rows, "تفصيل"));
-                    Assert.Contains("from_date: " + from.Text, Parameters(report));
+                    Assert.Equal(new[] { tag + " آخر يوم", tag + " أول يوم" }, Column(rows, "تفصيل").Select(d => d.ToString()).Where(d => d.StartsWith(tag)).OrderBy(d => d, StringComparer.Ordinal));
+                    Assert.Contains("from_date: " + Ui.Get<DateTimePicker>(screen, "cmb_from_date").Text, Parameters(report));
                     Assert.Contains("user_name: كل المستخدمين", Parameters(report));
                 }
+            }
+        }
+
+        [Fact]
+        public void observation_screen_shows_a_user_other_than_the_administrator_the_tracing_rows_of_their_branch()
+        {
+            int user = Next("ID", "Roles_Users");
+            string tag = "تتبع-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Exec("insert into Roles_Users values (@p0, @p0, @p1, 'x', @p1, 1, 0)", user, "u" + user);
+            Exec("insert into Roles_UsersTracing values (1, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag, user);
+            Exec("insert into Roles_UsersTracing values (2, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag + " فرع 2", user);
+            Properties.Settings.Default.user_id = user.ToString();   // as the sign-in sets it
+            try
+            {
+                using (var screen = new observation_screen())
+                {
+                    Assert.Empty(Ui.Answering(() => screen.Show()));
+                    Assert.Equal("الفرع الرئيسي", Ui.Get<ComboBox>(screen, "cmb_branch").Text);
+                    Assert.Equal(new object[] { tag }, Column(Ui.Get<DataGridView>(screen, "dgv_users_observ"), "تفصيل").Where(d => d.ToString().StartsWith(tag)));
+                }
+            }
+            finally
+            {
+                Exec("delete from Roles_Users where ID=@p0", user);
+                Ui.SignInAdmin();
             }
         }
 

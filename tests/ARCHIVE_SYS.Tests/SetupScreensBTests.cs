@@ -222,8 +222,10 @@ namespace ARCHIVE_SYS.Tests
         }
 
         // Chooses the department in the SearchForm that employees opens, as a double-click does.
-        static void PickDepartment(employees form, string depId)
+        // Gives the header of the list's number column.
+        static string PickDepartment(employees form, string depId)
         {
+            string header = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -231,12 +233,14 @@ namespace ARCHIVE_SYS.Tests
                 if (search == null) return;
                 timer.Stop();
                 DataGridView grid = Ui.Get<DataGridView>(search, "dgv_search");
+                header = grid.Columns[0].HeaderText;
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == depId).Cells[1];
                 Ui.Call(search, "dataGridDiagno_DoubleClick", grid, EventArgs.Empty);
             };
             timer.Start();
             try { Ui.Call(form, "btn_dep_search_Click", null, EventArgs.Empty); }
             finally { timer.Dispose(); }
+            return header;
         }
 
         [Fact]
@@ -253,7 +257,7 @@ namespace ARCHIVE_SYS.Tests
                     Ui.Get<TextBox>(form, "txt_user_name").Text = name;
                     Assert.Equal(new[] { "بعض القيم فارغة يرجى ملئ الحقول" }, Click(form, "btn_save_Click"));
 
-                    PickDepartment(form, dep);
+                    Assert.Equal("رقم_القسم", PickDepartment(form, dep));
                     Assert.Equal(dep, employees.dep_id);
                     Assert.Equal(dep, Ui.Get<TextBox>(form, "txt_dep_id").Text);
                     Assert.Equal(department, Ui.Get<TextBox>(form, "txt_dep_name").Text);
