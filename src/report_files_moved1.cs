@@ -77,13 +77,16 @@ namespace ARCHIVE_SYS
              }
             else
             {
-                cmb_branch.Items.Add(Properties.Settings.Default.branch_name);
-                cmb_branch.SelectedIndex = 0;
                 sql_query = "SELECT " +
                    "arch_moved.moved_no AS 'رقم_الحركة', arch_moved.moved_type AS 'نوع_الحركة', arch_moved.moved_ref_no AS 'رقم_المرجع', arch_moved.moved_date AS 'تاريخ_الحركة', " +
                    "arch_files.Name AS 'اسم_الوثيقة',arch_moved.moved_detailes AS 'تفصيل_الحركة' " +
                    "FROM arch_files INNER JOIN arch_moved ON arch_files.file_no = arch_moved.file_no AND arch_files.RegID = arch_moved.SRegID AND arch_files.CID = arch_moved.SCID AND arch_files.CityID = arch_moved.SCityID AND arch_files.AID = arch_moved.SAID AND arch_files.ComID = arch_moved.SComID AND arch_files.BranchID = arch_moved.SBranchID " +
                    "Where  arch_files.BranchID=" + Properties.Settings.Default.branch_id + " and arch_files.box_no=any(select box_no from arch_boxes_priv where UserID=" + Properties.Settings.Default.user_id + ")";
+                // The combo holds the user's own branch by its number, which cmb_branch_SelectedIndexChanged
+                // adds to the query as the branch filter.
+                cmb_branch.DisplayMember = "BranchName";
+                cmb_branch.ValueMember = "BranchID";
+                cmb_branch.DataSource = access.SelectData("select * from Roles_Branches where BranchID=@p0", Properties.Settings.Default.branch_id);
                 dt = access.SelectData(sql_query);
                 dgv_moved.DataSource = dt;
 

@@ -127,12 +127,13 @@ namespace ARCHIVE_SYS.Tests
         [Fact]
         public void report_files_moved_prints_the_moves_of_the_file_it_shows_from_the_first_to_the_last_day()
         {
-            string tag = "حركة-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string tag = "حركة-" + Guid.NewGuid().ToString("N").Substring(0, 8), away = "حركة-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             DateTime day = Day();
-            int file = File_(tag, Box("صندوق-" + tag), 0, day);
+            int box = Box("صندوق-" + tag), file = File_(tag, box, 0, day), other = File_(away, Box("صندوق-" + away), 0, day);
             foreach (var moved in Days(day))
-                Exec("insert into arch_moved (moved_no, SBranchID, RBranchID, moved_type, moved_ref_no, moved_date, moved_detailes, file_no, UserID, moved_state) " +
-                     "values (@p0, 1, 1, 'نقل', @p1, @p2, @p3, @p4, 1, '1')", Next("moved_no", "arch_moved"), tag, moved.Key.ToString("yyyy-MM-dd HH:mm:ss"), moved.Value, file);
+                foreach (int moves in new[] { file, other })
+                    Exec("insert into arch_moved (moved_no, SBranchID, RBranchID, moved_type, moved_ref_no, moved_date, moved_detailes, file_no, UserID, moved_state) " +
+                         "values (@p0, 1, 1, 'نقل', @p1, @p2, @p3, @p4, 1, '1')", Next("moved_no", "arch_moved"), tag, moved.Key.ToString("yyyy-MM-dd HH:mm:ss"), moved.Value, moves);
             using (var screen = new report_files_moved())
             {
                 screen.Show();
@@ -148,6 +149,25 @@ namespace ARCHIVE_SYS.Tests
                     Assert.Contains("branch_name: الفرع الرئيسي", Parameters(report));
                     Assert.Contains("user_name: " + Properties.Settings.Default.user_name, Parameters(report));
                 }
+            }
+            // A user of the branch other than the administrator sees the moves of the boxes they hold.
+            int user = Next("ID", "Roles_Users");
+            Exec("insert into Roles_Users values (@p0, @p0, @p1, 'x', @p1, 1, 0)", user, "u" + user);
+            Exec("insert into arch_boxes_priv (UserID, box_no, BranchID) values (@p0, @p1, 1)", user, box);
+            Properties.Settings.Default.user_id = user.ToString();   // as the sign-in sets it
+            try
+            {
+                using (var screen = new report_files_moved())
+                {
+                    Assert.Empty(Ui.Answering(() => screen.Show()));
+                    Assert.Equal("الفرع الرئيسي", Ui.Get<ComboBox>(screen, "cmb_branch").Text);
+                    Assert.Equal(new object[] { tag, tag, tag }, Column(Ui.Get<DataGridView>(screen, "dgv_moved"), "اسم_الوثيقة").Where(n => n.Equals(tag) || n.Equals(away)));
+                }
+            }
+            finally
+            {
+                Exec("delete from Roles_Users where ID=@p0", user);
+                Ui.SignInAdmin();
             }
         }
 
