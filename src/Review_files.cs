@@ -50,6 +50,7 @@ namespace ARCHIVE_SYS
         private void btn_approve_Click(object sender, EventArgs e)
         {
             dgv_files.EndEdit();
+            dgv_files.BindingContext[files].EndCurrentEdit();   // the tick of the row the grid is on
             DataRow[] chosen = files.Select("تحديد = true");
             if (chosen.Length == 0)
             {

@@ -340,13 +340,15 @@ namespace ARCHIVE_SYS.Tests
             Review_files review = new Review_files();
             try
             {
-                Ui.Answering(() =>
+                Assert.Equal(new[] { "تم الاعتماد بنجاح" }, Ui.Answering(() =>
                 {
                     review.Show();
                     DataGridView files = Ui.Get<DataGridView>(review, "dgv_files");
-                    files.Rows[RowOf(files, "رقم_العملية", file)].Cells["تحديد"].Value = true;
+                    // The row the grid is on, ticked without leaving it.
+                    file = Convert.ToInt32(files.CurrentRow.Cells["رقم_العملية"].Value);
+                    files.CurrentRow.Cells["تحديد"].Value = true;
                     Ui.Call(review, "btn_approve_Click", null, EventArgs.Empty);
-                });
+                }));
                 Assert.Equal(new object[] { "1", "1" }, Ui.Db.SelectData("select file_arch_check,is_arch from arch_files where file_no=@p0", file).Rows[0].ItemArray.Select(v => (object)v.ToString()));
                 Assert.Equal("1", Ui.Db.SelectData("select count(*) from Roles_UsersTracing where reference=@p0 and Detailes='اعتماد وثيقة'", file.ToString()).Rows[0][0].ToString());
                 Assert.DoesNotContain(Ui.Get<DataGridView>(review, "dgv_files").Rows.Cast<DataGridViewRow>(), r => r.Cells["رقم_العملية"].Value.ToString() == file.ToString());
