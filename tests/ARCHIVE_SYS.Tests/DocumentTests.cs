@@ -237,6 +237,40 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
+        public void search_files_deletes_a_ticked_file_to_the_recycle_bin_and_restores_it()
+        {
+            Ui.SignInAdmin();
+            int file = NewFile(NewBox());
+            search_files search = new search_files(0);
+            try
+            {
+                Assert.Equal(new[] { "هل تريد الحذف بالفعل", "تم الحذف بنجاح" }, Ui.Answering(() =>
+                {
+                    search.Show();
+                    Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
+                    Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
+                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
+                    Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    Ui.Call(search, "btn_delete_Click_1", null, EventArgs.Empty);
+                }, DialogResult.Yes));
+                Assert.Equal("1", Ui.Db.SelectData("select file_state from arch_files where file_no=@p0", file).Rows[0][0].ToString());
+                Assert.Equal(new[] { "تم الاسترجاع بنجاح" }, Ui.Answering(() =>
+                {
+                    Ui.Get<CheckBox>(search, "chk_recycle_bin").Checked = true;
+                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
+                    Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    Ui.Call(search, "btn_return_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal("0", Ui.Db.SelectData("select file_state from arch_files where file_no=@p0", file).Rows[0][0].ToString());
+                Assert.Equal(new[] { "حذف", "استرجاع" }, Ui.Db.SelectData("select moved_type from arch_moved where file_no=@p0 order by moved_no", file).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+            finally
+            {
+                search.Close(); search.Dispose();
+            }
+        }
+
+        [Fact]
         public void files_moving_refuses_to_send_without_a_receiving_box()
         {
             Ui.SignInAdmin();
@@ -312,6 +346,8 @@ namespace ARCHIVE_SYS.Tests
                 Ui.Answering(() =>
                 {
                     search.Show();
+                    Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
+                    Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
                     DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
                     Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
                     WhenOpen<doc_extracted>(extracted =>
