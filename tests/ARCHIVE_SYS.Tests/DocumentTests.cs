@@ -105,6 +105,16 @@ namespace ARCHIVE_SYS.Tests
             return grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value.ToString()).Index;
         }
 
+        // Finds the file by its name in search_files, which keeps the list short, and clicks its
+        // row, which ticks it.
+        static void PickFile(search_files search, int file)
+        {
+            Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
+            Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
+            DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
+            Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+        }
+
         [Fact]
         public void ArchiveFiles_branches_shows_a_picked_file_with_its_dates_and_description()
         {
@@ -247,10 +257,7 @@ namespace ARCHIVE_SYS.Tests
                 Assert.Equal(new[] { "هل تريد الحذف بالفعل", "تم الحذف بنجاح" }, Ui.Answering(() =>
                 {
                     search.Show();
-                    Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
-                    Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
-                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
-                    Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    PickFile(search, file);
                     Ui.Call(search, "btn_delete_Click_1", null, EventArgs.Empty);
                 }, DialogResult.Yes));
                 Assert.Equal("1", Ui.Db.SelectData("select file_state from arch_files where file_no=@p0", file).Rows[0][0].ToString());
@@ -309,8 +316,7 @@ namespace ARCHIVE_SYS.Tests
                 Ui.Answering(() =>
                 {
                     search.Show();
-                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
-                    Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    PickFile(search, file);
                     WhenOpen<image_scanning>(scan =>
                     {
                         Ui.Call(scan, "add_files", (object)new[] { path });
@@ -346,10 +352,7 @@ namespace ARCHIVE_SYS.Tests
                 Ui.Answering(() =>
                 {
                     search.Show();
-                    Ui.Get<CheckBox>(search, "chk_file_name").Checked = true;
-                    Ui.Get<TextBox>(search, "txt_file_name").Text = "عملية " + file;
-                    DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
-                    Click(files, RowOf(files, "رقم_العملية", file), 1, e => Ui.Call(search, "dgv_files_CellClick", null, e));
+                    PickFile(search, file);
                     WhenOpen<doc_extracted>(extracted =>
                     {
                         typeof(doc_extracted).GetField("folder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(extracted, folder);

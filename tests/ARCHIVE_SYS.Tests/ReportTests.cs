@@ -124,6 +124,24 @@ namespace ARCHIVE_SYS.Tests
             Ui.Call(screen, "cmb_to_date_ValueChanged", toDate, EventArgs.Empty);
         }
 
+        // Runs the action as a new user of branch 1 other than the administrator, signed in as
+        // the sign-in sets user_id; the action gets the user's number.
+        static void AsAnotherUser(Action<int> action)
+        {
+            int user = Next("ID", "Roles_Users");
+            Exec("insert into Roles_Users values (@p0, @p0, @p1, 'x', @p1, 1, 0)", user, "u" + user);
+            Properties.Settings.Default.user_id = user.ToString();
+            try
+            {
+                action(user);
+            }
+            finally
+            {
+                Exec("delete from Roles_Users where ID=@p0", user);
+                Ui.SignInAdmin();
+            }
+        }
+
         [Fact]
         public void report_files_moved_prints_the_moves_of_the_file_it_shows_from_the_first_to_the_last_day()
         {
@@ -151,24 +169,16 @@ namespace ARCHIVE_SYS.Tests
                 }
             }
             // A user of the branch other than the administrator sees the moves of the boxes they hold.
-            int user = Next("ID", "Roles_Users");
-            Exec("insert into Roles_Users values (@p0, @p0, @p1, 'x', @p1, 1, 0)", user, "u" + user);
-            Exec("insert into arch_boxes_priv (UserID, box_no, BranchID) values (@p0, @p1, 1)", user, box);
-            Properties.Settings.Default.user_id = user.ToString();   // as the sign-in sets it
-            try
+            AsAnotherUser(user =>
             {
+                Exec("insert into arch_boxes_priv (UserID, box_no, BranchID) values (@p0, @p1, 1)", user, box);
                 using (var screen = new report_files_moved())
                 {
                     Assert.Empty(Ui.Answering(() => screen.Show()));
                     Assert.Equal("الفرع الرئيسي", Ui.Get<ComboBox>(screen, "cmb_branch").Text);
                     Assert.Equal(new object[] { tag, tag, tag }, Column(Ui.Get<DataGridView>(screen, "dgv_moved"), "اسم_الوثيقة").Where(n => n.Equals(tag) || n.Equals(away)));
                 }
-            }
-            finally
-            {
-                Exec("delete from Roles_Users where ID=@p0", user);
-                Ui.SignInAdmin();
-            }
+            });
         }
 
         [Fact]
@@ -196,26 +206,18 @@ namespace ARCHIVE_SYS.Tests
         [Fact]
         public void observation_screen_shows_a_user_other_than_the_administrator_the_tracing_rows_of_their_branch()
         {
-            int user = Next("ID", "Roles_Users");
             string tag = "تتبع-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Exec("insert into Roles_Users values (@p0, @p0, @p1, 'x', @p1, 1, 0)", user, "u" + user);
-            Exec("insert into Roles_UsersTracing values (1, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag, user);
-            Exec("insert into Roles_UsersTracing values (2, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag + " فرع 2", user);
-            Properties.Settings.Default.user_id = user.ToString();   // as the sign-in sets it
-            try
+            AsAnotherUser(user =>
             {
+                Exec("insert into Roles_UsersTracing values (1, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag, user);
+                Exec("insert into Roles_UsersTracing values (2, @p0, @p1, 'اختبار', 'اضافة', @p2, '', @p3, '')", Next("ID", "Roles_UsersTracing"), DateTime.Now, tag + " فرع 2", user);
                 using (var screen = new observation_screen())
                 {
                     Assert.Empty(Ui.Answering(() => screen.Show()));
                     Assert.Equal("الفرع الرئيسي", Ui.Get<ComboBox>(screen, "cmb_branch").Text);
                     Assert.Equal(new object[] { tag }, Column(Ui.Get<DataGridView>(screen, "dgv_users_observ"), "تفصيل").Where(d => d.ToString().StartsWith(tag)));
                 }
-            }
-            finally
-            {
-                Exec("delete from Roles_Users where ID=@p0", user);
-                Ui.SignInAdmin();
-            }
+            });
         }
 
         // search_files with a file of its own, found by its day and name.
