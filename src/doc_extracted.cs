@@ -50,7 +50,7 @@ namespace ARCHIVE_SYS
                     foreach (DataGridViewRow row in dgv_doc.Rows)
                     {
                         var checkCell = (DataGridViewCheckBoxCell)row.Cells[7];
-                        bool valueIsFalse = checkCell.Value == checkCell.FalseValue;
+                        bool valueIsFalse = !Convert.ToBoolean(checkCell.Value);
                         if (valueIsFalse == false)
                         {
 
@@ -98,8 +98,9 @@ namespace ARCHIVE_SYS
                     MessageBox.Show("لا يوجد مرفقات من اجل استخراجها");
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -126,8 +127,9 @@ namespace ARCHIVE_SYS
                 try
                 {
                     DataTable dt = new DataTable();
-                    string sqlraw = "select * from arch_documents where file_no=" + file_id + " and doc_no=" + dgv_doc.CurrentRow.Cells[0].Value.ToString();
-                    dt = access.SelectData(sqlraw);
+                    // Cell 0 (doc_no) holds the document's REF_NO.
+                    string sqlraw = "select * from arch_documents where file_no=@p0 and ref_no=@p1";
+                    dt = access.SelectData(sqlraw, file_id, dgv_doc.CurrentRow.Cells[0].Value.ToString());
                     string fileName = dt.Rows[0]["Name"].ToString();
                     string doc_ext = dt.Rows[0]["doc_type"].ToString();
 
@@ -143,7 +145,7 @@ namespace ARCHIVE_SYS
                     pro.StartInfo.FileName = file_path;
                     pro.Start();
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
         }
 
@@ -166,6 +168,7 @@ namespace ARCHIVE_SYS
                     dgv_doc.DataSource = dt;
                     dgv_doc.Columns.Insert(dgv_doc.Columns.Count, dgvCheck);
                 }
+                dgv_doc.Columns[0].Visible = dgv_doc.Columns[3].Visible = dgv_doc.Columns[5].Visible = dgv_doc.Columns[6].Visible = false;
             }
             catch { }
         }
@@ -207,7 +210,7 @@ namespace ARCHIVE_SYS
             { 
                 var checkCell = (DataGridViewCheckBoxCell)dgv_doc.CurrentRow.Cells[7];
 
-                if (checkCell.Value == checkCell.FalseValue && dgv_doc.CurrentCell.ColumnIndex.Equals(7))
+                if (!Convert.ToBoolean(checkCell.Value) && dgv_doc.CurrentCell.ColumnIndex.Equals(7))
                     checkCell.Value = true;
                 else if (dgv_doc.CurrentCell.ColumnIndex.Equals(7))
                     checkCell.Value = checkCell.TrueValue;

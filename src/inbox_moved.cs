@@ -56,7 +56,7 @@ namespace ARCHIVE_SYS
             {
                 // Mode picks the login: "windows" uses integrated security and "sql" uses the
                 // stored ID and password. Any other value leaves con null. Open errors are
-                // swallowed, so the form still loads without a connection.
+                // shown, and the form still loads without a connection.
                 if (Settings.Default.Mode == "windows")
                 {
                     con = OracleConnectionFactory.CreateConnection();
@@ -67,9 +67,9 @@ namespace ARCHIVE_SYS
                 }
                 con.Open();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -247,7 +247,7 @@ namespace ARCHIVE_SYS
                "moved_date تاريخ_الحركة,arch_files.Name اسم_الوثيقة,arch_boxes.Name من_البوكس," +
                "BranchName الفرع_المرسل,UserName المستخدم_المرسل,moved_ref_no,RUserID,moved_detailes,SBranchID,RBranchID,box_sender_no,box_receiver_no,arch_moved.file_no,moved_state,cause_file_reject سبب_الرفض " +
                "from arch_moved,arch_files,arch_boxes,Roles_Users,Roles_Branches where " +
-               " moved_state not like '0' and RUserID=" + Settings.Default.user_id + " and RBranchID=" + Settings.Default.branch_code + " and Roles_Branches.BranchID=arch_moved.SBranchID and " +
+               " moved_state not like '0' and RUserID=" + Settings.Default.user_id + " and RBranchID=" + Settings.Default.branch_id + " and Roles_Branches.BranchID=arch_moved.SBranchID and " +
                "Roles_Users.UserID=arch_moved.UserID and arch_files.file_no=arch_moved.file_no and arch_boxes.box_no=arch_moved.box_sender_no and Roles_Branches.BranchID=Roles_Users.BranchID";
             last_moved = access.SelectData(sql_query);
             if (last_moved.Rows.Count > 0)
@@ -301,9 +301,9 @@ namespace ARCHIVE_SYS
                     // Removes the previous range first, so only one range is ever appended. The
                     // fragment is used as a regex pattern when it is removed.
                     sql_query = Regex.Replace(sql_query, between_date, "", RegexOptions.IgnoreCase);
-                    // Both ends are inclusive and use the full time of day from the pickers. For
-                    // example, 2020-01-01 10:30:00 excludes rows that are earlier the same day.
-                    between_date = " and arch_moved.moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and arch_moved.moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                    // Both ends are inclusive and run from the start of the first day to the end
+                    // of the last, whatever time of day the pickers hold.
+                    between_date = " and arch_moved.moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and arch_moved.moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59") + "'";
                     sql_query += between_date;
                     dt = access.SelectData(sql_query);
                     dgv_last_moved.DataSource = dt;
@@ -339,7 +339,7 @@ namespace ARCHIVE_SYS
                 if (cmb_to_date.Checked)
                 {
                     sql_query = Regex.Replace(sql_query, between_date, "", RegexOptions.IgnoreCase);
-                    between_date = " and arch_moved.moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and arch_moved.moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                    between_date = " and arch_moved.moved_date>='" + cmb_from_date.Value.ToString("yyyy-MM-dd 00:00:00") + "' and arch_moved.moved_date<='" + cmb_to_date.Value.ToString("yyyy-MM-dd 23:59:59") + "'";
                     sql_query += between_date;
                     dt = access.SelectData(sql_query);
                     dgv_last_moved.DataSource = dt;
@@ -822,6 +822,10 @@ namespace ARCHIVE_SYS
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (con != null))
+            {
+                con.Dispose();
             }
             base.Dispose(disposing);
         }

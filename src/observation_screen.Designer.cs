@@ -12,6 +12,10 @@ namespace ARCHIVE_SYS
             {
                 components.Dispose();
             }
+            if (disposing && (con != null))
+            {
+                con.Dispose();
+            }
             base.Dispose(disposing);
         }
 

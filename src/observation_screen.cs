@@ -55,13 +55,13 @@ namespace ARCHIVE_SYS
                 {
                     con = OracleConnectionFactory.CreateConnection();
                 }
-                // Any failure here is caught and ignored, so the form still opens. con is then
-                // null or not open when printing.
+                // Any failure here is shown, and the form still opens. con is then null or not
+                // open when printing.
                 con.Open();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

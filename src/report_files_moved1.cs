@@ -42,9 +42,9 @@ namespace ARCHIVE_SYS
 
                 con.Open();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

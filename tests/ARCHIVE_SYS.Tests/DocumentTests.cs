@@ -338,36 +338,52 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
-        public void doc_extracted_writes_the_chosen_documents_to_the_folder()
+        public void doc_extracted_writes_the_ticked_documents_to_the_folder_tells_a_failure_and_opens_one_on_double_click()
         {
             Ui.SignInAdmin();
             int file = NewFile(NewBox());
             byte[] bytes = File.ReadAllBytes(DrawPage());
             NewDocument(file, "مستند " + file, ".png", bytes);
+            NewDocument(file, "مرفق " + file, ".png", bytes);
             string folder = Path.Combine(Path.GetTempPath(), "extract_" + file);
+            string gone = Path.Combine(Path.GetTempPath(), "gone_" + file);
+            string opened = Path.Combine(Environment.CurrentDirectory, "مستند " + file + ".png");
             Directory.CreateDirectory(folder);
             search_files search = new search_files(0);
             try
             {
-                Ui.Answering(() =>
+                var shown = Ui.Answering(() =>
                 {
                     search.Show();
                     PickFile(search, file);
                     WhenOpen<doc_extracted>(extracted =>
                     {
-                        typeof(doc_extracted).GetField("folder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(extracted, folder);
-                        Ui.Get<DataGridView>(extracted, "dgv_doc").Rows[0].Cells[7].Value = true;
+                        var field = typeof(doc_extracted).GetField("folder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        DataGridView docs = Ui.Get<DataGridView>(extracted, "dgv_doc");
+                        docs.Rows[RowOf(docs, "اسم_المرفق", "مستند " + file)].Cells[7].Value = true;
+                        // Ticked, then unticked again: not extracted.
+                        docs.Rows[RowOf(docs, "اسم_المرفق", "مرفق " + file)].Cells[7].Value = true;
+                        docs.Rows[RowOf(docs, "اسم_المرفق", "مرفق " + file)].Cells[7].Value = false;
+                        // A folder that is no longer there: the failure is told.
+                        field.SetValue(extracted, gone);
                         Ui.Call(extracted, "btn_extracted_doc_Click", null, EventArgs.Empty);
+                        field.SetValue(extracted, folder);
+                        Ui.Call(extracted, "btn_extracted_doc_Click", null, EventArgs.Empty);
+                        Click(docs, RowOf(docs, "اسم_المرفق", "مستند " + file), 1, e => Ui.Call(extracted, "dgv_doc_CellDoubleClick", null, e));
                         extracted.Close();
                     });
                     Ui.Call(search, "btn_extracted_Click", null, EventArgs.Empty);
                 });
+                Assert.Contains(shown, m => m.Contains(gone));
                 Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(folder, "مستند " + file + ".png")));
-                Assert.Equal(DateTime.Now.ToShortDateString(), Ui.Db.SelectData("select moved_date from arch_moved where file_no=@p0 and moved_type='استخراج'", file).Rows[0][0].ToString());
+                Assert.False(File.Exists(Path.Combine(folder, "مرفق " + file + ".png")));
+                Assert.Equal(new[] { DateTime.Now.ToShortDateString() }, Ui.Db.SelectData("select moved_date from arch_moved where file_no=@p0 and moved_type='استخراج'", file).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                Assert.Equal(bytes, File.ReadAllBytes(opened));
             }
             finally
             {
                 search.Close(); search.Dispose();
+                File.Delete(opened);
             }
         }
 

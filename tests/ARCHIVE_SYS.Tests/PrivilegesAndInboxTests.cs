@@ -213,6 +213,8 @@ namespace ARCHIVE_SYS.Tests
             string refused = Send("نقل", branch, NewFile(branch, from, branch), to);
             Ui.Db.ExecData("update arch_moved set moved_state='1' where moved_no=@p0", copied);
             Ui.Db.ExecData("update arch_moved set moved_state='2' where moved_no=@p0", refused);
+            // The branch's code is not its number: the lists follow the number.
+            Properties.Settings.Default.branch_code = "7";
             inbox_moved inbox = new inbox_moved();
             try
             {
@@ -240,10 +242,14 @@ namespace ARCHIVE_SYS.Tests
                 toDate.Value = DateTime.Today.AddDays(1);
                 Assert.NotNull(Row(handled, copied));
                 Assert.Null(Row(handled, refused));
+                // Today to today, whatever time of day the pickers hold.
+                fromDate.Value = toDate.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+                Assert.NotNull(Row(handled, copied));
             }
             finally
             {
                 inbox.Close(); inbox.Dispose();
+                Ui.SignInAdmin();
                 Remove(branch);
             }
         }
