@@ -62,7 +62,7 @@ namespace ARCHIVE_SYS
                     category_num.Text = Properties.Settings.Default.parent.ToString();
 
                     System.Data.DataTable dt = new System.Data.DataTable();
-                    dt = access.SelectData("select * from arch_boxes where box_no =" + category_num.Text + "  ");
+                    dt = access.SelectData("select * from arch_boxes where box_no =@p0  ", category_num.Text);
 
                     category_name.Text = dt.Rows[0][3].ToString();
                     txt_box_eng_name.Text = dt.Rows[0][4].ToString();
@@ -91,7 +91,7 @@ namespace ARCHIVE_SYS
                     category_num.Text = access.SelectData("select nvl(max(box_no),0)+1 from arch_boxes").Rows[0][0].ToString();
                 }
             }
-             catch { }
+             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private static string Sql(string value)
@@ -409,8 +409,8 @@ namespace ARCHIVE_SYS
                 {
                     if (type != BarcodeLib.TYPE.UNSPECIFIED)
                     {
-                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Weight, Height);
                         bar.IncludeLabel = true;
+                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Weight, Height);
                     }
                 }
                 catch (Exception ex)
@@ -427,6 +427,7 @@ namespace ARCHIVE_SYS
                 foreach (Control c in this.barcode.Controls) if (c.Visible) c.DrawToBitmap(b, c.Bounds);
                 b.SetResolution(600, 600);
                 ev.Graphics.DrawImage(b, this.barcode.ClientRectangle);
+                b.Dispose();
 
             }
 
@@ -486,13 +487,13 @@ namespace ARCHIVE_SYS
                     string i;
                     if (check_deal_stoping.Checked == true)
                     {
-                        i = "insert into arch_boxes values(" + category_num.Text + "," + Properties.Settings.Default.branch_id + "," + txt_par_num.Text + ",'" + Sql(category_name.Text) + "','" + Sql(txt_box_eng_name.Text) + "','" + cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','1','" + cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','" + Sql(txt_cause_stoping.Text) + "','" + Sql(txt_stoping_person.Text) + "','" + Sql(cmb_boxType.Text) + "','" + Sql(cmb_box_type.Text) + "'," + Properties.Settings.Default.user_id + "," + cmb_box_location.SelectedValue + ",'" + cmb_box_categ.SelectedValue + "')";
+                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'1',@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
                     else
                     {
-                        i = "insert into arch_boxes values(" + category_num.Text + "," + Properties.Settings.Default.branch_id + "," + txt_par_num.Text + ",'" + Sql(category_name.Text) + "','" + Sql(txt_box_eng_name.Text) + "','" + cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss") + "','0',null,'" + Sql(txt_cause_stoping.Text) + "','" + Sql(txt_stoping_person.Text) + "','" + Sql(cmb_boxType.Text) + "','" + Sql(cmb_box_type.Text) + "'," + Properties.Settings.Default.user_id + "," + cmb_box_location.SelectedValue + ",'" + cmb_box_categ.SelectedValue + "')";
+                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'0',null,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
-                    access.ExecData(i);
+                    access.ExecData(i, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
 
                     MessageBox.Show("تمت الإضافة بنجاح");
                     btn_barcode.Enabled = true;
@@ -511,13 +512,13 @@ namespace ARCHIVE_SYS
                     string up;
                     if (check_deal_stoping.Checked == true)
                     {
-                        up = "update arch_boxes set BranchID=" + Properties.Settings.Default.branch_id + ",box_parent_no=" + txt_par_num.Text + ",Name='" + Sql(category_name.Text) + "',EnglishName='" + Sql(txt_box_eng_name.Text) + "',box_date_creation='" + cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss") + "',box_stop='1',box_stop_date='" + cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss") + "',box_stop_cause='" + Sql(txt_cause_stoping.Text) + "',box_stop_person='" + Sql(txt_stoping_person.Text) + "',box_type='" + Sql(cmb_boxType.Text) + "',box_state='" + Sql(cmb_box_type.Text) + "',UsserID=" + Properties.Settings.Default.user_id + ",loc_no=" + cmb_box_location.SelectedValue + ",FINANCIAL_DOC_ID = '" + cmb_box_categ.SelectedValue + "' where box_no=" + category_num.Text;
+                        up = "update arch_boxes set BranchID=@p1,box_parent_no=@p2,Name=@p3,EnglishName=@p4,box_date_creation=@p5,box_stop='1',box_stop_date=@p6,box_stop_cause=@p7,box_stop_person=@p8,box_type=@p9,box_state=@p10,UsserID=@p11,loc_no=@p12,FINANCIAL_DOC_ID = @p13 where box_no=@p0";
                     }
                     else
                     {
-                        up = "update arch_boxes set BranchID=" + Properties.Settings.Default.branch_id + ",box_parent_no=" + txt_par_num.Text + ",Name='" + Sql(category_name.Text) + "',EnglishName='" + Sql(txt_box_eng_name.Text) + "',box_date_creation='" + cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss") + "',box_stop='0',box_stop_date=null,box_stop_cause='" + Sql(txt_cause_stoping.Text) + "',box_stop_person='" + Sql(txt_stoping_person.Text) + "',box_type='" + Sql(cmb_boxType.Text) + "',box_state='" + Sql(cmb_box_type.Text) + "',UsserID=" + Properties.Settings.Default.user_id + ",loc_no=" + cmb_box_location.SelectedValue +",FINANCIAL_DOC_ID = '" + cmb_box_categ.SelectedValue + "' where box_no=" + category_num.Text;
+                        up = "update arch_boxes set BranchID=@p1,box_parent_no=@p2,Name=@p3,EnglishName=@p4,box_date_creation=@p5,box_stop='0',box_stop_date=null,box_stop_cause=@p7,box_stop_person=@p8,box_type=@p9,box_state=@p10,UsserID=@p11,loc_no=@p12,FINANCIAL_DOC_ID = @p13 where box_no=@p0";
                     }
-                    access.ExecData(up);
+                    access.ExecData(up, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
 
                     MessageBox.Show("تم التعديل بنجاح");
                     btn_barcode.Enabled = true;
@@ -551,7 +552,7 @@ namespace ARCHIVE_SYS
                 }
                 barcode.Visible = false;
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void check_deal_stoping_CheckedChanged(object sender, EventArgs e)
