@@ -27,7 +27,7 @@ namespace ARCHIVE_SYS
         private int test_insert_and_update = 0;
         Barcode bar = new Barcode();
         BarcodeLib.TYPE type;
-        decimal prevValueText1 = 0;
+        Dictionary<NumericUpDown, decimal> prevValueText1 = new Dictionary<NumericUpDown, decimal>();
         string path;
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -187,8 +187,9 @@ namespace ARCHIVE_SYS
                 cbRotateFlip.SelectedIndex = i;
                 btnForeColor.BackColor = bar.ForeColor;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -265,6 +266,7 @@ namespace ARCHIVE_SYS
             foreach (Control c in barcode.Controls) if (c.Visible) c.DrawToBitmap(bm, c.Bounds);
             bm.SetResolution(600, 600);
             ev.Graphics.DrawImage(bm, barcode.ClientRectangle);
+            bm.Dispose();
         }
         #endregion
 
@@ -281,23 +283,23 @@ namespace ARCHIVE_SYS
 
         /// <summary>
         /// Encodes the trimmed pattern id with the current type into pictureBox1 at the width and
-        /// height typed in the size boxes. Both boxes must hold integers. MaxLength 3 caps them at
-        /// 999. The parsing happens outside the try, so only errors from Encode are shown as a
-        /// message.
+        /// height typed in the size boxes, in the colours picked for the bars and the background.
+        /// Both boxes must hold integers. MaxLength 3 caps them at 999. Errors from the parsing
+        /// and from Encode are shown as a message.
         /// </summary>
         public void GenerateBarcode()
         {
-            int width = Convert.ToInt32(txt_barcode_width.Text.Trim());
-            int height = Convert.ToInt32(txt_barcode_Height.Text.Trim());
-
             try
             {
+                int width = Convert.ToInt32(txt_barcode_width.Text.Trim());
+                int height = Convert.ToInt32(txt_barcode_Height.Text.Trim());
+
                 // While the type is UNSPECIFIED nothing is encoded, and the previous image stays
                 // on screen.
                 if (type != TYPE.UNSPECIFIED)
                 {
-                    pictureBox1.Image = bar.Encode(type, txt_pattern_id.Text.Trim(), Color.Black, Color.White, width, height);
                     bar.IncludeLabel = true;
+                    pictureBox1.Image = bar.Encode(type, txt_pattern_id.Text.Trim(), bar.ForeColor, bar.BackColor, width, height);
                 }
             }
             catch (Exception ex)
@@ -493,27 +495,29 @@ namespace ARCHIVE_SYS
         }
 
         /// <summary>
-        /// Grows or shrinks a title box by the spinner's new value itself, not by the difference
-        /// from before. For example, going from 10 to 12 adds 12 px, and going back from 12 to 10
-        /// removes 10 px. prevValueText1 is one field shared by all three spinners, so the
-        /// direction is judged against whichever spinner changed last.
+        /// Grows or shrinks a title box by the difference between the spinner's new value and its
+        /// previous one. For example, going from 10 to 12 adds 2 px, and going back from 12 to 10
+        /// removes 2 px. prevValueText1 keeps the previous value of each spinner apart (0 before
+        /// its first change).
         /// </summary>
         public void SetTextWidth(object sender, TextBox Txt)
         {
 
             NumericUpDown temp = (NumericUpDown)sender;
-            // If the passed sender is smaller the previous sender then its width must be decreased
-            if (temp.Value < prevValueText1)
+            decimal prev;
+            prevValueText1.TryGetValue(temp, out prev);
+            // If the passed sender is smaller than its previous value then its width must be decreased
+            if (temp.Value < prev)
             {
-                Txt.Width = Txt.Width - int.Parse(temp.Value.ToString());
+                Txt.Width = Txt.Width - int.Parse((prev - temp.Value).ToString());
             }
-            // If the passed sender is bigger the previous sender then its width must be increased
-            else if (temp.Value > prevValueText1)
+            // If the passed sender is bigger than its previous value then its width must be increased
+            else if (temp.Value > prev)
             {
-                Txt.Width = Txt.Width + int.Parse(temp.Value.ToString());
+                Txt.Width = Txt.Width + int.Parse((temp.Value - prev).ToString());
             }
-            // Set the previous sender value to the current value for any future events
-            prevValueText1 = temp.Value;
+            // Set the previous value of this sender to the current value for any future events
+            prevValueText1[temp] = temp.Value;
         }
 
         private void btn_txt1_font_Click(object sender, EventArgs e)
@@ -759,10 +763,13 @@ namespace ARCHIVE_SYS
                     } // end User Tracing --------------------
 
                     MessageBox.Show(" تم الإضافة بنجاح");
+                    // The pattern is saved under the number in the id box: a further save updates it.
+                    test_insert_and_update = 1;
                     DataTable dt = new DataTable();
-                    // Rebinding refreshes the list from the table. Column visibility set in
-                    // TestApp_Load is not reapplied here.
+                    // Rebinding refreshes the list from the table and regenerates its columns, so
+                    // indexes 2 to 10 are hidden again as in TestApp_Load.
                     dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
                 {
@@ -806,6 +813,7 @@ namespace ARCHIVE_SYS
                     MessageBox.Show(" تم التعديل بنجاح");
                     DataTable dt = new DataTable();
                     dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
                 {
@@ -842,6 +850,7 @@ namespace ARCHIVE_SYS
                 MessageBox.Show(" تم الحذف بنجاح");
                 DataTable dt = new DataTable();
                 dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
             }
             else
             {
@@ -852,7 +861,7 @@ namespace ARCHIVE_SYS
 
         /// <summary>
         /// Print button. It prints one page through pd_PrintPage after the user confirms the print
-        /// dialog. Any exception is swallowed.
+        /// dialog. Any exception is shown as a message.
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
@@ -867,8 +876,9 @@ namespace ARCHIVE_SYS
                     pd.Print();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -924,8 +934,9 @@ namespace ARCHIVE_SYS
                 ppvw.Document = pd;
                 ppvw.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1159,6 +1170,10 @@ namespace ARCHIVE_SYS
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && con != null)
+            {
+                con.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -202,6 +202,49 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
+        public void A_new_label_pattern_saved_twice_is_kept_as_one_row()
+        {
+            using (BarCodeTest form = new BarCodeTest())
+            {
+                Ui.Answering(() => form.Show());
+                string no = Ui.Get<TextBox>(form, "txt_pattern_id").Text;
+                try
+                {
+                    Ui.Get<TextBox>(form, "txt_pattern_name").Text = Unique("نمط الاقسام");
+                    Ui.Answering(() => Ui.Get<ComboBox>(form, "cmb_category").SelectedIndex = 1);     // قسم
+                    Assert.Contains(" تم الإضافة بنجاح", Ui.Answering(() => Ui.Call(form, "btn_save_Click", null, EventArgs.Empty)));
+                    Ui.Answering(() => Ui.Get<TextBox>(form, "txt_barcode_width").Text = "250");
+                    Ui.Answering(() => Ui.Call(form, "btn_save_Click", null, EventArgs.Empty));
+                    DataTable rows = Ui.Db.SelectData("select width from arch_barcode_setting where pattern_no=@p0", no);
+                    Assert.Equal(new[] { "250" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                }
+                finally { Ui.Db.ExecData("delete from arch_barcode_setting where pattern_no=@p0", no); }
+            }
+        }
+
+        // The spinners beside the branch, box and file lines widen their own line by the change
+        // of their value.
+        [Fact]
+        public void A_title_spinner_widens_its_own_line_by_the_change_of_its_value()
+        {
+            using (BarCodeTest form = new BarCodeTest())
+            {
+                Ui.Answering(() => form.Show());
+                TextBox branch = Ui.Get<TextBox>(form, "txt_Title2"), box = Ui.Get<TextBox>(form, "txt_Title3");
+                NumericUpDown branchSpin = Ui.Get<NumericUpDown>(form, "numericUpDown_widthTxt2"), boxSpin = Ui.Get<NumericUpDown>(form, "numericUpDown_widthTxt3");
+                int branchWidth = branch.Width, boxWidth = box.Width;
+                branchSpin.Value = 10;
+                branchSpin.Value = 12;
+                branchSpin.Value = 10;
+                Assert.Equal(branchWidth + 10, branch.Width);
+                boxSpin.Value = 5;
+                Assert.Equal(boxWidth + 5, box.Width);
+                branchSpin.Value = 0;
+                Assert.Equal(branchWidth, branch.Width);
+            }
+        }
+
+        [Fact]
         public void BarCodeTest_prints_the_label_with_its_barcode()
         {
             using (BarCodeTest form = new BarCodeTest())
