@@ -25,10 +25,11 @@ insert into Roles_OperationData (ID, OperationID, OperationName, FormName, FormC
  (6, 21, 'استخراج',               'search_files',    'btn_extracted',     '1', '1'),
  (7, 22, 'استعراض',               'search_files',    'simpleButton1',     '1', '1'),
  (8, 23, 'نقل',                   'search_files',    'btn_move',          '1', '1'),
- (9, 24, 'نسخ',                   'search_files',    'btn_copy',          '1', '1');
+ (9, 24, 'نسخ',                   'search_files',    'btn_copy',          '1', '1'),
+ (10, 25, 'حذف',                  'search_files',    'btn_delete',        '1', '1');
 
 -- GetUserPrivi allows an operation when roles_userpriv has showPriv=1 for (operation, branch
--- argument, user). The calls are (1,0) (2,0) (2,5: search all branches) (6,0) (10,0) (20..24,0).
+-- argument, user). The calls are (1,0) (2,0) (2,5: search all branches) (6,0) (10,0) (20..25,0).
 insert into roles_userpriv (ID, UserID, OperationID, CompanyId, showPriv) values
  (1,  1,  1, 0, 1),
  (2,  1,  2, 0, 1),
@@ -39,7 +40,8 @@ insert into roles_userpriv (ID, UserID, OperationID, CompanyId, showPriv) values
  (7,  1, 21, 0, 1),
  (8,  1, 22, 0, 1),
  (9,  1, 23, 0, 1),
- (10, 1, 24, 0, 1);
+ (10, 1, 24, 0, 1),
+ (11, 1, 25, 0, 1);
 
 -- Privilege kinds of users_privilges.cs (its comments give the ids).
 insert into PRIVILEGS (PRIVILEGES_ID, PRIVILEGES_NAME) values

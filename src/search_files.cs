@@ -942,12 +942,13 @@ namespace ARCHIVE_SYS
                 //fill file fields
                 System.Data.DataTable fields_val = new System.Data.DataTable();
 
-                fields_val = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue + " and file_no=" + this.txt_file_id.Text);
+                fields_val = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue + " and file_no=@p0", file_id);
                 if (fields_val.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow r in dgv_categorys.Rows)
                     {
-                        r.Cells[2].Value = fields_val.Rows[r.Index][4].ToString();
+                        DataRow[] value = fields_val.Select("field_no=" + r.Cells[0].Value);
+                        r.Cells[2].Value = value.Length > 0 ? value[0][4].ToString() : "";
                     }
                 }
             }
@@ -1119,6 +1120,7 @@ namespace ARCHIVE_SYS
             }
             int file_cnt = 0;
             string file_no = "";
+            string file_doc_id = "";
             foreach (DataGridViewRow row in dgv_files.Rows)
             {
                 DataGridViewCheckBoxCell cellSelection = (DataGridViewCheckBoxCell)row.Cells[10];
@@ -1126,6 +1128,7 @@ namespace ARCHIVE_SYS
                 {
                     file_cnt += 1;
                     file_no = row.Cells[0].Value.ToString();
+                    file_doc_id = row.Cells["financial_doc_id"].Value.ToString();
                 }
             }
             if (file_cnt > 1)
@@ -1138,7 +1141,7 @@ namespace ARCHIVE_SYS
             }
             else if (file_cnt == 1)
             {
-                files_moving move_doc = new files_moving("تعديل", file_no, null, financial_doc_id);
+                files_moving move_doc = new files_moving("تعديل", file_no, null, file_doc_id);
                 move_doc.ShowDialog();
             }
         }
@@ -1219,7 +1222,9 @@ namespace ARCHIVE_SYS
                     }
                     else
                     {
+                        Image shown = picrb_show_doc.Image;
                         picrb_show_doc.Image = access.ConvertBase64ToImage(un_cr_txt);
+                        shown?.Dispose();
 
                     }
 
@@ -1750,6 +1755,11 @@ namespace ARCHIVE_SYS
 
         private void btn_delete_Click_1(object sender, EventArgs e)
         {
+            if (ARCHIVE_SYS.Properties.Settings.Default.user_id != "0" && access.GetUserPrivi(25,0)==0)
+            {
+                MessageBox.Show("ليس لديك صلاحية هذة العملية");
+                return;
+            }
             //get last package no in moved table
             System.Data.DataTable packages = new System.Data.DataTable();
             packages = access.SelectData("select nvl(max(moved_package_no),0)+1 from arch_moved");
@@ -1807,6 +1817,7 @@ namespace ARCHIVE_SYS
             }
             int file_cnt = 0;
             string file_no = "";
+            string file_doc_id = "";
             foreach (DataGridViewRow row in dgv_files.Rows)
             {
                 DataGridViewCheckBoxCell cellSelection = (DataGridViewCheckBoxCell)row.Cells[10];
@@ -1814,6 +1825,7 @@ namespace ARCHIVE_SYS
                 {
                     file_cnt += 1;
                     file_no = row.Cells[0].Value.ToString();
+                    file_doc_id = row.Cells["financial_doc_id"].Value.ToString();
                 }
             }
             if (file_cnt > 1)
@@ -1826,7 +1838,7 @@ namespace ARCHIVE_SYS
             }
             else if (file_cnt == 1)
             {
-                doc_extracted extracted = new doc_extracted(file_no, financial_doc_id);
+                doc_extracted extracted = new doc_extracted(file_no, file_doc_id);
                 extracted.ShowDialog();
 
             }

@@ -278,6 +278,67 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
+        public void search_files_refuses_to_delete_for_a_user_without_the_right_to_delete()
+        {
+            Ui.SignInAdmin();
+            int box = NewBox(), file = NewFile(box), user = NewNumber();
+            // A user of branch 1 who may open search_files and sees the box, but may not delete.
+            Ui.Db.ExecData("insert into Roles_Users values(@p0,@p0,@p1,'x',@p1,1,0)", user, "u" + user);
+            Ui.Db.ExecData("insert into roles_userpriv values(@p0,@p0,2,0,1)", user);
+            Ui.Db.ExecData("insert into arch_boxes_priv values(@p0,@p1,1)", user, box);
+            Properties.Settings.Default.user_id = user.ToString();
+            search_files search = new search_files(0);
+            try
+            {
+                Assert.Equal(new[] { "ليس لديك صلاحية هذة العملية" }, Ui.Answering(() =>
+                {
+                    search.Show();
+                    PickFile(search, file);
+                    Ui.Call(search, "btn_delete_Click_1", null, EventArgs.Empty);
+                }, DialogResult.Yes));
+                Assert.Equal("0", Ui.Db.SelectData("select file_state from arch_files where file_no=@p0", file).Rows[0][0].ToString());
+            }
+            finally
+            {
+                search.Close(); search.Dispose();
+                Ui.Db.ExecData("delete from arch_boxes_priv where UserID=@p0", user);
+                Ui.Db.ExecData("delete from roles_userpriv where ID=@p0", user);
+                Ui.Db.ExecData("delete from Roles_Users where ID=@p0", user);
+                Ui.SignInAdmin();
+            }
+        }
+
+        // The values of a picked file's category fields show beside their fields, also when only
+        // some fields have values.
+        [Fact]
+        public void search_files_shows_the_category_values_of_the_picked_file()
+        {
+            Ui.SignInAdmin();
+            int box = NewBox(), file = NewFile(box);
+            Ui.Db.ExecData("update arch_files set category_no=@p0 where file_no=@p1", box, file);
+            Ui.Db.ExecData("insert into arch_categorys_setting values(@p0,1,'رقم العقد'),(@p0,2,'اسم العميل')", box);
+            Ui.Db.ExecData("insert into arch_categorys_data values(@p0,@p1,2,@p2,'خالد')", NewNumber(), box, file);
+            search_files search = new search_files(0);
+            try
+            {
+                Ui.Answering(() =>
+                {
+                    search.Show();
+                    PickFile(search, file);
+                    Ui.Get<CheckBox>(search, "chk_file_category").Checked = true;
+                    Ui.Get<ComboBox>(search, "cmb_categorys").SelectedValue = box;
+                });
+                DataGridView fields = Ui.Get<DataGridView>(search, "dgv_categorys");
+                Assert.Equal(new[] { "رقم العقد", "اسم العميل" }, fields.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()));
+                Assert.Equal(new[] { "", "خالد" }, fields.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
+            }
+            finally
+            {
+                search.Close(); search.Dispose();
+            }
+        }
+
+        [Fact]
         public void files_moving_refuses_to_send_without_a_receiving_box()
         {
             Ui.SignInAdmin();
