@@ -549,7 +549,8 @@ namespace ARCHIVE_SYS
                     {
 
 
-                        dr.Cells[2].Value = dt_temp.Rows[dr.Index][4].ToString();
+                        foreach (DataRow value in dt_temp.Select("field_no=" + dr.Cells[0].Value))
+                            dr.Cells[2].Value = value[4].ToString();
 
 
                     }
@@ -597,11 +598,10 @@ namespace ARCHIVE_SYS
                 dt1 = access.SelectData("select * from arch_categorys_data where file_no='" + txt_file_id.Text + "' and field_no=" + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "");
                 if (dt1.Rows.Count > 0)
                 {
-                    dgv_categorys.CurrentRow.Cells[2].Value = "";
-
                     if (MessageBox.Show(this, "هل انت متأكد من حذف هذه البيانات", "تأكيد الحذف", System.Windows.Forms.MessageBoxButtons.OKCancel
     , MessageBoxIcon.Question) == DialogResult.OK)
                     {
+                        dgv_categorys.CurrentRow.Cells[2].Value = "";
 
 
 
@@ -793,16 +793,17 @@ namespace ARCHIVE_SYS
                 catch (Exception)  { }
                 txt_file_describe.Text = dt.Rows[0][9].ToString();
                 cmb_file_state.SelectedIndex = Convert.ToInt16(dt.Rows[0][10].ToString());
+                cmb_alerting_date.Checked = false;
                 if (dt.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
                     cmb_alerting_date.Value = Convert.ToDateTime(dt.Rows[0][13]);
                 }
 
-                cmb_file_type.SelectedValue = dt.Rows[0][15].ToString();
-                cmb_file_degree.SelectedValue = dt.Rows[0][16].ToString();
-                cmb_sending_mode.SelectedValue = dt.Rows[0][17].ToString();
-                cmb_categorys.SelectedValue = dt.Rows[0][18].ToString();
+                cmb_file_type.SelectedValue = dt.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt.Rows[0][17];
+                cmb_categorys.SelectedValue = dt.Rows[0][18];
                 cmb_doc_shape.Text = dt.Rows[0][23].ToString();
                 txt_fileDep.AccessibleName = dt.Rows[0][24].ToString();
                 if (txt_fileDep.AccessibleName != "0")
@@ -843,11 +844,11 @@ namespace ARCHIVE_SYS
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
-                        if (dr.Index < dt4.Rows.Count)
+                        foreach (DataRow value in dt4.Rows)
                         {
-                            if (dr.Cells[0].Value.ToString() == dt4.Rows[dr.Index][2].ToString())
+                            if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
-                                dr.Cells[2].Value = dt4.Rows[dr.Index][4].ToString();
+                                dr.Cells[2].Value = value[4].ToString();
                             }
 
 
@@ -867,12 +868,9 @@ namespace ARCHIVE_SYS
                 dt_doc = access.SelectData("select doc_no تسلسل_المرفق ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data,ref_no كود_المرفق ,is_arch هل_تم_الارشفة from arch_documents where file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'");
                 try
                 {
-                    if (dt_doc.Rows.Count > 0)
-                    {
-                        dgv_doc.DataSource = dt_doc;
-                        dgv_doc.Columns[5].Visible = false;
-                        dgv_doc.Columns[6].Visible = false;
-                    }
+                    dgv_doc.DataSource = dt_doc;
+                    dgv_doc.Columns[5].Visible = false;
+                    dgv_doc.Columns[6].Visible = false;
                 }
                 catch (Exception)
                 { }
@@ -914,16 +912,17 @@ namespace ARCHIVE_SYS
                 txt_sender_name.Text = dt.Rows[0][8].ToString();
                 txt_file_describe.Text = dt.Rows[0][9].ToString();
                 cmb_file_state.SelectedIndex = Convert.ToInt16(dt.Rows[0][10].ToString());
+                cmb_alerting_date.Checked = false;
                 if (dt.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
                     cmb_alerting_date.Value = Convert.ToDateTime(dt.Rows[0][13]);
                 }
 
-                cmb_file_type.SelectedValue = dt.Rows[0][15].ToString();
-                cmb_file_degree.SelectedValue = dt.Rows[0][16].ToString();
-                cmb_sending_mode.SelectedValue = dt.Rows[0][17].ToString();
-                cmb_categorys.SelectedValue = dt.Rows[0][18].ToString();
+                cmb_file_type.SelectedValue = dt.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt.Rows[0][17];
+                cmb_categorys.SelectedValue = dt.Rows[0][18];
                 cmb_doc_shape.Text = dt.Rows[0][23].ToString();
                 txt_fileDep.AccessibleName = dt.Rows[0][24].ToString();
                 ref_no = dt.Rows[0]["ref_no"].ToString();
@@ -967,11 +966,11 @@ namespace ARCHIVE_SYS
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
 
-                        if (dr.Index < dt4.Rows.Count)
+                        foreach (DataRow value in dt4.Rows)
                         {
-                            if (dr.Cells[0].Value.ToString() == dt4.Rows[dr.Index][2].ToString())
+                            if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
-                                dr.Cells[2].Value = dt4.Rows[dr.Index][4].ToString();
+                                dr.Cells[2].Value = value[4].ToString();
                             }
 
 
@@ -1035,7 +1034,7 @@ namespace ARCHIVE_SYS
                 try
                 {
                     DataTable dt3 = new DataTable();
-                    string sql = "select * from arch_documents where file_no='" + txt_file_id.Text + "' and doc_no=" + dgv_doc.CurrentRow.Cells["doc_no"].Value.ToString();
+                    string sql = "select * from arch_documents where file_no='" + txt_file_id.Text + "' and doc_no=" + dgv_doc.CurrentRow.Cells[0].Value.ToString();
                     dt3 = access.SelectData(sql);
 
                     string file_name = dt3.Rows[0]["Name"].ToString();
@@ -1045,10 +1044,8 @@ namespace ARCHIVE_SYS
 
                     byte[] by = access.get_image(dt3.Rows[0]["doc_data"].ToString());
 
-                    System.IO.FileStream fs = new System.IO.FileStream(temp_path, System.IO.FileMode.Create);
-
-                    fs.Write(by, 0, by.Length);
-                    fs.Close();
+                    using (System.IO.FileStream fs = new System.IO.FileStream(temp_path, System.IO.FileMode.Create))
+                        fs.Write(by, 0, by.Length);
                     Process.Start(temp_path);
                 }
                 catch
@@ -1320,10 +1317,10 @@ namespace ARCHIVE_SYS
                     txt_file_describe.Text = dt2.Rows[0][14].ToString();
                     cmb_file_state.SelectedIndex = Convert.ToInt16(dt2.Rows[0][15].ToString());
                     if (dt2.Rows[0][18].ToString() != "") cmb_alerting_date.Value = Convert.ToDateTime(dt2.Rows[0][18]);
-                    cmb_file_type.SelectedValue = dt2.Rows[0][20].ToString();
-                    cmb_file_degree.SelectedValue = dt2.Rows[0][21].ToString();
-                    cmb_sending_mode.SelectedValue = dt2.Rows[0][22].ToString();
-                    cmb_categorys.SelectedValue = dt2.Rows[0][23].ToString();
+                    cmb_file_type.SelectedValue = dt2.Rows[0][20];
+                    cmb_file_degree.SelectedValue = dt2.Rows[0][21];
+                    cmb_sending_mode.SelectedValue = dt2.Rows[0][22];
+                    cmb_categorys.SelectedValue = dt2.Rows[0][23];
                     txt_org_id.Text = dt2.Rows[0][24].ToString() == "" ? dt2.Rows[0][25].ToString() : dt2.Rows[0][24].ToString();
                     txt_box_id.Text = dt2.Rows[0][19].ToString();
                     DataTable dt3 = new DataTable();
@@ -1347,11 +1344,11 @@ namespace ARCHIVE_SYS
                         {
                             foreach (DataGridViewRow dr in dgv_categorys.Rows)
                             {
-                                if (dr.Index < dt4.Rows.Count)
+                                foreach (DataRow value in dt4.Rows)
                                 {
-                                    if (dr.Cells[0].Value.ToString() == dt4.Rows[dr.Index][2].ToString())
+                                    if (dr.Cells[0].Value.ToString() == value[2].ToString())
                                     {
-                                        dr.Cells[2].Value = dt4.Rows[dr.Index][4].ToString();
+                                        dr.Cells[2].Value = value[4].ToString();
                                     }
 
 

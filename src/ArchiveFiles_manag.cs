@@ -430,9 +430,9 @@ namespace ARCHIVE_SYS
                 dt = access.SelectData("select* from arch_categorys_data where file_no='" + txt_file_id.Text + "' and field_no=" + dgv_categorys.CurrentRow.Cells[0].Value.ToString());
                 if (dt.Rows.Count > 0)
                 {
-                    dgv_categorys.CurrentRow.Cells[2].Value = "";
                     if (MessageBox.Show(this, "هل انت متأكد من حذف هذه البيانات", "تأكيد الحذف", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
+                        dgv_categorys.CurrentRow.Cells[2].Value = "";
                         string s = "delete from arch_categorys_data where value_no=" + dt.Rows[0][0].ToString();
                         access.ExecData(s);
                         MessageBox.Show("تم الحذف بنجاح");
@@ -632,6 +632,7 @@ namespace ARCHIVE_SYS
                 txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
+                btn_save.Enabled = true;
             }
             catch (Exception)
             {
@@ -670,13 +671,10 @@ namespace ARCHIVE_SYS
                 dt_doc = access.SelectData("select doc_no تسلسل_المرفق ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data,ref_no كود_المرفق ,is_arch هل_تم_الارشفة from arch_documents where file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'");
                 try
                 {
-                    if (dt_doc.Rows.Count > 0)
-                    {
-                        dgv_doc.DataSource = dt_doc;
+                    dgv_doc.DataSource = dt_doc;
 
-                        dgv_doc.Columns[5].Visible = false;
-                        dgv_doc.Columns[6].Visible = false;
-                    }
+                    dgv_doc.Columns[5].Visible = false;
+                    dgv_doc.Columns[6].Visible = false;
                 }
                 catch (Exception) { }
                 dgv_doc.RefreshEdit();
@@ -709,15 +707,16 @@ namespace ARCHIVE_SYS
                 txt_sender_name.Text = s.Rows[0][8].ToString();
                 txt_file_describe.Text = s.Rows[0][9].ToString();
                 cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                cmb_alerting_date.Checked = false;
                 if (s.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
                     cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15].ToString();
-                cmb_file_degree.SelectedValue = s.Rows[0][16].ToString();
-                cmb_sending_mode.SelectedValue = s.Rows[0][17].ToString();
-                cmb_categorys.SelectedValue = s.Rows[0][18].ToString();
+                cmb_file_type.SelectedValue = s.Rows[0][15];
+                cmb_file_degree.SelectedValue = s.Rows[0][16];
+                cmb_sending_mode.SelectedValue = s.Rows[0][17];
+                cmb_categorys.SelectedValue = s.Rows[0][18];
                 cmb_doc_shape.Text = s.Rows[0][23].ToString();
                 txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
                 ref_no = s.Rows[0]["ref_no"].ToString();
@@ -730,6 +729,7 @@ namespace ARCHIVE_SYS
                 txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
+                btn_save.Enabled = true;
             }
             catch (Exception)
             {
@@ -750,11 +750,11 @@ namespace ARCHIVE_SYS
                 {
                     foreach (DataGridViewRow row in dgv_categorys.Rows)
                     {
-                        if (row.Index < dt_fields_data.Rows.Count)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
-                            if (row.Cells[0].Value.ToString() == dt_fields_data.Rows[row.Index][2].ToString())
+                            if (row.Cells[0].Value.ToString() == value[2].ToString())
                             {
-                                row.Cells[2].Value = dt_fields_data.Rows[row.Index][4].ToString();
+                                row.Cells[2].Value = value[4].ToString();
                             }
                         }
                     }
@@ -802,7 +802,7 @@ namespace ARCHIVE_SYS
                 {
                     DataTable dt_doc = new DataTable();
 
-                    string sel = "select * from arch_documents where file_no='" + txt_file_id.Text + "' and doc_no=" + dgv_doc.CurrentRow.Cells["doc_no"].Value.ToString();
+                    string sel = "select * from arch_documents where file_no='" + txt_file_id.Text + "' and doc_no=" + dgv_doc.CurrentRow.Cells[0].Value.ToString();
                     dt_doc = access.SelectData(sel);
                     string path = dt_doc.Rows[0]["Name"].ToString();
                     string ext = dt_doc.Rows[0]["doc_type"].ToString();
@@ -812,9 +812,8 @@ namespace ARCHIVE_SYS
                         return;
                     }
                     byte[] file_image = access.get_image(dt_doc.Rows[0]["doc_data"].ToString());
-                    FileStream fs = new FileStream(filepath, FileMode.Create);
-                    fs.Write(file_image, 0, file_image.Length);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(filepath, FileMode.Create))
+                        fs.Write(file_image, 0, file_image.Length);
                     System.Diagnostics.Process.Start(filepath);
                 }
                 catch

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace ARCHIVE_SYS.Tests
 {
-    // ArchiveFiles_manag (Main_Form's dashboard 'all files') and files_types (انواع الوثائق),
-    // driven through their own handlers against the database.
+    // ArchiveFiles_manag (Main_Form's dashboard 'all files'), ArchiveFiles_branches (its operation
+    // buttons) and files_types (انواع الوثائق), driven through their own handlers against the database.
     public class ArchiveFilesManagTests
     {
         const string Added = "تمت الإضافة بنجاح", Edited = "تم التعديل بنجاح", Deleted = "تم الحذف بنجاح";
@@ -55,6 +55,28 @@ namespace ARCHIVE_SYS.Tests
                 + "values(@p0,1,@p1,'eng','مرجع','2025-03-04','2025-03-05 00:00:00','كلمات','المرسل',@p2,'1','0',2025,null,@p3,@p4,@p5,@p6,@p7,@p9,@p9,1,0,'صورة بدون اصل',0,@p8,1,@p0,0)",
                 file, name, "وصف " + name, s.box, s.type, s.degree, s.mode, s.category, Ui.Db.get_guid(), s.dep);
             return file;
+        }
+
+        // A stored value of a category field of a file, an alert date and an attached document.
+        static void NewValue(Setup s, int file, int field, string value)
+        {
+            Ui.Db.ExecData("insert into arch_categorys_data values(@p0,@p1,@p2,@p3,@p4)", NewNumber(), s.category, field, file, value);
+        }
+
+        static void Alert(int file)
+        {
+            Ui.Db.ExecData("update arch_files set file_alrting_date='2025-06-01 00:00:00' where file_no=@p0", file);
+        }
+
+        static void NewDocument(int file, string name)
+        {
+            Ui.Db.ExecData("insert into arch_documents(doc_no,Name,doc_archive_date,doc_type,doc_data,file_no,UserID,file_name,ref_no,is_arch,financial_doc_id) values(@p0,@p1,'2025-03-04','.txt',@p2,@p3,1,'',@p4,0,1)",
+                Ui.Db.SelectData("select nvl(max(doc_no),0)+1 from arch_documents").Rows[0][0], name, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("نص " + name)), file, Ui.Db.get_guid());
+        }
+
+        static string Alerting(int file)
+        {
+            return Db("select file_alrting_date from arch_files where file_no=@p0", file).Rows[0][0].ToString();
         }
 
         static List<string> Press(Form form, string handler)
@@ -119,7 +141,7 @@ namespace ARCHIVE_SYS.Tests
         }
 
         // The category grid's row of a field, by the field's number.
-        static DataGridViewRow Field(ArchiveFiles_manag form, int field)
+        static DataGridViewRow Field(Form form, int field)
         {
             return Ui.Get<DataGridView>(form, "dgv_categorys").Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == field.ToString());
         }
@@ -215,6 +237,7 @@ namespace ARCHIVE_SYS.Tests
             ArchiveFiles.financial_doc_id = null;   // as the program starts
             string page = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "page_" + NewNumber() + ".png");
             using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(300, 200)) b.Save(page, System.Drawing.Imaging.ImageFormat.Png);
+            string written = null;
             ArchiveFiles_manag form = Open(s);
             try
             {
@@ -236,8 +259,17 @@ namespace ARCHIVE_SYS.Tests
                 docs.CurrentCell = docs.Rows[0].Cells[1];
                 Ui.Call(form, "dgv_doc_CellDoubleClick", docs, new DataGridViewCellEventArgs(1, 0));
                 Assert.Equal(new System.Drawing.Size(300, 200), Ui.Get<PictureBox>(form, "picrb_show_doc").Image.Size);
+                // and is written beside the program to be opened
+                DataRow stored = Db("select Name,doc_type from arch_documents where file_no=@p0", no).Rows[0];
+                written = System.IO.Path.GetFileName(stored[0].ToString() + stored[1]);
+                Assert.True(System.IO.File.Exists(written));
             }
-            finally { form.Close(); form.Dispose(); }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                if (written != null) System.IO.File.Delete(written);
+            }
         }
 
         [Fact]
@@ -258,6 +290,122 @@ namespace ARCHIVE_SYS.Tests
                 Assert.Equal("جهة " + org, Ui.Get<TextBox>(form, "txt_org_name").Text);
                 Assert.Equal(new[] { Added }, Press(form, "btn_save_Click_1"));
                 Assert.Equal(org.ToString(), Db("select org_no from arch_files where file_no=@p0", Ui.Get<TextBox>(form, "txt_file_id").Text).Rows[0][0].ToString());
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
+        public void Another_file_opened_after_a_new_one_shows_its_own_documents_and_can_be_saved()
+        {
+            Setup s = new Setup();
+            int withDocument = NewFile(s, "عملية " + NewNumber()), without = NewFile(s, "عملية " + NewNumber());
+            NewDocument(withDocument, "مستند " + withDocument);
+            ArchiveFiles_manag form = Open(s);
+            try
+            {
+                Fill(form, s, "عملية " + NewNumber());
+                Assert.Equal(new[] { Added }, Press(form, "btn_save_Click_1"));
+                Assert.False(Ui.Get<Control>(form, "btn_save").Enabled);
+                DataGridView docs = Ui.Get<DataGridView>(form, "dgv_doc");
+                Ui.Answering(() => Click(form, "dgv_arch_files", "FILE_NO", withDocument, "dgv_arch_files_CellClick"));
+                Assert.True(Ui.Get<Control>(form, "btn_save").Enabled);
+                Assert.Equal(1, docs.Rows.Count);
+                Ui.Answering(() => Click(form, "dgv_arch_files", "FILE_NO", without, "dgv_arch_files_CellClick"));
+                Assert.Equal(0, docs.Rows.Count);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
+        public void A_file_picked_through_SearchForm_shows_its_own_alert_date_and_category_values()
+        {
+            Setup s = new Setup();
+            int alerted = NewFile(s, "عملية " + NewNumber()), plain = NewFile(s, "عملية " + NewNumber());
+            Alert(alerted);
+            NewValue(s, plain, 2, "البنك الأهلي");
+            ArchiveFiles_manag form = Open(s);
+            Action<int> search = file => Ui.Answering(() =>
+            {
+                WhenOpen<SearchForm>(f => Click(f, "dgv_search", "رقم_الملف", file, "dataGridDiagno_DoubleClick"));
+                Ui.Call(form, "btn_search_Click_1", null, EventArgs.Empty);
+            });
+            try
+            {
+                search(alerted);
+                Assert.True(Ui.Get<DateTimePicker>(form, "cmb_alerting_date").Checked);
+                search(plain);
+                Assert.Equal(plain.ToString(), Ui.Get<TextBox>(form, "txt_file_id").Text);
+                Assert.False(Ui.Get<DateTimePicker>(form, "cmb_alerting_date").Checked);
+                Assert.Equal(new[] { "", "البنك الأهلي" }, new[] { Field(form, 1).Cells[2].Value.ToString(), Field(form, 2).Cells[2].Value.ToString() });
+                Assert.Equal(new[] { Edited }, Press(form, "btn_save_Click_1"));
+                Assert.Equal("", Alerting(plain));
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        // ArchiveFiles_branches, opened as Main_Form's button of operations of kind 1 does, going from
+        // one listed file to another.
+        [Fact]
+        public void ArchiveFiles_branches_shows_each_picked_file_with_its_own_alert_date_documents_and_category_values()
+        {
+            Setup s = new Setup();
+            int first = NewFile(s, "عملية " + NewNumber()), second = NewFile(s, "عملية " + NewNumber());
+            Alert(first);
+            string document = "مستند " + first;
+            NewDocument(first, document);
+            NewValue(s, second, 2, "البنك الأهلي");
+            Ui.SignInAdmin();
+            ArchiveFiles_branches form = new ArchiveFiles_branches("", "1", "");
+            try
+            {
+                Ui.Answering(() => form.Show());
+                DataGridView docs = Ui.Get<DataGridView>(form, "dgv_doc");
+                Func<string[]> shown = () => new[] { Field(form, 1).Cells[2].Value.ToString(), Field(form, 2).Cells[2].Value.ToString() };
+                Ui.Answering(() => Click(form, "dgv_arch_files", "FILE_NO", first, "dgv_arch_files_CellClick"));
+                Assert.True(Ui.Get<DateTimePicker>(form, "cmb_alerting_date").Checked);
+                // a double-click writes the document beside the program to open it
+                docs.CurrentCell = docs.Rows[0].Cells[1];
+                Ui.Call(form, "dgv_doc_CellDoubleClick", docs, new DataGridViewCellEventArgs(1, 0));
+                Assert.True(System.IO.File.Exists(document + ".txt"));
+                Assert.Equal("نص " + document, System.IO.File.ReadAllText(document + ".txt"));
+
+                Ui.Answering(() => Click(form, "dgv_arch_files", "FILE_NO", second, "dgv_arch_files_CellClick"));
+                Assert.False(Ui.Get<DateTimePicker>(form, "cmb_alerting_date").Checked);
+                Assert.Equal(0, docs.Rows.Count);
+                Assert.Equal(new[] { "", "البنك الأهلي" }, shown());
+                // and when the category is chosen again
+                Ui.Get<ComboBox>(form, "cmb_categorys").SelectedIndex = 0;
+                Ui.Get<ComboBox>(form, "cmb_categorys").SelectedValue = s.category;
+                Assert.Equal(new[] { "", "البنك الأهلي" }, shown());
+                Assert.Equal(new[] { Edited }, Press(form, "btn_save_Click_1"));
+                Assert.Equal("", Alerting(second));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                System.IO.File.Delete(document + ".txt");
+            }
+        }
+
+        // inbox_moved's button opens ArchiveFiles_branches on one file, to be viewed.
+        [Fact]
+        public void ArchiveFiles_branches_opened_on_one_file_shows_its_values_and_category_values()
+        {
+            Setup s = new Setup();
+            string name = "عملية " + NewNumber();
+            int file = NewFile(s, name);
+            NewValue(s, file, 2, "البنك الأهلي");
+            Ui.SignInAdmin();
+            ArchiveFiles_branches form = new ArchiveFiles_branches(file.ToString(), "", "");
+            try
+            {
+                Ui.Answering(() => form.Show());
+                Assert.Equal(name, Ui.Get<TextBox>(form, "txt_file_name").Text);
+                Assert.Equal("بوكس " + s.box, Ui.Get<TextBox>(form, "txt_box_name").Text);
+                Assert.Equal(new[] { s.type, s.degree, s.mode, s.category }.Select(v => v.ToString()),
+                    new[] { "cmb_file_type", "cmb_file_degree", "cmb_sending_mode", "cmb_categorys" }.Select(c => Ui.Get<ComboBox>(form, c).SelectedValue?.ToString()));
+                Assert.Equal(new[] { "", "البنك الأهلي" }, new[] { Field(form, 1).Cells[2].Value.ToString(), Field(form, 2).Cells[2].Value.ToString() });
             }
             finally { form.Close(); form.Dispose(); }
         }

@@ -172,6 +172,7 @@ namespace ARCHIVE_SYS.Tests
                 Image shown = Ui.Get<PictureBox>(form, "picrb_show_doc").Image;
                 Assert.Equal(new Size(Program.width_pixel, Program.height_pixel), shown.Size);
                 Assert.True(((Bitmap)shown).GetPixel(250, 150).B > 150, "the middle of the stored card is the card, not the scanner bed");
+                File.Delete(stored.Rows[0]["Name"].ToString() + stored.Rows[0]["doc_type"]);   // the copy written to be opened
             }
             finally
             {
