@@ -72,8 +72,9 @@ namespace ARCHIVE_SYS
                 this.dgv_files_type.Columns[0].Visible = false;
             }
             
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -84,6 +85,8 @@ namespace ARCHIVE_SYS
 
         private void dgv_files_type_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.dgv_files_type.CurrentRow == null)
+                return;
             test_insert_and_update = 1;
             this.txt_file_type_id.Text = this.dgv_files_type.CurrentRow.Cells[0].Value.ToString();
             this.txt_files_type_name.Text = this.dgv_files_type.CurrentRow.Cells[1].Value.ToString();
@@ -102,7 +105,7 @@ namespace ARCHIVE_SYS
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            if (txt_files_type_name.Text == "" && txt_files_type_eng_name.Text == "")
+            if (txt_files_type_name.Text == "" || txt_files_type_eng_name.Text == "")
             {
                 MessageBox.Show("بعض القيم فارغة يرجى ملئ الحقول");
             }
@@ -112,7 +115,9 @@ namespace ARCHIVE_SYS
                 {
                     string sql = "insert into arch_doc_type values(" + txt_file_type_id.Text + ",'" + txt_files_type_name.Text.Replace("'", "''") + "','" + this.txt_files_type_eng_name.Text.Replace("'", "''") + "')";
 
-                    access.ExecData(sql);
+                    if (!access.ExecData(sql))
+                        return;
+                    test_insert_and_update = 1;
                     string s2 = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','اضافة','اضافة نوع وثيقة','" + this.txt_file_type_id.Text+ "'," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'')";
                     access.ExecData(s2);
                     MessageBox.Show("تمت الإضافة بنجاح");
@@ -124,7 +129,8 @@ namespace ARCHIVE_SYS
                 else
                 {
                     string sql = "update arch_doc_type set Name='" + txt_files_type_name.Text.Replace("'", "''") + "',EnglishName='" + txt_files_type_eng_name.Text.Replace("'", "''") + "' where doc_type_no=" + txt_file_type_id.Text;
-                    access.ExecData(sql);
+                    if (!access.ExecData(sql))
+                        return;
                     string s2 = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','تعديل','تعديل نوع وثيقة','" + this.txt_file_type_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'')";
                     access.ExecData(s2);
                     MessageBox.Show("تم التعديل بنجاح");
@@ -147,12 +153,14 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    access.ExecData(strsql);
+                    if (!access.ExecData(strsql))
+                        return;
                     string s2 = "insert into Roles_UsersTracing values( " + ARCHIVE_SYS.Properties.Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + this.Text + "','حذف','حذف نوع وثيقة','" + this.txt_file_type_id.Text + "'," + ARCHIVE_SYS.Properties.Settings.Default.user_id + ",'')";
                     access.ExecData(s2);
                     MessageBox.Show("تم الحذف بنجاح");
                     DataTable filetypes = new DataTable();
                     dgv_files_type.DataSource = filetypes = access.SelectData("select doc_type_no,Name  as اسم_النوع,EnglishName  as الأسم_الأجنبي from arch_doc_type");
+                    btn_new_Click(sender, e);
                 }
             }
         }

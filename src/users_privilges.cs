@@ -106,13 +106,17 @@ namespace ARCHIVE_SYS
                 }
 
                 // The statements run as one database block. Any failure inside it rolls back the
-                // delete together with the inserts, so the old privileges remain.
-                sql += " commit; exception when others then rollback; end;"; 
-                access.ExecData(sql);
-                System.Windows.Forms.MessageBox.Show("تمت منح الصلاحية بنجاح");
+                // delete together with the inserts, so the old privileges remain, and is raised
+                // again so that ExecData shows it and no success is reported.
+                sql += " commit; exception when others then rollback; raise; end;"; 
+                if (access.ExecData(sql))
+                    System.Windows.Forms.MessageBox.Show("تمت منح الصلاحية بنجاح");
                
             }
-            catch { }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -195,6 +199,7 @@ namespace ARCHIVE_SYS
                 {
                     SearchForm search = new SearchForm(this, "users_privilges", "emp");
                     search.ShowDialog();
+                    search.Dispose();
                 }
             }
             catch (Exception ex) { }

@@ -20,11 +20,11 @@ namespace ARCHIVE_SYS.DAL
             {
                 // CreateSubKey opens or creates the key, so reading a setting also creates it. A
                 // missing value makes ToString throw, and the empty catch then returns "".
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + AGENCY_NAME);
-                if (Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + AGENCY_NAME) != null)
-                    RValue = rk.GetValue(sKeyName).ToString();
-                else
-                    MessageBox.Show("there is no registry data");
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + AGENCY_NAME))
+                    if (rk != null)
+                        RValue = rk.GetValue(sKeyName).ToString();
+                    else
+                        MessageBox.Show("there is no registry data");
             }
             catch (Exception)
             {
@@ -41,18 +41,19 @@ namespace ARCHIVE_SYS.DAL
             string pcName = SystemInformation.ComputerName;
             try
             {
-                // Under HKLM this needs write access. GetValue and SetValue here act on a value
-                // named with the full path inside the LocalMachine root, not on the ACCOUNT
-                // subkey. Any failure leaves the machine name as the result.
-                Registry.LocalMachine.CreateSubKey("SOFTWARE\\BETASYS\\ACCOUNT", RegistryKeyPermissionCheck.Default);
-                if (Registry.LocalMachine.GetValue("SOFTWARE\\BETASYS\\ACCOUNT\\HOST_NAME") == null)
+                // Under HKLM this needs write access. The HOST_NAME value of the ACCOUNT subkey is
+                // stored with the machine name when missing and read back after. Any failure
+                // leaves the machine name as the result.
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\BETASYS\\ACCOUNT", RegistryKeyPermissionCheck.Default);
+                if (rk.GetValue("HOST_NAME") == null)
                 {
-                    Registry.LocalMachine.SetValue("SOFTWARE\\BETASYS\\ACCOUNT\\HOST_NAME", pcName);
+                    rk.SetValue("HOST_NAME", pcName);
                 }
                 else
                 {
-                    pcName = Registry.LocalMachine.GetValue("SOFTWARE\\BETASYS\\ACCOUNT\\HOST_NAME", "").ToString();
+                    pcName = rk.GetValue("HOST_NAME", "").ToString();
                 }
+                rk.Close();
             }
             catch (Exception)
             {
@@ -72,8 +73,8 @@ namespace ARCHIVE_SYS.DAL
             {
                 // The per-user key is created when it is missing. Errors are swallowed, so a
                 // failed save is silent.
-                RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + AGENCY_NAME);
-                rk.SetValue(sKeyName, sValue);
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\" + AGENCY_NAME))
+                    rk.SetValue(sKeyName, sValue);
             }
             catch (Exception)
             {

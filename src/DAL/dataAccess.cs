@@ -92,7 +92,7 @@ namespace ARCHIVE_SYS.DAL
             return result;
         }
 
-        public void ExecData(string str)
+        public bool ExecData(string str)
         {
             try
             {
@@ -104,10 +104,12 @@ namespace ARCHIVE_SYS.DAL
                         cmd.ExecuteNonQuery();
                     }
                 }
+                return true;
             }
             catch(Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
         }
 
@@ -129,7 +131,7 @@ namespace ARCHIVE_SYS.DAL
         /// <summary>
         /// ExecData with its values passed as parameters: the i-th value is bound to @p{i}.
         /// </summary>
-        public void ExecData(string str, params object[] values)
+        public bool ExecData(string str, params object[] values)
         {
             try
             {
@@ -141,10 +143,12 @@ namespace ARCHIVE_SYS.DAL
                         cmd.ExecuteNonQuery();
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
         }
 
@@ -187,7 +191,8 @@ namespace ARCHIVE_SYS.DAL
                 tb = SelectData(sql);
                 priviid = int.Parse(tb.Rows[0][0].ToString());
                 sql = "delete from Roles_UserPrivi where OperationID=" + operationid +  " and USERID=" + userid + " and branchid=" + branchid;
-                ExecData(sql);
+                if (!ExecData(sql))
+                    return false;
                 sql = "select * from Roles_OperationData where OperationID=" + operationid;
                 DTRoles = SelectData(sql);
                 if (DTRoles.Rows.Count > 0)
@@ -206,7 +211,8 @@ namespace ARCHIVE_SYS.DAL
                             sql += "'" + DTRoles.Rows[i]["ENABLED"] + "',";
                         }
                         sql += "" + DTRoles.Rows[i]["OperationID"] + ")";
-                        ExecData(sql);
+                        if (!ExecData(sql))
+                            return false;
                     }
                 }
                 var vv = 0;
@@ -216,7 +222,8 @@ namespace ARCHIVE_SYS.DAL
                 }
                 sql = "insert into Roles_UserPrivi values(  " + priviid + ", " + branchid + ", " + userid + ", " + operationid +",'"+vv.ToString()+"')";
                    
-                ExecData(sql);
+                if (!ExecData(sql))
+                    return false;
             }
             return true;
         }
@@ -312,7 +319,8 @@ namespace ARCHIVE_SYS.DAL
             if (tb.Rows.Count > 0)
             {
                 sql = "update Roles_Users set Password='" + Quote(newpassword) + "' where UserName='" + Quote(username) + "'";
-                ExecData(sql);
+                if (!ExecData(sql))
+                    return false;
                 sql = "delete from ChangeSystemPassword";
                 ExecData(sql);                
                 sql = "insert into ChangeSystemPassword values('" + Quote(username) + "','" + Quote(newpassword) + "')";

@@ -291,6 +291,59 @@ namespace ARCHIVE_SYS.Tests
         }
 
         [Fact]
+        public void files_types_saving_again_edits_the_new_type_and_a_failed_add_is_not_reported_as_added()
+        {
+            Ui.SignInAdmin();
+            string name = "نوع " + NewNumber(), no = null, taken = null;
+            files_types form = new files_types();
+            try
+            {
+                Ui.Answering(() => form.Show());
+                no = Ui.Get<TextBox>(form, "txt_file_type_id").Text;
+                Ui.Get<TextBox>(form, "txt_files_type_name").Text = name;
+                Ui.Get<TextBox>(form, "txt_files_type_eng_name").Text = "type";
+                Assert.Equal(new[] { Added }, Press(form, "btn_save_Click"));
+                Ui.Get<TextBox>(form, "txt_files_type_name").Text = name + " ب";
+                Assert.Equal(new[] { Edited }, Press(form, "btn_save_Click"));
+                Assert.Equal(new object[] { name + " ب" }, Db("select Name from arch_doc_type where doc_type_no=@p0", no).Rows.Cast<DataRow>().Select(r => r[0]));
+
+                // Another user adds a type under the number that new has just given this screen.
+                Press(form, "btn_new_Click");
+                taken = Ui.Get<TextBox>(form, "txt_file_type_id").Text;
+                Ui.Db.ExecData("insert into arch_doc_type values(@p0,'نوع آخر','other')", taken);
+                Ui.Get<TextBox>(form, "txt_files_type_name").Text = name + " ج";
+                Ui.Get<TextBox>(form, "txt_files_type_eng_name").Text = "type";
+                Assert.DoesNotContain(Added, Press(form, "btn_save_Click"));
+                Assert.Equal(new[] { "اضافة", "تعديل" }, Traced(form.Text, no));
+                Assert.Empty(Traced(form.Text, taken));
+            }
+            finally
+            {
+                form.Close(); form.Dispose();
+                Ui.Db.ExecData("delete from arch_doc_type where doc_type_no in (@p0,@p1)", no, taken);
+            }
+        }
+
+        [Fact]
+        public void files_types_ignores_a_header_click_when_no_type_is_listed()
+        {
+            Ui.SignInAdmin();
+            files_types form = new files_types();
+            try
+            {
+                Ui.Answering(() => form.Show());
+                DataGridView grid = Ui.Get<DataGridView>(form, "dgv_files_type");
+                string no = Ui.Get<TextBox>(form, "txt_file_type_id").Text;
+                // The list as the screen shows it while arch_doc_type holds no type.
+                grid.DataSource = ((DataTable)grid.DataSource).Clone();
+                Ui.Call(form, "dgv_files_type_CellClick", grid, new DataGridViewCellEventArgs(1, -1));
+                Assert.Equal(no, Ui.Get<TextBox>(form, "txt_file_type_id").Text);
+                Assert.False(Ui.Get<DevExpress.XtraEditors.SimpleButton>(form, "btn_delete").Enabled);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
         public void files_types_refuses_to_delete_a_type_that_a_file_uses()
         {
             Setup s = new Setup();

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using ARCHIVE_SYS.DAL;
+using Microsoft.Win32;
 using Xunit;
 
 namespace ARCHIVE_SYS.Tests
@@ -50,6 +51,30 @@ namespace ARCHIVE_SYS.Tests
             Properties.Settings.Default["Database"] = "no_such_database";
             try { Assert.False(Ui.Db.ConnectionState()); }
             finally { Properties.Settings.Default["Database"] = "archive_sys"; }
+        }
+
+        [Fact]
+        public void RegHostName_keeps_the_host_name_under_the_ACCOUNT_key()
+        {
+            // Each read and write opens the key anew: under Mono an open key does not see writes made
+            // through another handle.
+            object Stored() { using (RegistryKey k = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BETASYS\ACCOUNT")) return k.GetValue("HOST_NAME"); }
+            void Store(object value)
+            {
+                using (RegistryKey k = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BETASYS\ACCOUNT"))
+                    if (value == null) k.DeleteValue("HOST_NAME", false); else k.SetValue("HOST_NAME", value);
+            }
+            object before = Stored();
+            try
+            {
+                Store(null);
+                Assert.Equal(System.Windows.Forms.SystemInformation.ComputerName, new SaveConfig().RegHostName());
+                Assert.Equal(System.Windows.Forms.SystemInformation.ComputerName, Stored());
+                string host = "host" + Ui.Db.get_guid();
+                Store(host);
+                Assert.Equal(host, new SaveConfig().RegHostName());
+            }
+            finally { Store(before); }
         }
     }
 }

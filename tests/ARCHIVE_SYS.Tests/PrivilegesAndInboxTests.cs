@@ -346,5 +346,26 @@ namespace ARCHIVE_SYS.Tests
             }
             finally { again.Close(); again.Dispose(); }
         }
+
+        [Fact]
+        public void users_privilges_says_why_nothing_is_saved_when_no_screen_is_listed()
+        {
+            Ui.SignInAdmin();
+            users_privilges form = new users_privilges();
+            try
+            {
+                var shown = Ui.Answering(() =>
+                {
+                    form.Show();
+                    form.txt_emp_id.Text = NewNumber().ToString();
+                    Ui.Get<TextBox>(form, "txt_search").Text = "لا واجهة " + NewNumber();
+                    Assert.Equal(0, Ui.Get<DataGridView>(form, "dgv_forms").Rows.Count);
+                    Ui.Call(form, "btn_ok_Click", null, EventArgs.Empty);
+                });
+                Assert.NotEmpty(shown);
+                Assert.DoesNotContain("تمت منح الصلاحية بنجاح", shown);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
     }
 }
