@@ -77,7 +77,7 @@ create table arch_files (
   CUST_ID           varchar(50)  invisible,
   CUST_NAME         varchar(300) invisible,
   MOBILE_NO         varchar(50)  invisible,
-  -- joined to arch_moved's S* columns by report_files_moved1.cs; 0 when unused so the join holds
+  -- joined to arch_moved's S* columns by report_files_moved.cs; 0 when unused so the join holds
   RegID             int invisible default 0,
   CID               int invisible default 0,
   CityID            int invisible default 0,

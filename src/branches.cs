@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace ARCHIVE_SYS
 {
-    // Branches (Roles_Branches): the branch lists of observation_screen and report_files_moved1
+    // Branches (Roles_Branches): the branch lists of observation_screen and report_files_moved
     // (BranchID, BranchName), inbox_moved's sending branch (BranchName), and the session's
     // branch_code / comp_name (BranchCode, CompanyName). arch_files.BranchID holds the code.
     public class branches : DevExpress.XtraBars.Ribbon.RibbonForm

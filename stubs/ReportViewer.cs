@@ -1,7 +1,7 @@
 // STAND-IN for Microsoft.Reporting.WinForms (Microsoft's ReportViewer control and its local-report
 // renderer), which cannot be had here. This file is not that library and renders no report layout:
 // it is our own plain viewer, written from what src/ calls (observation_screen.cs,
-// report_files_moved1.cs, search_files.cs, users_privilges.cs) and with only those members.
+// report_files_moved.cs, search_files.cs, users_privilges.cs) and with only those members.
 // It reads the report definition (.rdlc, RDL XML) named by ReportPath or ReportEmbeddedResource
 // for its declared data sets and parameters, refuses parameters the definition does not declare,
 // and shows, read-only, the parameters as "name: value" lines and one grid per declared data set

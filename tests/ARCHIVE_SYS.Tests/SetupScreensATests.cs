@@ -159,7 +159,7 @@ namespace ARCHIVE_SYS.Tests
                 string key = AddEditDelete(form, "dgv_branches", "txt_branch_id", "txt_branch_name", Unique("فرع"), Unique("فرع المدينة"),
                     (no, name) =>
                     {
-                        // observation_screen and report_files_moved1 list Roles_Branches by BranchID/BranchName
+                        // observation_screen and report_files_moved list Roles_Branches by BranchID/BranchName
                         DataTable row = Ui.Db.SelectData("select BranchName, BranchCode, CompanyName from Roles_Branches where BranchID=@p0", no);
                         Assert.Equal(new object[] { name, Ui.Get<TextBox>(form, "txt_branch_code").Text, "شركة الاختبار" },
                             row.Rows[0].ItemArray.Select(v => (object)v.ToString()).ToArray());
