@@ -1304,9 +1304,9 @@ namespace ARCHIVE_SYS
 
         private void print_report(int rep_id, string sql_qurey, string Data_Set, string rep_path)
         {
-            rdlc_reports_form c = new rdlc_reports_form();
+            rdlc_reports_form rdlc = new rdlc_reports_form();
             DataSet ds = new DataSet();
-            System.Data.DataTable users = new System.Data.DataTable();
+            System.Data.DataTable header = new System.Data.DataTable();
             System.Data.DataTable dt = new System.Data.DataTable();
 
             dt = access.SelectData("select rep_id from forms where WIN_ID=1");
@@ -1314,15 +1314,15 @@ namespace ARCHIVE_SYS
 
             string selectCommand = " select id ,report_name , header_right ,header_left ,footer_right ,footer_middle ,footer_left,footer_middle2 from report_header where id=" + rep_id;
 
-            users = access.SelectData(selectCommand); ;
+            header = access.SelectData(selectCommand); ;
 
 
-            System.Data.DataTable _dt = new System.Data.DataTable();//مسؤول عن قاعدة بيانات التقرير
+            System.Data.DataTable report_data = new System.Data.DataTable();//مسؤول عن قاعدة بيانات التقرير
             selectCommand = sql_qurey;
-            _dt = access.SelectData(selectCommand);
+            report_data = access.SelectData(selectCommand);
 
-            ds.Tables.Add(users);
-            ds.Tables.Add(_dt);
+            ds.Tables.Add(header);
+            ds.Tables.Add(report_data);
 
             Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("DS_report", ds.Tables[0]);
             Microsoft.Reporting.WinForms.ReportDataSource rds2 = new Microsoft.Reporting.WinForms.ReportDataSource(Data_Set, ds.Tables[1]);
@@ -1330,23 +1330,23 @@ namespace ARCHIVE_SYS
             arr_report_pars[0] = new Microsoft.Reporting.WinForms.ReportParameter("from_date", cmb_from_date.Value.ToString("yyyy-MM-dd"));
             arr_report_pars[1] = new Microsoft.Reporting.WinForms.ReportParameter("to_date", cmb_to_date.Value.ToString("yyyy-MM-dd"));
 
-            c.reportViewer1.LocalReport.Refresh();
-            c.reportViewer1.Reset();
+            rdlc.reportViewer1.LocalReport.Refresh();
+            rdlc.reportViewer1.Reset();
 
-            c.reportViewer1.LocalReport.DataSources.Add(rds);
-            c.reportViewer1.LocalReport.DataSources.Add(rds2);
-            c.reportViewer1.LocalReport.ReportEmbeddedResource = rep_path;
-            c.reportViewer1.LocalReport.EnableExternalImages = true;
+            rdlc.reportViewer1.LocalReport.DataSources.Add(rds);
+            rdlc.reportViewer1.LocalReport.DataSources.Add(rds2);
+            rdlc.reportViewer1.LocalReport.ReportEmbeddedResource = rep_path;
+            rdlc.reportViewer1.LocalReport.EnableExternalImages = true;
 
-            c.reportViewer1.LocalReport.SetParameters(arr_report_pars);
+            rdlc.reportViewer1.LocalReport.SetParameters(arr_report_pars);
 
-            c.reportViewer1.ZoomMode = Microsoft.Reporting.WinForms.ZoomMode.PageWidth;
-            c.reportViewer1.ZoomPercent = 100;
+            rdlc.reportViewer1.ZoomMode = Microsoft.Reporting.WinForms.ZoomMode.PageWidth;
+            rdlc.reportViewer1.ZoomPercent = 100;
 
-            c.reportViewer1.RefreshReport();
-            c.reportViewer1.LocalReport.Refresh();
+            rdlc.reportViewer1.RefreshReport();
+            rdlc.reportViewer1.LocalReport.Refresh();
 
-            c.Show();
+            rdlc.Show();
             
         }
         private void dgv_files_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
