@@ -1273,10 +1273,10 @@ namespace ARCHIVE_SYS
                 {
                     cmb_users.Enabled = false;
                     btn_user_search.Enabled = false;
-                    System.Data.DataTable search_txt = new System.Data.DataTable();
+                    System.Data.DataTable doc = new System.Data.DataTable();
                     sql_query = System.Text.RegularExpressions.Regex.Replace(sql_query, user_name, "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    search_txt = access.SelectData(sql_query);
-                    ToSetDgv(search_txt);
+                    doc = access.SelectData(sql_query);
+                    ToSetDgv(doc);
                     cmb_users.SelectedIndex = -1;
                 }
             }
@@ -1424,19 +1424,19 @@ namespace ARCHIVE_SYS
                     sql_query += user_name; //fill data grid view
 
 
-                    System.Data.DataTable user = new System.Data.DataTable();
-                    user = access.SelectData(sql_query);
+                    System.Data.DataTable doc = new System.Data.DataTable();
+                    doc = access.SelectData(sql_query);
 
-                    ToSetDgv(user);
+                    ToSetDgv(doc);
                 }
                 else
                 {
                     //replace last filter by nothing
                     sql_query = System.Text.RegularExpressions.Regex.Replace(sql_query, user_name, "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                    System.Data.DataTable user = new System.Data.DataTable();
-                    user = access.SelectData(sql_query);
-                    ToSetDgv(user);
+                    System.Data.DataTable doc = new System.Data.DataTable();
+                    doc = access.SelectData(sql_query);
+                    ToSetDgv(doc);
                 }
             }
             catch
@@ -1461,11 +1461,11 @@ namespace ARCHIVE_SYS
                     is_archive = " and arch_files.is_arch=0";
                     sql_query += is_archive; //fill data grid view
 
-                    System.Data.DataTable occasions = new System.Data.DataTable();
+                    System.Data.DataTable doc = new System.Data.DataTable();
 
-                    occasions = access.SelectData(sql_query);
+                    doc = access.SelectData(sql_query);
 
-                    ToSetDgv(occasions);
+                    ToSetDgv(doc);
                 }
 
             }
@@ -1484,10 +1484,10 @@ namespace ARCHIVE_SYS
                     //replace last filter by nothing
                     sql_query = System.Text.RegularExpressions.Regex.Replace(sql_query, is_archive, "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                    System.Data.DataTable occasions = new System.Data.DataTable();
-                    occasions = access.SelectData(sql_query);
+                    System.Data.DataTable doc = new System.Data.DataTable();
+                    doc = access.SelectData(sql_query);
 
-                    ToSetDgv(occasions);
+                    ToSetDgv(doc);
                 }
             }
             catch (System.Exception)
@@ -1563,10 +1563,10 @@ namespace ARCHIVE_SYS
                     is_archive = " and arch_files.is_arch=1";
                     sql_query += is_archive; //fill data grid view
 
-                    System.Data.DataTable occasions = new System.Data.DataTable();
+                    System.Data.DataTable doc = new System.Data.DataTable();
 
-                    occasions = access.SelectData(sql_query);
-                    ToSetDgv(occasions);
+                    doc = access.SelectData(sql_query);
+                    ToSetDgv(doc);
                 }
 
             }
