@@ -1203,15 +1203,15 @@ namespace ARCHIVE_SYS
             {
                 try
                 {
-                    string un_cr_txt = access.show_doc(dgv_doc.CurrentRow.Cells["كود_المرفق"].Value.ToString()
+                    string doc_data = access.show_doc(dgv_doc.CurrentRow.Cells["كود_المرفق"].Value.ToString()
                             , "0", dgv_files.CurrentRow.Cells["financial_doc_id"].Value.ToString(), dgv_doc.CurrentRow.Cells["الأمتداد"].Value.ToString());
 
                     if (dgv_doc.CurrentRow.Cells["الأمتداد"].Value.ToString() == ".pdf" || dgv_doc.CurrentRow.Cells["الأمتداد"].Value.ToString() == ".PDF")
                     {
                         try
                         {
-                            pdf_browsing_form ob = new pdf_browsing_form(un_cr_txt);
-                            ob.Show();
+                            pdf_browsing_form pdf_form = new pdf_browsing_form(doc_data);
+                            pdf_form.Show();
                         }
                         catch (Exception ex)
                         {
@@ -1223,7 +1223,7 @@ namespace ARCHIVE_SYS
                     else
                     {
                         Image shown = picrb_show_doc.Image;
-                        picrb_show_doc.Image = access.ConvertBase64ToImage(un_cr_txt);
+                        picrb_show_doc.Image = access.ConvertBase64ToImage(doc_data);
                         shown?.Dispose();
 
                     }
