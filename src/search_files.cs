@@ -211,7 +211,6 @@ namespace ARCHIVE_SYS
                 this.Close();
             }
             System.Data.DataTable boxes = new System.Data.DataTable();
-            System.Data.DataTable users = new System.Data.DataTable();
             System.Data.DataTable branches = new System.Data.DataTable();
             //check this user have all privilages or spected privilages
             if (ARCHIVE_SYS.Properties.Settings.Default.user_id == "0" || !(access.GetUserPrivi(2, 0) < 0))
@@ -1596,7 +1595,6 @@ namespace ARCHIVE_SYS
 
         private void chech_recycle_bin_CheckedChanged(object sender, EventArgs e)
         {
-            string sql_qu = "";
             if (chk_recycle_bin.Checked)
             {
                 group_file_operation.Enabled = false;
