@@ -248,11 +248,11 @@ namespace ARCHIVE_SYS
                     if (chk_files_is_arch.Checked)
                     {
                         string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=1 " + tra_date + "";
-                        DataTable dddt = new DataTable();
-                        dddt = access.SelectData(q);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(q);
                         try
                         {
-                            dgv_arch_files.DataSource = dddt;
+                            dgv_arch_files.DataSource = dt_files;
 
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
@@ -268,11 +268,11 @@ namespace ARCHIVE_SYS
                     else
                     {
                         string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                        DataTable dddt = new DataTable();
-                        dddt = access.SelectData(q);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(q);
                         try
                         {
-                            dgv_arch_files.DataSource = dddt;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -295,11 +295,11 @@ namespace ARCHIVE_SYS
                     if (chk_files_is_arch.Checked)
                     {
                         string qq = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + @"' and IS_ARCH=1 and FILE_NO like '%" + SqlText(search_text) + @"%' " + tra_date + "";
-                        DataTable dd = new DataTable();
-                        dd = access.SelectData(qq);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(qq);
                         try
                         {
-                            dgv_arch_files.DataSource = dd;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -313,11 +313,11 @@ namespace ARCHIVE_SYS
                     else
                     {
                         string qq = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + @"' and IS_ARCH=0 and FILE_NO like '%" + SqlText(search_text) + @"%' " + tra_date + "";
-                        DataTable dd = new DataTable();
-                        dd = access.SelectData(qq);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(qq);
                         try
                         {
-                            dgv_arch_files.DataSource = dd;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -1108,11 +1108,11 @@ namespace ARCHIVE_SYS
                 if (chk_files_is_arch.Checked)
                 {
                     string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=1 "+tra_date+"";
-                    DataTable dddt = new DataTable();
-                    dddt = access.SelectData(q);
+                    DataTable dt_files = new DataTable();
+                    dt_files = access.SelectData(q);
                     try
                     {
-                        dgv_arch_files.DataSource = dddt;
+                        dgv_arch_files.DataSource = dt_files;
 
                         dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                         dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
@@ -1128,11 +1128,11 @@ namespace ARCHIVE_SYS
                 else
                 {
                     string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                    DataTable dddt = new DataTable();
-                    dddt = access.SelectData(q);
+                    DataTable dt_files = new DataTable();
+                    dt_files = access.SelectData(q);
                     try
                     {
-                        dgv_arch_files.DataSource = dddt;
+                        dgv_arch_files.DataSource = dt_files;
                         dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                         dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -1417,11 +1417,11 @@ namespace ARCHIVE_SYS
                 }
 
                 string q3 = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                DataTable dddt3 = new DataTable();
-                dddt3 = access.SelectData(q3);
+                DataTable dt_files = new DataTable();
+                dt_files = access.SelectData(q3);
                 try
                 {
-                    dgv_arch_files.DataSource = dddt3;
+                    dgv_arch_files.DataSource = dt_files;
                     dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                     dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
