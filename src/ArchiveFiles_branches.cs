@@ -541,15 +541,15 @@ namespace ARCHIVE_SYS
                 {
                     DataGridViewButtonCell btn = (DataGridViewButtonCell)dgv_categorys.CurrentRow.Cells[3];
                 }
-                DataTable dt_temp = new DataTable();
-                dt_temp = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt_temp.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
 
 
-                        foreach (DataRow value in dt_temp.Select("field_no=" + dr.Cells[0].Value))
+                        foreach (DataRow value in dt_fields_data.Select("field_no=" + dr.Cells[0].Value))
                             dr.Cells[2].Value = value[4].ToString();
 
 
@@ -831,20 +831,20 @@ namespace ARCHIVE_SYS
             try
             {
                 dgv_categorys.Columns.RemoveAt(3);
-                DataTable dt45 = new DataTable();
-                dt45 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString());
-                dgv_categorys.DataSource = dt45;
+                DataTable dt_fields = new DataTable();
+                dt_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString());
+                dgv_categorys.DataSource = dt_fields;
                 dgv_categorys.Columns[0].Visible = false;
                 dgv_categorys.Columns[1].Width = 100;
                 dgv_categorys.Columns[1].ReadOnly = true;
 
-                DataTable dt4 = new DataTable();
-                dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt4.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
-                        foreach (DataRow value in dt4.Rows)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
                             if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
@@ -951,22 +951,22 @@ namespace ARCHIVE_SYS
             try
             {
                 dgv_categorys.Columns.RemoveAt(3);
-                DataTable dt100 = new DataTable();
-                string Q45 = @"select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "";
-                dt100 = access.SelectData(Q45);
-                dgv_categorys.DataSource = dt100;
+                DataTable dt_fields = new DataTable();
+                string q = @"select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "";
+                dt_fields = access.SelectData(q);
+                dgv_categorys.DataSource = dt_fields;
                 dgv_categorys.Columns[0].Visible = false;
                 dgv_categorys.Columns[1].Width = 100;
                 dgv_categorys.Columns[1].ReadOnly = true;
 
-                DataTable dt4 = new DataTable();
-                dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt4.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
 
-                        foreach (DataRow value in dt4.Rows)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
                             if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
@@ -1278,9 +1278,9 @@ namespace ARCHIVE_SYS
             dt_cat = access.SelectData("select * from arch_file_categorys ");
             cmb_categorys.DataSource = dt_cat;
 
-            DataTable dt40 = new DataTable();
-            dt40 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=1");
-            dgv_categorys.DataSource = dt40;
+            DataTable dt_fields = new DataTable();
+            dt_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=1");
+            dgv_categorys.DataSource = dt_fields;
             dgv_categorys.Columns[0].Visible = false;
             dgv_categorys.Columns[1].Width = 100;
             dgv_categorys.Columns[1].ReadOnly = true;
@@ -1329,22 +1329,22 @@ namespace ARCHIVE_SYS
 
                     try
                     {
-                        DataTable dt41 = new DataTable();
-                        dt41 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "");
-                        dgv_categorys.DataSource = dt41;
+                        DataTable dt_file_fields = new DataTable();
+                        dt_file_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "");
+                        dgv_categorys.DataSource = dt_file_fields;
                         dgv_categorys.Columns[0].Visible = false;
                         dgv_categorys.Columns[1].Width = 100;
                         dgv_categorys.Columns[1].ReadOnly = true;
 
 
 
-                        DataTable dt4 = new DataTable();
-                        dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                        if (dt4.Rows.Count > 0)
+                        DataTable dt_fields_data = new DataTable();
+                        dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                        if (dt_fields_data.Rows.Count > 0)
                         {
                             foreach (DataGridViewRow dr in dgv_categorys.Rows)
                             {
-                                foreach (DataRow value in dt4.Rows)
+                                foreach (DataRow value in dt_fields_data.Rows)
                                 {
                                     if (dr.Cells[0].Value.ToString() == value[2].ToString())
                                     {
