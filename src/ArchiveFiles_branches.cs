@@ -1198,13 +1198,13 @@ namespace ARCHIVE_SYS
                 txt_box_name.Text = ARCHIVE_SYS.Properties.Settings.Default.namepox;
                 txt_box_id.Text = ARCHIVE_SYS.Properties.Settings.Default.parent.ToString();
 
-                DataTable dt99 = new DataTable();
-                dt99 = access.SelectData("select * from arch_boxes where box_no =" + ARCHIVE_SYS.Properties.Settings.Default.parent.ToString() + "  ");
-                ARCHIVE_SYS.Properties.Settings.Default.archive_type = dt99.Rows[0][10].ToString();
+                DataTable dt_box = new DataTable();
+                dt_box = access.SelectData("select * from arch_boxes where box_no =" + ARCHIVE_SYS.Properties.Settings.Default.parent.ToString() + "  ");
+                ARCHIVE_SYS.Properties.Settings.Default.archive_type = dt_box.Rows[0][10].ToString();
                 ARCHIVE_SYS.Properties.Settings.Default.Save();
 
-                box_type = dt99.Rows[0][11].ToString();
-                if (dt99.Rows[0][11].ToString() == "رئيسي")
+                box_type = dt_box.Rows[0][11].ToString();
+                if (dt_box.Rows[0][11].ToString() == "رئيسي")
                 {
                     group_file_operation.Enabled = false;
                     بوكسجديدToolStripMenuItem.Enabled = true;
@@ -1394,11 +1394,11 @@ namespace ARCHIVE_SYS
 
                     dgv_categorys.Columns.Insert(3, dgvbtn);
                     dgv_categorys.Columns[3].Width = 40;
-                    DataTable dt42 = new DataTable();
-                    dt42 = access.SelectData("select doc_no ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data from arch_documents where file_no='0'");
+                    DataTable dt_doc = new DataTable();
+                    dt_doc = access.SelectData("select doc_no ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data from arch_documents where file_no='0'");
                     try
                     {
-                        dgv_doc.DataSource = dt42;
+                        dgv_doc.DataSource = dt_doc;
                         dgv_doc.Columns[0].Visible = false;
                         dgv_doc.Columns[5].Visible = false;
                         dgv_doc.Columns[6].Visible = false;
