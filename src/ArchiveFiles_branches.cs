@@ -460,8 +460,8 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string qq = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
-                    string q = "insert into arch_categorys_data values(" + qq + "," + cmb_categorys.SelectedValue?.ToString() + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + SqlText(dgv_categorys.CurrentCell.Value.ToString()) + "')";
+                    string value_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
+                    string q = "insert into arch_categorys_data values(" + value_no + "," + cmb_categorys.SelectedValue?.ToString() + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + SqlText(dgv_categorys.CurrentCell.Value.ToString()) + "')";
                     access.ExecData(q);
                     MessageBox.Show("تمت الإضافة بنجاح");
                 }
