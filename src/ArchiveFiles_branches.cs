@@ -890,8 +890,8 @@ namespace ARCHIVE_SYS
                 file_id = txt_file_id.Text;
                 financial_doc_id = txt_financial_doc_id.Text;
 
-                SearchForm dox1 = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
-                dox1.ShowDialog();
+                SearchForm search_form = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
+                search_form.ShowDialog();
                
                 txt_file_id.Text = file_id;
                 txt_financial_doc_id.Text = financial_doc_id;
