@@ -248,11 +248,11 @@ namespace ARCHIVE_SYS
                     if (chk_files_is_arch.Checked)
                     {
                         string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=1 " + tra_date + "";
-                        DataTable dddt = new DataTable();
-                        dddt = access.SelectData(q);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(q);
                         try
                         {
-                            dgv_arch_files.DataSource = dddt;
+                            dgv_arch_files.DataSource = dt_files;
 
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
@@ -268,11 +268,11 @@ namespace ARCHIVE_SYS
                     else
                     {
                         string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                        DataTable dddt = new DataTable();
-                        dddt = access.SelectData(q);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(q);
                         try
                         {
-                            dgv_arch_files.DataSource = dddt;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -295,11 +295,11 @@ namespace ARCHIVE_SYS
                     if (chk_files_is_arch.Checked)
                     {
                         string qq = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + @"' and IS_ARCH=1 and FILE_NO like '%" + SqlText(search_text) + @"%' " + tra_date + "";
-                        DataTable dd = new DataTable();
-                        dd = access.SelectData(qq);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(qq);
                         try
                         {
-                            dgv_arch_files.DataSource = dd;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -313,11 +313,11 @@ namespace ARCHIVE_SYS
                     else
                     {
                         string qq = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + @"' and IS_ARCH=0 and FILE_NO like '%" + SqlText(search_text) + @"%' " + tra_date + "";
-                        DataTable dd = new DataTable();
-                        dd = access.SelectData(qq);
+                        DataTable dt_files = new DataTable();
+                        dt_files = access.SelectData(qq);
                         try
                         {
-                            dgv_arch_files.DataSource = dd;
+                            dgv_arch_files.DataSource = dt_files;
                             dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                             dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -460,8 +460,8 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string qq = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
-                    string q = "insert into arch_categorys_data values(" + qq + "," + cmb_categorys.SelectedValue?.ToString() + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + SqlText(dgv_categorys.CurrentCell.Value.ToString()) + "')";
+                    string value_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
+                    string q = "insert into arch_categorys_data values(" + value_no + "," + cmb_categorys.SelectedValue?.ToString() + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + SqlText(dgv_categorys.CurrentCell.Value.ToString()) + "')";
                     access.ExecData(q);
                     MessageBox.Show("تمت الإضافة بنجاح");
                 }
@@ -541,15 +541,15 @@ namespace ARCHIVE_SYS
                 {
                     DataGridViewButtonCell btn = (DataGridViewButtonCell)dgv_categorys.CurrentRow.Cells[3];
                 }
-                DataTable dt_temp = new DataTable();
-                dt_temp = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt_temp.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
 
 
-                        foreach (DataRow value in dt_temp.Select("field_no=" + dr.Cells[0].Value))
+                        foreach (DataRow value in dt_fields_data.Select("field_no=" + dr.Cells[0].Value))
                             dr.Cells[2].Value = value[4].ToString();
 
 
@@ -831,20 +831,20 @@ namespace ARCHIVE_SYS
             try
             {
                 dgv_categorys.Columns.RemoveAt(3);
-                DataTable dt45 = new DataTable();
-                dt45 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString());
-                dgv_categorys.DataSource = dt45;
+                DataTable dt_fields = new DataTable();
+                dt_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString());
+                dgv_categorys.DataSource = dt_fields;
                 dgv_categorys.Columns[0].Visible = false;
                 dgv_categorys.Columns[1].Width = 100;
                 dgv_categorys.Columns[1].ReadOnly = true;
 
-                DataTable dt4 = new DataTable();
-                dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt4.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
-                        foreach (DataRow value in dt4.Rows)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
                             if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
@@ -890,8 +890,8 @@ namespace ARCHIVE_SYS
                 file_id = txt_file_id.Text;
                 financial_doc_id = txt_financial_doc_id.Text;
 
-                SearchForm dox1 = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
-                dox1.ShowDialog();
+                SearchForm search_form = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
+                search_form.ShowDialog();
                
                 txt_file_id.Text = file_id;
                 txt_financial_doc_id.Text = financial_doc_id;
@@ -951,22 +951,22 @@ namespace ARCHIVE_SYS
             try
             {
                 dgv_categorys.Columns.RemoveAt(3);
-                DataTable dt100 = new DataTable();
-                string Q45 = @"select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "";
-                dt100 = access.SelectData(Q45);
-                dgv_categorys.DataSource = dt100;
+                DataTable dt_fields = new DataTable();
+                string q = @"select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "";
+                dt_fields = access.SelectData(q);
+                dgv_categorys.DataSource = dt_fields;
                 dgv_categorys.Columns[0].Visible = false;
                 dgv_categorys.Columns[1].Width = 100;
                 dgv_categorys.Columns[1].ReadOnly = true;
 
-                DataTable dt4 = new DataTable();
-                dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                if (dt4.Rows.Count > 0)
+                DataTable dt_fields_data = new DataTable();
+                dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                if (dt_fields_data.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgv_categorys.Rows)
                     {
 
-                        foreach (DataRow value in dt4.Rows)
+                        foreach (DataRow value in dt_fields_data.Rows)
                         {
                             if (dr.Cells[0].Value.ToString() == value[2].ToString())
                             {
@@ -1108,11 +1108,11 @@ namespace ARCHIVE_SYS
                 if (chk_files_is_arch.Checked)
                 {
                     string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=1 "+tra_date+"";
-                    DataTable dddt = new DataTable();
-                    dddt = access.SelectData(q);
+                    DataTable dt_files = new DataTable();
+                    dt_files = access.SelectData(q);
                     try
                     {
-                        dgv_arch_files.DataSource = dddt;
+                        dgv_arch_files.DataSource = dt_files;
 
                         dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                         dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
@@ -1128,11 +1128,11 @@ namespace ARCHIVE_SYS
                 else
                 {
                     string q = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                    DataTable dddt = new DataTable();
-                    dddt = access.SelectData(q);
+                    DataTable dt_files = new DataTable();
+                    dt_files = access.SelectData(q);
                     try
                     {
-                        dgv_arch_files.DataSource = dddt;
+                        dgv_arch_files.DataSource = dt_files;
                         dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                         dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
@@ -1198,13 +1198,13 @@ namespace ARCHIVE_SYS
                 txt_box_name.Text = ARCHIVE_SYS.Properties.Settings.Default.namepox;
                 txt_box_id.Text = ARCHIVE_SYS.Properties.Settings.Default.parent.ToString();
 
-                DataTable dt99 = new DataTable();
-                dt99 = access.SelectData("select * from arch_boxes where box_no =" + ARCHIVE_SYS.Properties.Settings.Default.parent.ToString() + "  ");
-                ARCHIVE_SYS.Properties.Settings.Default.archive_type = dt99.Rows[0][10].ToString();
+                DataTable dt_box = new DataTable();
+                dt_box = access.SelectData("select * from arch_boxes where box_no =" + ARCHIVE_SYS.Properties.Settings.Default.parent.ToString() + "  ");
+                ARCHIVE_SYS.Properties.Settings.Default.archive_type = dt_box.Rows[0][10].ToString();
                 ARCHIVE_SYS.Properties.Settings.Default.Save();
 
-                box_type = dt99.Rows[0][11].ToString();
-                if (dt99.Rows[0][11].ToString() == "رئيسي")
+                box_type = dt_box.Rows[0][11].ToString();
+                if (dt_box.Rows[0][11].ToString() == "رئيسي")
                 {
                     group_file_operation.Enabled = false;
                     بوكسجديدToolStripMenuItem.Enabled = true;
@@ -1278,9 +1278,9 @@ namespace ARCHIVE_SYS
             dt_cat = access.SelectData("select * from arch_file_categorys ");
             cmb_categorys.DataSource = dt_cat;
 
-            DataTable dt40 = new DataTable();
-            dt40 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=1");
-            dgv_categorys.DataSource = dt40;
+            DataTable dt_fields = new DataTable();
+            dt_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=1");
+            dgv_categorys.DataSource = dt_fields;
             dgv_categorys.Columns[0].Visible = false;
             dgv_categorys.Columns[1].Width = 100;
             dgv_categorys.Columns[1].ReadOnly = true;
@@ -1329,22 +1329,22 @@ namespace ARCHIVE_SYS
 
                     try
                     {
-                        DataTable dt41 = new DataTable();
-                        dt41 = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "");
-                        dgv_categorys.DataSource = dt41;
+                        DataTable dt_file_fields = new DataTable();
+                        dt_file_fields = access.SelectData("select fields.field_no,field_name اسم_الحقل,'' نص_قيمة_الحقل from arch_categorys_setting fields,arch_file_categorys cate where fields.category_no=cate.category_no and cate.category_no=" + cmb_categorys.SelectedValue?.ToString() + "");
+                        dgv_categorys.DataSource = dt_file_fields;
                         dgv_categorys.Columns[0].Visible = false;
                         dgv_categorys.Columns[1].Width = 100;
                         dgv_categorys.Columns[1].ReadOnly = true;
 
 
 
-                        DataTable dt4 = new DataTable();
-                        dt4 = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
-                        if (dt4.Rows.Count > 0)
+                        DataTable dt_fields_data = new DataTable();
+                        dt_fields_data = access.SelectData("select * from arch_categorys_data where category_no=" + cmb_categorys.SelectedValue?.ToString() + " and file_no='" + txt_file_id.Text + "'");
+                        if (dt_fields_data.Rows.Count > 0)
                         {
                             foreach (DataGridViewRow dr in dgv_categorys.Rows)
                             {
-                                foreach (DataRow value in dt4.Rows)
+                                foreach (DataRow value in dt_fields_data.Rows)
                                 {
                                     if (dr.Cells[0].Value.ToString() == value[2].ToString())
                                     {
@@ -1394,11 +1394,11 @@ namespace ARCHIVE_SYS
 
                     dgv_categorys.Columns.Insert(3, dgvbtn);
                     dgv_categorys.Columns[3].Width = 40;
-                    DataTable dt42 = new DataTable();
-                    dt42 = access.SelectData("select doc_no ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data from arch_documents where file_no='0'");
+                    DataTable dt_doc = new DataTable();
+                    dt_doc = access.SelectData("select doc_no ,Name اسم_المرفق,file_name اسم_العملية,doc_archive_date تاريخ_الأرشفة,doc_type الأمتداد,doc_path,doc_data from arch_documents where file_no='0'");
                     try
                     {
-                        dgv_doc.DataSource = dt42;
+                        dgv_doc.DataSource = dt_doc;
                         dgv_doc.Columns[0].Visible = false;
                         dgv_doc.Columns[5].Visible = false;
                         dgv_doc.Columns[6].Visible = false;
@@ -1417,11 +1417,11 @@ namespace ARCHIVE_SYS
                 }
 
                 string q3 = "Select FILE_NO,NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE from ARCH_FILES,FINANCIAL_DOC_TYPE where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and FINANCIAL_DOC_ID='" + financial_doc_id_ + @"' and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0 " + tra_date + "";
-                DataTable dddt3 = new DataTable();
-                dddt3 = access.SelectData(q3);
+                DataTable dt_files = new DataTable();
+                dt_files = access.SelectData(q3);
                 try
                 {
-                    dgv_arch_files.DataSource = dddt3;
+                    dgv_arch_files.DataSource = dt_files;
                     dgv_arch_files.Columns["FILE_NO"].HeaderText = "رقم العملية";
                     dgv_arch_files.Columns["NAME"].HeaderText = "وصف العملية";
 
