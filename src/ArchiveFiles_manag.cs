@@ -519,14 +519,14 @@ namespace ARCHIVE_SYS
                         file_id=txt_file_id.Text;
                         financial_doc_id = txt_financial_doc_id.Text;
                         }
-                    string setting_column = "insert into Roles_UsersTracing values( " +
+                    string tracing = "insert into Roles_UsersTracing values( " +
                         Properties.Settings.Default.branch_code + "," +
                         access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" +
                         DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" +
                         this.Text + "','اضافة','اضافة وثيقة','" +
                         txt_file_id.Text + "','" +
                         Properties.Settings.Default.user_id + "','')";
-                    access.ExecData(setting_column);
+                    access.ExecData(tracing);
                         MessageBox.Show("تمت الإضافة بنجاح");
                     btn_add_documents.Enabled = true;
                     btn_save.Enabled = false;
@@ -562,14 +562,14 @@ namespace ARCHIVE_SYS
 
                     }
                     access.ExecData(save_file);
-                    string setting_column = "insert into Roles_UsersTracing values( " +
+                    string tracing = "insert into Roles_UsersTracing values( " +
                         Properties.Settings.Default.branch_code + "," +
                         access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" +
                         DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" +
                         this.Text + "','تعديل','تعديل وثيقة','" +
                         txt_file_id.Text + "','" +
                         Properties.Settings.Default.user_id + "','')";
-                    access.ExecData(setting_column);
+                    access.ExecData(tracing);
                     MessageBox.Show("تم التعديل بنجاح");
                 }
             }
