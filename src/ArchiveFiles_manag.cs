@@ -314,8 +314,8 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string voucher_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
-                    string s = "insert into arch_categorys_data values(" + voucher_no + "," + cmb_categorys.SelectedValue + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + sql_text(dgv_categorys.CurrentCell.Value.ToString()) + "')";
+                    string value_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
+                    string s = "insert into arch_categorys_data values(" + value_no + "," + cmb_categorys.SelectedValue + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + sql_text(dgv_categorys.CurrentCell.Value.ToString()) + "')";
                     access.ExecData(s);
                     MessageBox.Show("تمت الإضافة بنجاح");
                 }
