@@ -598,38 +598,38 @@ namespace ARCHIVE_SYS
 
                 file_id = file_id == "" ? "0" : file_id;
                 financial_doc_id = financial_doc_id == "" ? "0" : financial_doc_id;
-                DataTable s = new DataTable();
+                DataTable dt_file = new DataTable();
                 string up_sql = "select * from arch_files where BranchID=" + Properties.Settings.Default.branch_code + " and file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'";
-                s = access.SelectData(up_sql);
-                txt_file_name.Text = s.Rows[0][2].ToString();
-                txt_file_eng_name.Text = s.Rows[0][3].ToString();
-                txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
-                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
-                txt_file_cue_words.Text = s.Rows[0][7].ToString();
-                txt_sender_name.Text = s.Rows[0][8].ToString();
-                txt_file_describe.Text = s.Rows[0][9].ToString();
-                cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                dt_file = access.SelectData(up_sql);
+                txt_file_name.Text = dt_file.Rows[0][2].ToString();
+                txt_file_eng_name.Text = dt_file.Rows[0][3].ToString();
+                txt_ref_id.Text = dt_file.Rows[0][4].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt_file.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt_file.Rows[0][6]);
+                txt_file_cue_words.Text = dt_file.Rows[0][7].ToString();
+                txt_sender_name.Text = dt_file.Rows[0][8].ToString();
+                txt_file_describe.Text = dt_file.Rows[0][9].ToString();
+                cmb_file_state.SelectedIndex = Convert.ToInt16(dt_file.Rows[0][10].ToString());
                 cmb_alerting_date.Checked = false;
-                if (s.Rows[0][13].ToString() != "")
+                if (dt_file.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt_file.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15];
-                cmb_file_degree.SelectedValue = s.Rows[0][16];
-                cmb_sending_mode.SelectedValue = s.Rows[0][17];
-                cmb_categorys.SelectedValue = s.Rows[0][18];
-                cmb_doc_shape.Text = s.Rows[0][23].ToString();
-                txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
-                ref_no = s.Rows[0]["ref_no"].ToString();
+                cmb_file_type.SelectedValue = dt_file.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt_file.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt_file.Rows[0][17];
+                cmb_categorys.SelectedValue = dt_file.Rows[0][18];
+                cmb_doc_shape.Text = dt_file.Rows[0][23].ToString();
+                txt_fileDep.AccessibleName = dt_file.Rows[0][24].ToString();
+                ref_no = dt_file.Rows[0]["ref_no"].ToString();
 
                 if (txt_fileDep.AccessibleName != "0")
                 {
                     txt_fileDep.Text = access.SelectData("select Name from arch_departments where BranchID=" + Properties.Settings.Default.branch_code + " and dep_no=" + txt_fileDep.AccessibleName).Rows[0][0].ToString();
                 }
                 //--------------------------
-                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
+                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? dt_file.Rows[0][19].ToString() : dt_file.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
                 btn_save.Enabled = true;
@@ -695,38 +695,38 @@ namespace ARCHIVE_SYS
                 txt_financial_doc_id.Text = financial_doc_id;
                 file_id = file_id == "" ? "0" : file_id;
                 financial_doc_id = financial_doc_id == "" ? "0" : financial_doc_id;
-                DataTable s = new DataTable();
+                DataTable dt_file = new DataTable();
                 string up_sql = "select * from arch_files where BranchID=" + Properties.Settings.Default.branch_code + " and file_no='" + file_id + "'";
-                s = access.SelectData(up_sql);
-                txt_file_name.Text = s.Rows[0][2].ToString();
-                txt_file_eng_name.Text = s.Rows[0][3].ToString();
-                txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
-                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
-                txt_file_cue_words.Text = s.Rows[0][7].ToString();
-                txt_sender_name.Text = s.Rows[0][8].ToString();
-                txt_file_describe.Text = s.Rows[0][9].ToString();
-                cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                dt_file = access.SelectData(up_sql);
+                txt_file_name.Text = dt_file.Rows[0][2].ToString();
+                txt_file_eng_name.Text = dt_file.Rows[0][3].ToString();
+                txt_ref_id.Text = dt_file.Rows[0][4].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt_file.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt_file.Rows[0][6]);
+                txt_file_cue_words.Text = dt_file.Rows[0][7].ToString();
+                txt_sender_name.Text = dt_file.Rows[0][8].ToString();
+                txt_file_describe.Text = dt_file.Rows[0][9].ToString();
+                cmb_file_state.SelectedIndex = Convert.ToInt16(dt_file.Rows[0][10].ToString());
                 cmb_alerting_date.Checked = false;
-                if (s.Rows[0][13].ToString() != "")
+                if (dt_file.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt_file.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15];
-                cmb_file_degree.SelectedValue = s.Rows[0][16];
-                cmb_sending_mode.SelectedValue = s.Rows[0][17];
-                cmb_categorys.SelectedValue = s.Rows[0][18];
-                cmb_doc_shape.Text = s.Rows[0][23].ToString();
-                txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
-                ref_no = s.Rows[0]["ref_no"].ToString();
+                cmb_file_type.SelectedValue = dt_file.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt_file.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt_file.Rows[0][17];
+                cmb_categorys.SelectedValue = dt_file.Rows[0][18];
+                cmb_doc_shape.Text = dt_file.Rows[0][23].ToString();
+                txt_fileDep.AccessibleName = dt_file.Rows[0][24].ToString();
+                ref_no = dt_file.Rows[0]["ref_no"].ToString();
                 if (txt_fileDep.AccessibleName != "0")
                 {
                     txt_fileDep.Text = access.SelectData("select Name from arch_departments where BranchID=" + Properties.Settings.Default.branch_code + " and dep_no=" + txt_fileDep.AccessibleName).Rows[0][0].ToString();
                 }
 
                 //--------------------------
-                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
+                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? dt_file.Rows[0][19].ToString() : dt_file.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
                 btn_save.Enabled = true;
