@@ -125,8 +125,8 @@ namespace ARCHIVE_SYS
         {
             try
             {
-                String p = textBox2.Text;
-                if (p == "")
+                String search_text = textBox2.Text;
+                if (search_text == "")
                 {
                     if (chk_files_is_arch.Checked == true)
                     {
@@ -179,7 +179,7 @@ namespace ARCHIVE_SYS
                     {
                         string sql = "Select FILE_NO,ARCH_FILES.NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE,ARCH_BOXES.NAME BOX_NAME "
                     + "from ARCH_FILES,FINANCIAL_DOC_TYPE,ARCH_BOXES where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and "
-                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=1" + " and FILE_NO like '%" + sql_text(p) + "%' " + tra_date;
+                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=1" + " and FILE_NO like '%" + sql_text(search_text) + "%' " + tra_date;
 
                         DataTable dt = new DataTable();
                         dt = access.SelectData(sql);
@@ -201,7 +201,7 @@ namespace ARCHIVE_SYS
                     {
                         string sql = "Select FILE_NO,ARCH_FILES.NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE,ARCH_BOXES.NAME BOX_NAME "
                     + "from ARCH_FILES,FINANCIAL_DOC_TYPE,ARCH_BOXES where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and "
-                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=0" + " and FILE_NO like '%" + sql_text(p) + "%' " + tra_date;
+                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=0" + " and FILE_NO like '%" + sql_text(search_text) + "%' " + tra_date;
 
                         DataTable dt = new DataTable();
                         dt = access.SelectData(sql);
