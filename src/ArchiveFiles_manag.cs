@@ -689,8 +689,8 @@ namespace ARCHIVE_SYS
             {
                 file_id = txt_file_id.Text;
                 financial_doc_id = txt_financial_doc_id.Text;
-                SearchForm f4 = new SearchForm(this, "ArchiveFiles", cmb_boxes.SelectedValue.ToString());
-                f4.ShowDialog();
+                SearchForm search = new SearchForm(this, "ArchiveFiles", cmb_boxes.SelectedValue.ToString());
+                search.ShowDialog();
                 txt_file_id.Text = file_id;
                 txt_financial_doc_id.Text = financial_doc_id;
                 file_id = file_id == "" ? "0" : file_id;
@@ -825,8 +825,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_fileDep.AccessibleName;
             dep_name = txt_fileDep.Text;
-            SearchForm f4 = new SearchForm(this, "ArchiveFiles", "Dep");
-            f4.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles", "Dep");
+            search.ShowDialog();
             txt_fileDep.Text = dep_name;
             txt_fileDep.AccessibleName = dep_id;
         }
@@ -963,8 +963,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_org_id.Text;
             dep_name = txt_org_name.Text;
-            SearchForm f4 = new SearchForm(this, "ArchiveFiles","");
-            f4.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles","");
+            search.ShowDialog();
             txt_org_id.Text = dep_id;
             txt_org_name.Text = dep_name;
         }
