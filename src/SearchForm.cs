@@ -650,10 +650,10 @@ namespace ARCHIVE_SYS
                     if (FormName == "ReportsHeader")
                     {
                         System.IO.MemoryStream memory = new MemoryStream();
-                        byte[] d = dgv_search.CurrentRow.Cells[7].Value as byte[];
-                        if (d != null)
+                        byte[] data = dgv_search.CurrentRow.Cells[7].Value as byte[];
+                        if (data != null)
                         {
-                            memory = new System.IO.MemoryStream(d);
+                            memory = new System.IO.MemoryStream(data);
                         }
                     }
                     else if (FormName == "Registeration")
@@ -672,10 +672,10 @@ namespace ARCHIVE_SYS
                     if (searchField == "PatientData")
                     {
                         System.IO.MemoryStream memory = new MemoryStream();
-                        byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                        if (d != null)
+                        byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                        if (data != null)
                         {
-                            memory = new System.IO.MemoryStream(d);
+                            memory = new System.IO.MemoryStream(data);
                         }
 
 
@@ -693,10 +693,10 @@ namespace ARCHIVE_SYS
                 if (FormName == "LabDepartment")
                 {
                     System.IO.MemoryStream memory = new MemoryStream();
-                    byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                    if (d != null)
+                    byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                    if (data != null)
                     {
-                        memory = new System.IO.MemoryStream(d);
+                        memory = new System.IO.MemoryStream(data);
                     }
 
 
@@ -704,10 +704,10 @@ namespace ARCHIVE_SYS
                 if (FormName == "XrayDepartment")
                 {
                     System.IO.MemoryStream memory = new MemoryStream();
-                    byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                    if (d != null)
+                    byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                    if (data != null)
                     {
-                        memory = new System.IO.MemoryStream(d);
+                        memory = new System.IO.MemoryStream(data);
                     }
 
 
@@ -725,11 +725,11 @@ namespace ARCHIVE_SYS
         }
         public void SaveDataGridCell()
         {
-            foreach (DataGridViewRow dpw in dgv_search.Rows)
+            foreach (DataGridViewRow row in dgv_search.Rows)
             {
-                dpw.Height = 35;
+                row.Height = 35;
                
-                dgv_search.Rows[dpw.Index].DefaultCellStyle.Font = new Font("Times New Roman", 14F);
+                dgv_search.Rows[row.Index].DefaultCellStyle.Font = new Font("Times New Roman", 14F);
             }
 
 
