@@ -365,7 +365,7 @@ namespace ARCHIVE_SYS
                     if (searchField == "patientNameApp")
                     {
                         dgv_search.DataSource = dtLoad;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 else if (searchField == "DOCTORNAMEByClinic")
@@ -375,7 +375,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if ((FormName == "CLINICS" ||
                     FormName == "APPOINTMENTS") && searchField == "CLINICNAME")
@@ -383,7 +383,7 @@ namespace ARCHIVE_SYS
                     dtSearch = new DataTable();
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[2].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
                 }
                 else if (searchField == "UserName")
@@ -392,7 +392,7 @@ namespace ARCHIVE_SYS
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "ReportsHeader")
                 {
@@ -404,7 +404,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[5].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
 
                 }
@@ -415,7 +415,7 @@ namespace ARCHIVE_SYS
                         dtSearch = new DataTable();
                         dgv_search.DataSource = dtSearch;
                         dgv_search.Columns[2].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "DOCTORNAME")
                     {
@@ -424,7 +424,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "CompName")
                     {
@@ -433,7 +433,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "CompName")
                     {
@@ -442,7 +442,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
 
                 }
@@ -456,14 +456,14 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[5].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "BONDS")
                 {
                     dtSearch = new DataTable();
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[3].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "Companys" || FormName == "Comp_Emp")
                 {
@@ -472,7 +472,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "TESTANDXRAYS")
                 {
@@ -481,7 +481,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "TESTXRAYS")
                 {
@@ -490,7 +490,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "AddServiceAndProcedure")
                 {
@@ -501,7 +501,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[4].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "AddSubItems")
                 {
@@ -512,7 +512,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[4].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (searchField == "DocName")
                 {
@@ -521,7 +521,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
                 }
                 else if (FormName == "Bledges")
@@ -542,7 +542,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[11].Visible = false;
                         dgv_search.Columns[12].Visible = false;
                         dgv_search.Columns[13].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
 
 
 
@@ -550,7 +550,7 @@ namespace ARCHIVE_SYS
                     if (searchField == "PatientData")
                     {
                         this.SearchPatient(SearchData.Text);
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 else if (FormName == "Cashers")
@@ -562,30 +562,30 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "AddDepatment")
                     {
                         dtSearch = new DataTable();
                         dgv_search.DataSource = dtSearch;
                         dgv_search.Columns[2].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "PatientData")
                     {
                         this.SearchPatient(SearchData.Text);
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 if(FormName == "LabDepartment")
                 {
                     this.SearchPatient(SearchData.Text);
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 if (FormName == "XrayDepartment")
                 {
                     this.SearchPatient(SearchData.Text);
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
             }
             catch (Exception ex)
@@ -723,7 +723,7 @@ namespace ARCHIVE_SYS
 
             }
         }
-        public void SaveDataGridCell()
+        public void StyleDataGridRows()
         {
             foreach (DataGridViewRow row in dgv_search.Rows)
             {
