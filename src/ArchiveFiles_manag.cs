@@ -30,7 +30,7 @@ namespace ARCHIVE_SYS
         DataGridViewButtonColumn dgv_delete_btn = new DataGridViewButtonColumn();
         DataTable dt_child = new DataTable();
         private TreeNode _selectedNode = null;
-        private DataTable _acountsTb = null;
+        private DataTable _boxesTb = null;
         private bool _newNode, _thisLevel, _update;
         public static string test_call;
 
@@ -104,7 +104,7 @@ namespace ARCHIVE_SYS
         //This function selectes all childs branches of any parent node
         private void parent_childs(int parentId)
         {
-            foreach (DataRow r in _acountsTb.Select("[box_parent_no]=" + parentId))
+            foreach (DataRow r in _boxesTb.Select("[box_parent_no]=" + parentId))
             {
                 DataRow rw = dt_child.NewRow();
                 rw[0] = r["box_no"].ToString();
