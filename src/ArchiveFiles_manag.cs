@@ -30,7 +30,7 @@ namespace ARCHIVE_SYS
         DataGridViewButtonColumn dgv_delete_btn = new DataGridViewButtonColumn();
         DataTable dt_child = new DataTable();
         private TreeNode _selectedNode = null;
-        private DataTable _acountsTb = null;
+        private DataTable _boxesTb = null;
         private bool _newNode, _thisLevel, _update;
         public static string test_call;
 
@@ -104,7 +104,7 @@ namespace ARCHIVE_SYS
         //This function selectes all childs branches of any parent node
         private void parent_childs(int parentId)
         {
-            foreach (DataRow r in _acountsTb.Select("[box_parent_no]=" + parentId))
+            foreach (DataRow r in _boxesTb.Select("[box_parent_no]=" + parentId))
             {
                 DataRow rw = dt_child.NewRow();
                 rw[0] = r["box_no"].ToString();
@@ -125,8 +125,8 @@ namespace ARCHIVE_SYS
         {
             try
             {
-                String p = textBox2.Text;
-                if (p == "")
+                String search_text = textBox2.Text;
+                if (search_text == "")
                 {
                     if (chk_files_is_arch.Checked == true)
                     {
@@ -179,7 +179,7 @@ namespace ARCHIVE_SYS
                     {
                         string sql = "Select FILE_NO,ARCH_FILES.NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE,ARCH_BOXES.NAME BOX_NAME "
                     + "from ARCH_FILES,FINANCIAL_DOC_TYPE,ARCH_BOXES where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and "
-                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=1" + " and FILE_NO like '%" + sql_text(p) + "%' " + tra_date;
+                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=1" + " and FILE_NO like '%" + sql_text(search_text) + "%' " + tra_date;
 
                         DataTable dt = new DataTable();
                         dt = access.SelectData(sql);
@@ -201,7 +201,7 @@ namespace ARCHIVE_SYS
                     {
                         string sql = "Select FILE_NO,ARCH_FILES.NAME,ARCH_FILES.BOX_NO,DOC_NAME,FILE_ARCHIVE_DATE,ARCH_BOXES.NAME BOX_NAME "
                     + "from ARCH_FILES,FINANCIAL_DOC_TYPE,ARCH_BOXES where ARCH_FILES.FINANCIAL_DOC_ID=FINANCIAL_DOC_TYPE.DOC_ID and "
-                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=0" + " and FILE_NO like '%" + sql_text(p) + "%' " + tra_date;
+                    + "ARCH_FILES.BOX_NO=ARCH_BOXES.BOX_NO and ARCH_FILES.FINANCIAL_DOC_ID='" + financial_doc_id_ + "' and  ARCH_FILES.userid='" + Properties.Settings.Default.user_id + "' and IS_ARCH=0" + " and FILE_NO like '%" + sql_text(search_text) + "%' " + tra_date;
 
                         DataTable dt = new DataTable();
                         dt = access.SelectData(sql);
@@ -314,8 +314,8 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string voucher_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
-                    string s = "insert into arch_categorys_data values(" + voucher_no + "," + cmb_categorys.SelectedValue + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + sql_text(dgv_categorys.CurrentCell.Value.ToString()) + "')";
+                    string value_no = access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data").Rows[0][0].ToString();
+                    string s = "insert into arch_categorys_data values(" + value_no + "," + cmb_categorys.SelectedValue + "," + dgv_categorys.CurrentRow.Cells[0].Value.ToString() + "," + txt_file_id.Text + ",'" + sql_text(dgv_categorys.CurrentCell.Value.ToString()) + "')";
                     access.ExecData(s);
                     MessageBox.Show("تمت الإضافة بنجاح");
                 }
@@ -519,14 +519,14 @@ namespace ARCHIVE_SYS
                         file_id=txt_file_id.Text;
                         financial_doc_id = txt_financial_doc_id.Text;
                         }
-                    string setting_column = "insert into Roles_UsersTracing values( " +
+                    string tracing = "insert into Roles_UsersTracing values( " +
                         Properties.Settings.Default.branch_code + "," +
                         access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" +
                         DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" +
                         this.Text + "','اضافة','اضافة وثيقة','" +
                         txt_file_id.Text + "','" +
                         Properties.Settings.Default.user_id + "','')";
-                    access.ExecData(setting_column);
+                    access.ExecData(tracing);
                         MessageBox.Show("تمت الإضافة بنجاح");
                     btn_add_documents.Enabled = true;
                     btn_save.Enabled = false;
@@ -562,14 +562,14 @@ namespace ARCHIVE_SYS
 
                     }
                     access.ExecData(save_file);
-                    string setting_column = "insert into Roles_UsersTracing values( " +
+                    string tracing = "insert into Roles_UsersTracing values( " +
                         Properties.Settings.Default.branch_code + "," +
                         access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing").Rows[0][0].ToString() + ",'" +
                         DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" +
                         this.Text + "','تعديل','تعديل وثيقة','" +
                         txt_file_id.Text + "','" +
                         Properties.Settings.Default.user_id + "','')";
-                    access.ExecData(setting_column);
+                    access.ExecData(tracing);
                     MessageBox.Show("تم التعديل بنجاح");
                 }
             }
@@ -598,38 +598,38 @@ namespace ARCHIVE_SYS
 
                 file_id = file_id == "" ? "0" : file_id;
                 financial_doc_id = financial_doc_id == "" ? "0" : financial_doc_id;
-                DataTable s = new DataTable();
+                DataTable dt_file = new DataTable();
                 string up_sql = "select * from arch_files where BranchID=" + Properties.Settings.Default.branch_code + " and file_no='" + file_id + "' and financial_doc_id='" + financial_doc_id + "'";
-                s = access.SelectData(up_sql);
-                txt_file_name.Text = s.Rows[0][2].ToString();
-                txt_file_eng_name.Text = s.Rows[0][3].ToString();
-                txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
-                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
-                txt_file_cue_words.Text = s.Rows[0][7].ToString();
-                txt_sender_name.Text = s.Rows[0][8].ToString();
-                txt_file_describe.Text = s.Rows[0][9].ToString();
-                cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                dt_file = access.SelectData(up_sql);
+                txt_file_name.Text = dt_file.Rows[0][2].ToString();
+                txt_file_eng_name.Text = dt_file.Rows[0][3].ToString();
+                txt_ref_id.Text = dt_file.Rows[0][4].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt_file.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt_file.Rows[0][6]);
+                txt_file_cue_words.Text = dt_file.Rows[0][7].ToString();
+                txt_sender_name.Text = dt_file.Rows[0][8].ToString();
+                txt_file_describe.Text = dt_file.Rows[0][9].ToString();
+                cmb_file_state.SelectedIndex = Convert.ToInt16(dt_file.Rows[0][10].ToString());
                 cmb_alerting_date.Checked = false;
-                if (s.Rows[0][13].ToString() != "")
+                if (dt_file.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt_file.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15];
-                cmb_file_degree.SelectedValue = s.Rows[0][16];
-                cmb_sending_mode.SelectedValue = s.Rows[0][17];
-                cmb_categorys.SelectedValue = s.Rows[0][18];
-                cmb_doc_shape.Text = s.Rows[0][23].ToString();
-                txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
-                ref_no = s.Rows[0]["ref_no"].ToString();
+                cmb_file_type.SelectedValue = dt_file.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt_file.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt_file.Rows[0][17];
+                cmb_categorys.SelectedValue = dt_file.Rows[0][18];
+                cmb_doc_shape.Text = dt_file.Rows[0][23].ToString();
+                txt_fileDep.AccessibleName = dt_file.Rows[0][24].ToString();
+                ref_no = dt_file.Rows[0]["ref_no"].ToString();
 
                 if (txt_fileDep.AccessibleName != "0")
                 {
                     txt_fileDep.Text = access.SelectData("select Name from arch_departments where BranchID=" + Properties.Settings.Default.branch_code + " and dep_no=" + txt_fileDep.AccessibleName).Rows[0][0].ToString();
                 }
                 //--------------------------
-                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
+                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? dt_file.Rows[0][19].ToString() : dt_file.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
                 btn_save.Enabled = true;
@@ -689,44 +689,44 @@ namespace ARCHIVE_SYS
             {
                 file_id = txt_file_id.Text;
                 financial_doc_id = txt_financial_doc_id.Text;
-                SearchForm f4 = new SearchForm(this, "ArchiveFiles", cmb_boxes.SelectedValue.ToString());
-                f4.ShowDialog();
+                SearchForm search = new SearchForm(this, "ArchiveFiles", cmb_boxes.SelectedValue.ToString());
+                search.ShowDialog();
                 txt_file_id.Text = file_id;
                 txt_financial_doc_id.Text = financial_doc_id;
                 file_id = file_id == "" ? "0" : file_id;
                 financial_doc_id = financial_doc_id == "" ? "0" : financial_doc_id;
-                DataTable s = new DataTable();
+                DataTable dt_file = new DataTable();
                 string up_sql = "select * from arch_files where BranchID=" + Properties.Settings.Default.branch_code + " and file_no='" + file_id + "'";
-                s = access.SelectData(up_sql);
-                txt_file_name.Text = s.Rows[0][2].ToString();
-                txt_file_eng_name.Text = s.Rows[0][3].ToString();
-                txt_ref_id.Text = s.Rows[0][4].ToString();
-                cmb_archive_date.Value = Convert.ToDateTime(s.Rows[0][5]);
-                cmb_save_date.Value = Convert.ToDateTime(s.Rows[0][6]);
-                txt_file_cue_words.Text = s.Rows[0][7].ToString();
-                txt_sender_name.Text = s.Rows[0][8].ToString();
-                txt_file_describe.Text = s.Rows[0][9].ToString();
-                cmb_file_state.SelectedIndex = Convert.ToInt16(s.Rows[0][10].ToString());
+                dt_file = access.SelectData(up_sql);
+                txt_file_name.Text = dt_file.Rows[0][2].ToString();
+                txt_file_eng_name.Text = dt_file.Rows[0][3].ToString();
+                txt_ref_id.Text = dt_file.Rows[0][4].ToString();
+                cmb_archive_date.Value = Convert.ToDateTime(dt_file.Rows[0][5]);
+                cmb_save_date.Value = Convert.ToDateTime(dt_file.Rows[0][6]);
+                txt_file_cue_words.Text = dt_file.Rows[0][7].ToString();
+                txt_sender_name.Text = dt_file.Rows[0][8].ToString();
+                txt_file_describe.Text = dt_file.Rows[0][9].ToString();
+                cmb_file_state.SelectedIndex = Convert.ToInt16(dt_file.Rows[0][10].ToString());
                 cmb_alerting_date.Checked = false;
-                if (s.Rows[0][13].ToString() != "")
+                if (dt_file.Rows[0][13].ToString() != "")
                 {
                     cmb_alerting_date.Checked = true;
-                    cmb_alerting_date.Value = Convert.ToDateTime(s.Rows[0][13]);
+                    cmb_alerting_date.Value = Convert.ToDateTime(dt_file.Rows[0][13]);
                 }
-                cmb_file_type.SelectedValue = s.Rows[0][15];
-                cmb_file_degree.SelectedValue = s.Rows[0][16];
-                cmb_sending_mode.SelectedValue = s.Rows[0][17];
-                cmb_categorys.SelectedValue = s.Rows[0][18];
-                cmb_doc_shape.Text = s.Rows[0][23].ToString();
-                txt_fileDep.AccessibleName = s.Rows[0][24].ToString();
-                ref_no = s.Rows[0]["ref_no"].ToString();
+                cmb_file_type.SelectedValue = dt_file.Rows[0][15];
+                cmb_file_degree.SelectedValue = dt_file.Rows[0][16];
+                cmb_sending_mode.SelectedValue = dt_file.Rows[0][17];
+                cmb_categorys.SelectedValue = dt_file.Rows[0][18];
+                cmb_doc_shape.Text = dt_file.Rows[0][23].ToString();
+                txt_fileDep.AccessibleName = dt_file.Rows[0][24].ToString();
+                ref_no = dt_file.Rows[0]["ref_no"].ToString();
                 if (txt_fileDep.AccessibleName != "0")
                 {
                     txt_fileDep.Text = access.SelectData("select Name from arch_departments where BranchID=" + Properties.Settings.Default.branch_code + " and dep_no=" + txt_fileDep.AccessibleName).Rows[0][0].ToString();
                 }
 
                 //--------------------------
-                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? s.Rows[0][19].ToString() : s.Rows[0][20].ToString();//orgs
+                txt_org_id.Text = Properties.Settings.Default.archive_type == "داخلي" ? dt_file.Rows[0][19].ToString() : dt_file.Rows[0][20].ToString();//orgs
                 test_insert_and_update = 1;
                 btn_add_documents.Enabled = true;
                 btn_save.Enabled = true;
@@ -825,8 +825,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_fileDep.AccessibleName;
             dep_name = txt_fileDep.Text;
-            SearchForm f4 = new SearchForm(this, "ArchiveFiles", "Dep");
-            f4.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles", "Dep");
+            search.ShowDialog();
             txt_fileDep.Text = dep_name;
             txt_fileDep.AccessibleName = dep_id;
         }
@@ -963,8 +963,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_org_id.Text;
             dep_name = txt_org_name.Text;
-            SearchForm f4 = new SearchForm(this, "ArchiveFiles","");
-            f4.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles","");
+            search.ShowDialog();
             txt_org_id.Text = dep_id;
             txt_org_name.Text = dep_name;
         }

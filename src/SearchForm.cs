@@ -365,7 +365,7 @@ namespace ARCHIVE_SYS
                     if (searchField == "patientNameApp")
                     {
                         dgv_search.DataSource = dtLoad;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 else if (searchField == "DOCTORNAMEByClinic")
@@ -375,7 +375,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if ((FormName == "CLINICS" ||
                     FormName == "APPOINTMENTS") && searchField == "CLINICNAME")
@@ -383,7 +383,7 @@ namespace ARCHIVE_SYS
                     dtSearch = new DataTable();
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[2].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
                 }
                 else if (searchField == "UserName")
@@ -392,7 +392,7 @@ namespace ARCHIVE_SYS
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "ReportsHeader")
                 {
@@ -404,7 +404,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[5].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
 
                 }
@@ -415,7 +415,7 @@ namespace ARCHIVE_SYS
                         dtSearch = new DataTable();
                         dgv_search.DataSource = dtSearch;
                         dgv_search.Columns[2].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "DOCTORNAME")
                     {
@@ -424,7 +424,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "CompName")
                     {
@@ -433,7 +433,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "CompName")
                     {
@@ -442,7 +442,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
 
                 }
@@ -456,14 +456,14 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[5].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "BONDS")
                 {
                     dtSearch = new DataTable();
                     dgv_search.DataSource = dtSearch;
                     dgv_search.Columns[3].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "Companys" || FormName == "Comp_Emp")
                 {
@@ -472,7 +472,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "TESTANDXRAYS")
                 {
@@ -481,7 +481,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "TESTXRAYS")
                 {
@@ -490,7 +490,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "AddServiceAndProcedure")
                 {
@@ -501,7 +501,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[4].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (FormName == "AddSubItems")
                 {
@@ -512,7 +512,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[4].Visible = false;
                     dgv_search.Columns[6].Visible = false;
                     dgv_search.Columns[7].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 else if (searchField == "DocName")
                 {
@@ -521,7 +521,7 @@ namespace ARCHIVE_SYS
                     dgv_search.Columns[2].Visible = false;
                     dgv_search.Columns[3].Visible = false;
                     dgv_search.Columns[4].Visible = false;
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
 
                 }
                 else if (FormName == "Bledges")
@@ -542,7 +542,7 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[11].Visible = false;
                         dgv_search.Columns[12].Visible = false;
                         dgv_search.Columns[13].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
 
 
 
@@ -550,7 +550,7 @@ namespace ARCHIVE_SYS
                     if (searchField == "PatientData")
                     {
                         this.SearchPatient(SearchData.Text);
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 else if (FormName == "Cashers")
@@ -562,30 +562,30 @@ namespace ARCHIVE_SYS
                         dgv_search.Columns[2].Visible = false;
                         dgv_search.Columns[3].Visible = false;
                         dgv_search.Columns[4].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "AddDepatment")
                     {
                         dtSearch = new DataTable();
                         dgv_search.DataSource = dtSearch;
                         dgv_search.Columns[2].Visible = false;
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                     if (searchField == "PatientData")
                     {
                         this.SearchPatient(SearchData.Text);
-                        this.SaveDataGridCell();
+                        this.StyleDataGridRows();
                     }
                 }
                 if(FormName == "LabDepartment")
                 {
                     this.SearchPatient(SearchData.Text);
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
                 if (FormName == "XrayDepartment")
                 {
                     this.SearchPatient(SearchData.Text);
-                    this.SaveDataGridCell();
+                    this.StyleDataGridRows();
                 }
             }
             catch (Exception ex)
@@ -650,10 +650,10 @@ namespace ARCHIVE_SYS
                     if (FormName == "ReportsHeader")
                     {
                         System.IO.MemoryStream memory = new MemoryStream();
-                        byte[] d = dgv_search.CurrentRow.Cells[7].Value as byte[];
-                        if (d != null)
+                        byte[] data = dgv_search.CurrentRow.Cells[7].Value as byte[];
+                        if (data != null)
                         {
-                            memory = new System.IO.MemoryStream(d);
+                            memory = new System.IO.MemoryStream(data);
                         }
                     }
                     else if (FormName == "Registeration")
@@ -672,10 +672,10 @@ namespace ARCHIVE_SYS
                     if (searchField == "PatientData")
                     {
                         System.IO.MemoryStream memory = new MemoryStream();
-                        byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                        if (d != null)
+                        byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                        if (data != null)
                         {
-                            memory = new System.IO.MemoryStream(d);
+                            memory = new System.IO.MemoryStream(data);
                         }
 
 
@@ -693,10 +693,10 @@ namespace ARCHIVE_SYS
                 if (FormName == "LabDepartment")
                 {
                     System.IO.MemoryStream memory = new MemoryStream();
-                    byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                    if (d != null)
+                    byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                    if (data != null)
                     {
-                        memory = new System.IO.MemoryStream(d);
+                        memory = new System.IO.MemoryStream(data);
                     }
 
 
@@ -704,10 +704,10 @@ namespace ARCHIVE_SYS
                 if (FormName == "XrayDepartment")
                 {
                     System.IO.MemoryStream memory = new MemoryStream();
-                    byte[] d = dgv_search.CurrentRow.Cells[2].Value as byte[];
-                    if (d != null)
+                    byte[] data = dgv_search.CurrentRow.Cells[2].Value as byte[];
+                    if (data != null)
                     {
-                        memory = new System.IO.MemoryStream(d);
+                        memory = new System.IO.MemoryStream(data);
                     }
 
 
@@ -723,13 +723,13 @@ namespace ARCHIVE_SYS
 
             }
         }
-        public void SaveDataGridCell()
+        public void StyleDataGridRows()
         {
-            foreach (DataGridViewRow dpw in dgv_search.Rows)
+            foreach (DataGridViewRow row in dgv_search.Rows)
             {
-                dpw.Height = 35;
+                row.Height = 35;
                
-                dgv_search.Rows[dpw.Index].DefaultCellStyle.Font = new Font("Times New Roman", 14F);
+                dgv_search.Rows[row.Index].DefaultCellStyle.Font = new Font("Times New Roman", 14F);
             }
 
 
