@@ -595,8 +595,8 @@ namespace ARCHIVE_SYS
                                 dt2 = SelectByFileNo("select * from arch_files where file_no=@file_no;", dgv_inbox_moved.CurrentRow.Cells[14].Value);
                                 // Empty values in columns 19 and 20 are written as NULL rather
                                 // than as empty strings.
-                                object y1 = (dt2.Rows[0][19].ToString() != "") ? dt2.Rows[0][19] : (object)DBNull.Value;
-                                object y2 = (dt2.Rows[0][20].ToString() != "") ? dt2.Rows[0][20] : (object)DBNull.Value;
+                                object dep_no = (dt2.Rows[0][19].ToString() != "") ? dt2.Rows[0][19] : (object)DBNull.Value;
+                                object org_no = (dt2.Rows[0][20].ToString() != "") ? dt2.Rows[0][20] : (object)DBNull.Value;
                                 // The new file number is max(file_no)+1. It is also written into
                                 // the child rows below.
                                 string new_file_no = access.SelectData("select nvl(max(file_no),0)+1 from arch_files;").Rows[0][0].ToString();
@@ -635,8 +635,8 @@ namespace ARCHIVE_SYS
                                 sql1.Parameters.AddWithValue("@col16", dt2.Rows[0][16]);
                                 sql1.Parameters.AddWithValue("@col17", dt2.Rows[0][17]);
                                 sql1.Parameters.AddWithValue("@col18", dt2.Rows[0][18]);
-                                sql1.Parameters.AddWithValue("@col19", y1);
-                                sql1.Parameters.AddWithValue("@col20", y2);
+                                sql1.Parameters.AddWithValue("@col19", dep_no);
+                                sql1.Parameters.AddWithValue("@col20", org_no);
                                 // Column 23 keeps the transfer note only when it is exactly
                                 // "الوثيقة اصل". Any other note becomes "صورة بدون اصل".
                                 sql1.Parameters.AddWithValue("@col23", (dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() == "الوثيقة اصل") ? dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() : "صورة بدون اصل");
