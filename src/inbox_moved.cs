@@ -205,13 +205,13 @@ namespace ARCHIVE_SYS
             // beige, blue, blue. Row 0 throws when the grid is empty, and the catch skips banding.
             try
             {
-                string ss = dgv_inbox_moved.Rows[0].Cells[15].Value.ToString();
-                string bgg = "1";
+                string package_no = dgv_inbox_moved.Rows[0].Cells[15].Value.ToString();
+                string band = "1";
                 foreach (DataGridViewRow row in dgv_inbox_moved.Rows)
                 {
-                    if (ss == row.Cells[15].Value.ToString())
+                    if (package_no == row.Cells[15].Value.ToString())
                     {
-                        if (bgg == "1")
+                        if (band == "1")
                         {
                             row.DefaultCellStyle.BackColor = Color.AliceBlue;
                         }
@@ -222,9 +222,9 @@ namespace ARCHIVE_SYS
                     }
                     else
                     {
-                        ss = row.Cells[15].Value.ToString();
-                        bgg =(bgg=="1")?"2":"1";
-                        if(bgg=="1")
+                        package_no = row.Cells[15].Value.ToString();
+                        band =(band=="1")?"2":"1";
+                        if(band=="1")
                         {
                             row.DefaultCellStyle.BackColor = Color.AliceBlue;
                         }
