@@ -568,13 +568,13 @@ namespace ARCHIVE_SYS
                             DataTable dt = new DataTable();
                             // Reloads the handled-transfers grid from the base query, so any
                             // filters the user had applied are not shown here.
-                            string sqql = "select distinct moved_no رقم_الحركة,moved_type نوع_الحركة," +
+                            string last_moved_sql = "select distinct moved_no رقم_الحركة,moved_type نوع_الحركة," +
                "moved_date تاريخ_الحركة,arch_files.Name اسم_الوثيقة,arch_boxes.Name من_البوكس," +
                "BranchName الفرع_المرسل,UserName المستخدم_المرسل,moved_ref_no,RUserID,moved_detailes,SBranchID,RBranchID,box_sender_no,box_receiver_no,arch_moved.file_no,moved_state,cause_file_reject سبب_الرفض " +
                "from arch_moved,arch_files,arch_boxes,Roles_Users,Roles_Branches where " +
                " moved_state not like '0' and RUserID=" + Settings.Default.user_id + " and RBranchID=" + Settings.Default.branch_id + " and Roles_Branches.BranchID=arch_moved.SBranchID and " +
                "Roles_Users.UserID=arch_moved.UserID and arch_files.file_no=arch_moved.file_no and arch_boxes.box_no=arch_moved.box_sender_no and Roles_Branches.BranchID=Roles_Users.BranchID";
-            dt = access.SelectData(sqql);
+            dt = access.SelectData(last_moved_sql);
                             dgv_last_moved.DataSource = dt;
                             foreach (DataGridViewRow row in dgv_last_moved.Rows)
                             {
@@ -763,13 +763,13 @@ namespace ARCHIVE_SYS
                             // Both code paths only read CurrentRow before this line.
                             ((DataRowView)dgv_inbox_moved.CurrentRow.DataBoundItem).Delete();
                             DataTable dt = new DataTable();
-                            string sqql = "select distinct moved_no رقم_الحركة,moved_type نوع_الحركة," +
+                            string last_moved_sql = "select distinct moved_no رقم_الحركة,moved_type نوع_الحركة," +
                "moved_date تاريخ_الحركة,arch_files.Name اسم_الوثيقة,arch_boxes.Name من_البوكس," +
                "BranchName الفرع_المرسل,UserName المستخدم_المرسل,moved_ref_no,RUserID,moved_detailes,SBranchID,RBranchID,box_sender_no,box_receiver_no,arch_moved.file_no,moved_state,cause_file_reject سبب_الرفض " +
                "from arch_moved,arch_files,arch_boxes,Roles_Users,Roles_Branches where " +
                "  moved_state not like '0' and RUserID=" + Settings.Default.user_id + " and RBranchID=" + Settings.Default.branch_id + " and Roles_Branches.BranchID=arch_moved.SBranchID and " +
                "Roles_Users.UserID=arch_moved.UserID and arch_files.file_no=arch_moved.file_no and arch_boxes.box_no=arch_moved.box_sender_no and Roles_Branches.BranchID=Roles_Users.BranchID";
-                            dt = access.SelectData(sqql);
+                            dt = access.SelectData(last_moved_sql);
                             dgv_last_moved.DataSource = dt;
                             foreach (DataGridViewRow row in dgv_last_moved.Rows)
                             {
