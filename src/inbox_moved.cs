@@ -549,17 +549,17 @@ namespace ARCHIVE_SYS
                         // The state is set first. Logging, copying or moving runs only when this
                         // update changed a row.
                         string q1 = "update arch_moved set moved_state='1' where moved_no=@moved_no;";
-                        MySqlCommand sql1 = OracleConnectionFactory.CreateCommand(q1, con);
-                        sql1.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
-                        if (sql1.ExecuteNonQuery() > 0)
+                        MySqlCommand cmd = OracleConnectionFactory.CreateCommand(q1, con);
+                        cmd.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
+                        if (cmd.ExecuteNonQuery() > 0)
                         {
                             // Audit row. Its ID is max(ID)+1, read just before the insert, and the
                             // action label is 'قبول'.
                             string q2 = "insert into Roles_UsersTracing values( " + Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',@form_text,'قبول','قبول حركة وثيقة',@moved_ref," + Settings.Default.user_id + ",'');";
-                            sql1 = OracleConnectionFactory.CreateCommand(q2, con);
-                            sql1.Parameters.AddWithValue("@form_text", this.Text);
-                            sql1.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
-                            if (sql1.ExecuteNonQuery() > 0)
+                            cmd = OracleConnectionFactory.CreateCommand(q2, con);
+                            cmd.Parameters.AddWithValue("@form_text", this.Text);
+                            cmd.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
+                            if (cmd.ExecuteNonQuery() > 0)
                             {
                             }
                             else
@@ -618,39 +618,39 @@ namespace ARCHIVE_SYS
                                     + ",@col19,@col20," + Settings.Default.user_id + ",@col22,@col23,0,@col26);";
                                 }
 
-                                sql1 = OracleConnectionFactory.CreateCommand(query, con);
+                                cmd = OracleConnectionFactory.CreateCommand(query, con);
                                 if (dt2.Rows[0][13].ToString() != "")
                                 {
-                                    sql1.Parameters.AddWithValue("@col13", dt2.Rows[0][13]);
+                                    cmd.Parameters.AddWithValue("@col13", dt2.Rows[0][13]);
                                 }
                                 // @col4 holds the source file_no. This is how the copy records
                                 // which file it came from.
-                                sql1.Parameters.AddWithValue("@col4", dgv_inbox_moved.CurrentRow.Cells[14].Value.ToString());
-                                sql1.Parameters.AddWithValue("@col5", dt2.Rows[0][5]);
-                                sql1.Parameters.AddWithValue("@col6", DateTime.Now.ToShortDateString());
+                                cmd.Parameters.AddWithValue("@col4", dgv_inbox_moved.CurrentRow.Cells[14].Value.ToString());
+                                cmd.Parameters.AddWithValue("@col5", dt2.Rows[0][5]);
+                                cmd.Parameters.AddWithValue("@col6", DateTime.Now.ToShortDateString());
                                 // The copy is placed in the receiving box (cell 13,
                                 // box_receiver_no), not in the sender's box.
-                                sql1.Parameters.AddWithValue("@col14", dgv_inbox_moved.CurrentRow.Cells[13].Value);
-                                sql1.Parameters.AddWithValue("@col15", dt2.Rows[0][15]);
-                                sql1.Parameters.AddWithValue("@col16", dt2.Rows[0][16]);
-                                sql1.Parameters.AddWithValue("@col17", dt2.Rows[0][17]);
-                                sql1.Parameters.AddWithValue("@col18", dt2.Rows[0][18]);
-                                sql1.Parameters.AddWithValue("@col19", dep_no);
-                                sql1.Parameters.AddWithValue("@col20", org_no);
+                                cmd.Parameters.AddWithValue("@col14", dgv_inbox_moved.CurrentRow.Cells[13].Value);
+                                cmd.Parameters.AddWithValue("@col15", dt2.Rows[0][15]);
+                                cmd.Parameters.AddWithValue("@col16", dt2.Rows[0][16]);
+                                cmd.Parameters.AddWithValue("@col17", dt2.Rows[0][17]);
+                                cmd.Parameters.AddWithValue("@col18", dt2.Rows[0][18]);
+                                cmd.Parameters.AddWithValue("@col19", dep_no);
+                                cmd.Parameters.AddWithValue("@col20", org_no);
                                 // Column 23 keeps the transfer note only when it is exactly
                                 // "الوثيقة اصل". Any other note becomes "صورة بدون اصل".
-                                sql1.Parameters.AddWithValue("@col23", (dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() == "الوثيقة اصل") ? dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() : "صورة بدون اصل");
-                                sql1.Parameters.AddWithValue("@col2", dt2.Rows[0][2].ToString());
-                                sql1.Parameters.AddWithValue("@col3", dt2.Rows[0][3].ToString());
-                                sql1.Parameters.AddWithValue("@col7", dt2.Rows[0][7].ToString());
-                                sql1.Parameters.AddWithValue("@col8", dt2.Rows[0][8].ToString());
-                                sql1.Parameters.AddWithValue("@col9", dt2.Rows[0][9].ToString());
-                                sql1.Parameters.AddWithValue("@col10", dt2.Rows[0][10].ToString());
-                                sql1.Parameters.AddWithValue("@col12", dt2.Rows[0][12].ToString());
-                                sql1.Parameters.AddWithValue("@col22", dt2.Rows[0][22].ToString());
-                                sql1.Parameters.AddWithValue("@col26", dt2.Rows[0][26]);
+                                cmd.Parameters.AddWithValue("@col23", (dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() == "الوثيقة اصل") ? dgv_inbox_moved.CurrentRow.Cells[16].Value.ToString() : "صورة بدون اصل");
+                                cmd.Parameters.AddWithValue("@col2", dt2.Rows[0][2].ToString());
+                                cmd.Parameters.AddWithValue("@col3", dt2.Rows[0][3].ToString());
+                                cmd.Parameters.AddWithValue("@col7", dt2.Rows[0][7].ToString());
+                                cmd.Parameters.AddWithValue("@col8", dt2.Rows[0][8].ToString());
+                                cmd.Parameters.AddWithValue("@col9", dt2.Rows[0][9].ToString());
+                                cmd.Parameters.AddWithValue("@col10", dt2.Rows[0][10].ToString());
+                                cmd.Parameters.AddWithValue("@col12", dt2.Rows[0][12].ToString());
+                                cmd.Parameters.AddWithValue("@col22", dt2.Rows[0][22].ToString());
+                                cmd.Parameters.AddWithValue("@col26", dt2.Rows[0][26]);
                                 // Child rows are copied only if the file row was inserted.
-                                if (sql1.ExecuteNonQuery() > 0)
+                                if (cmd.ExecuteNonQuery() > 0)
                                 {
                                     DataTable dt3 = new DataTable();
                                     dt3 = SelectByFileNo("select * from arch_categorys_data where file_no=@file_no;", dgv_inbox_moved.CurrentRow.Cells[14].Value);
@@ -662,11 +662,11 @@ namespace ARCHIVE_SYS
                                             // the loop, so every row reads the table again after
                                             // the previous insert.
                                             string q3 = "insert into arch_categorys_data values(" + access.SelectData("select nvl(max(value_no),0)+1 from arch_categorys_data;").Rows[0][0].ToString() + ",@category_no,@field_no," + new_file_no + ",@value);";
-                                            sql1 = OracleConnectionFactory.CreateCommand(q3, con);
-                                            sql1.Parameters.AddWithValue("@category_no", dr["category_no"]);
-                                            sql1.Parameters.AddWithValue("@field_no", dr["field_no"]);
-                                            sql1.Parameters.AddWithValue("@value", dr["value"].ToString());
-                                            if (sql1.ExecuteNonQuery() > 0)
+                                            cmd = OracleConnectionFactory.CreateCommand(q3, con);
+                                            cmd.Parameters.AddWithValue("@category_no", dr["category_no"]);
+                                            cmd.Parameters.AddWithValue("@field_no", dr["field_no"]);
+                                            cmd.Parameters.AddWithValue("@value", dr["value"].ToString());
+                                            if (cmd.ExecuteNonQuery() > 0)
                                             {
                                             }
                                             else
@@ -684,17 +684,17 @@ namespace ARCHIVE_SYS
                                             // attached to new_file_no and owned by the current
                                             // user.
                                             string q4 = "insert into arch_documents(doc_no,Name,EnglishName,doc_archive_date,doc_type,doc_path,doc_data,file_no,UserID,financial_doc_id,file_name,ref_no) values(" + access.SelectData("select nvl(max(doc_no),0)+1 from arch_documents;").Rows[0][0].ToString() + ",@name,@english_name,@archive_date,@doc_type,@doc_path,@doc_data," + new_file_no + "," + Settings.Default.user_id + ",@financial_doc_id,@file_name,@ref_no);";
-                                            sql1 = OracleConnectionFactory.CreateCommand(q4, con);
-                                            sql1.Parameters.AddWithValue("@name", dr["Name"].ToString());
-                                            sql1.Parameters.AddWithValue("@english_name", dr["EnglishName"].ToString());
-                                            sql1.Parameters.AddWithValue("@archive_date", Convert.ToDateTime(dr["doc_archive_date"].ToString()).ToShortDateString());
-                                            sql1.Parameters.AddWithValue("@doc_type", dr["doc_type"].ToString());
-                                            sql1.Parameters.AddWithValue("@doc_path", dr["doc_path"].ToString());
-                                            sql1.Parameters.AddWithValue("@doc_data", dr["doc_data"].ToString());
-                                            sql1.Parameters.AddWithValue("@financial_doc_id", dr["financial_doc_id"]);
-                                            sql1.Parameters.AddWithValue("@file_name", dr["file_name"].ToString());
-                                            sql1.Parameters.AddWithValue("@ref_no", access.get_guid());
-                                            if (sql1.ExecuteNonQuery() > 0)
+                                            cmd = OracleConnectionFactory.CreateCommand(q4, con);
+                                            cmd.Parameters.AddWithValue("@name", dr["Name"].ToString());
+                                            cmd.Parameters.AddWithValue("@english_name", dr["EnglishName"].ToString());
+                                            cmd.Parameters.AddWithValue("@archive_date", Convert.ToDateTime(dr["doc_archive_date"].ToString()).ToShortDateString());
+                                            cmd.Parameters.AddWithValue("@doc_type", dr["doc_type"].ToString());
+                                            cmd.Parameters.AddWithValue("@doc_path", dr["doc_path"].ToString());
+                                            cmd.Parameters.AddWithValue("@doc_data", dr["doc_data"].ToString());
+                                            cmd.Parameters.AddWithValue("@financial_doc_id", dr["financial_doc_id"]);
+                                            cmd.Parameters.AddWithValue("@file_name", dr["file_name"].ToString());
+                                            cmd.Parameters.AddWithValue("@ref_no", access.get_guid());
+                                            if (cmd.ExecuteNonQuery() > 0)
                                             {
                                             }
                                             else
@@ -713,12 +713,12 @@ namespace ARCHIVE_SYS
                                 // moved_no as file_ref, stamps today's save date and places the
                                 // file in the receiving box.
                                 string q5 = "update arch_files set BranchID=" + Settings.Default.branch_id + ", file_ref=@file_ref, file_save_date=@save_date,box_no=@box_no where file_no=@file_no;";
-                                sql1 = OracleConnectionFactory.CreateCommand(q5, con);
-                                sql1.Parameters.AddWithValue("@file_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
-                                sql1.Parameters.AddWithValue("@save_date", DateTime.Now.ToShortDateString());
-                                sql1.Parameters.AddWithValue("@box_no", dgv_inbox_moved.CurrentRow.Cells[13].Value);
-                                sql1.Parameters.AddWithValue("@file_no", dgv_inbox_moved.CurrentRow.Cells[14].Value);
-                                if (sql1.ExecuteNonQuery() > 0)
+                                cmd = OracleConnectionFactory.CreateCommand(q5, con);
+                                cmd.Parameters.AddWithValue("@file_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
+                                cmd.Parameters.AddWithValue("@save_date", DateTime.Now.ToShortDateString());
+                                cmd.Parameters.AddWithValue("@box_no", dgv_inbox_moved.CurrentRow.Cells[13].Value);
+                                cmd.Parameters.AddWithValue("@file_no", dgv_inbox_moved.CurrentRow.Cells[14].Value);
+                                if (cmd.ExecuteNonQuery() > 0)
                                 {
                                 }
                                 else
@@ -744,16 +744,16 @@ namespace ARCHIVE_SYS
                         // The rejection cause is read from column 17, the editable cell in the
                         // inbox grid.
                         string q1 = "update arch_moved set moved_state='2',cause_file_reject=@cause where moved_no=@moved_no;";
-                        MySqlCommand sql1 = OracleConnectionFactory.CreateCommand(q1, con);
-                        sql1.Parameters.AddWithValue("@cause", dgv_inbox_moved.CurrentRow.Cells[17].Value.ToString());
-                        sql1.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
-                        if (sql1.ExecuteNonQuery() > 0)
+                        MySqlCommand cmd = OracleConnectionFactory.CreateCommand(q1, con);
+                        cmd.Parameters.AddWithValue("@cause", dgv_inbox_moved.CurrentRow.Cells[17].Value.ToString());
+                        cmd.Parameters.AddWithValue("@moved_no", dgv_inbox_moved.CurrentRow.Cells[0].Value);
+                        if (cmd.ExecuteNonQuery() > 0)
                         {
                             string q2 = "insert into Roles_UsersTracing values( " + Settings.Default.branch_id + "," + access.SelectData("select nvl(max(ID),0)+1 from Roles_UsersTracing;").Rows[0][0].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "',@form_text,'رفض','رفض حركة وثيقة',@moved_ref," + Settings.Default.user_id + ",'');";
-                            sql1 = OracleConnectionFactory.CreateCommand(q2, con);
-                            sql1.Parameters.AddWithValue("@form_text", this.Text);
-                            sql1.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
-                            if (sql1.ExecuteNonQuery() > 0)
+                            cmd = OracleConnectionFactory.CreateCommand(q2, con);
+                            cmd.Parameters.AddWithValue("@form_text", this.Text);
+                            cmd.Parameters.AddWithValue("@moved_ref", dgv_inbox_moved.CurrentRow.Cells[0].Value.ToString());
+                            if (cmd.ExecuteNonQuery() > 0)
                             {
                             }
                             else
