@@ -467,7 +467,7 @@ namespace ARCHIVE_SYS
                     sql_query = Regex.Replace(sql_query, moved_state, "", RegexOptions.IgnoreCase);
                     // The combo index maps to the stored state: 0 ("مقبولة") becomes '1' and 1
                     // ("مرفوضة") becomes '2'.
-                    moved_state = " and arch_moved.moved_state='" + (Convert.ToInt16(cmb_moved_state.SelectedIndex) + 1).ToString() + "'";
+                    moved_state = " and arch_moved.moved_state='" + (cmb_moved_state.SelectedIndex + 1).ToString() + "'";
                     sql_query += moved_state;
                     DataTable last_moved = new DataTable();
                     last_moved = access.SelectData(sql_query);
@@ -595,8 +595,8 @@ namespace ARCHIVE_SYS
                                 dt2 = SelectByFileNo("select * from arch_files where file_no=@file_no;", dgv_inbox_moved.CurrentRow.Cells[14].Value);
                                 // Empty values in columns 19 and 20 are written as NULL rather
                                 // than as empty strings.
-                                object dep_no = (dt2.Rows[0][19].ToString() != "") ? dt2.Rows[0][19] : (object)DBNull.Value;
-                                object org_no = (dt2.Rows[0][20].ToString() != "") ? dt2.Rows[0][20] : (object)DBNull.Value;
+                                object dep_no = (dt2.Rows[0][19].ToString() != "") ? dt2.Rows[0][19] : DBNull.Value;
+                                object org_no = (dt2.Rows[0][20].ToString() != "") ? dt2.Rows[0][20] : DBNull.Value;
                                 // The new file number is max(file_no)+1. It is also written into
                                 // the child rows below.
                                 string new_file_no = access.SelectData("select nvl(max(file_no),0)+1 from arch_files;").Rows[0][0].ToString();
