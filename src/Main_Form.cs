@@ -2094,7 +2094,7 @@ namespace ARCHIVE_SYS
             try
             {
 
-                System.Data.DataTable dr = new System.Data.DataTable();
+                System.Data.DataTable dt = new System.Data.DataTable();
                 string sql_tra = "";
                 tra_date = "";
                 if (cmb_tra_date.Checked)
@@ -2108,78 +2108,78 @@ namespace ARCHIVE_SYS
 
                    
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=1 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_incom_remit.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_incom_remit.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=2 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_outcom_remit.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_outcom_remit.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=3 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_cash_in.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_cash_in.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=4 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_cash_out.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_cash_out.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=7 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_entry_branch.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_entry_branch.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=8 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_entry_between_branch.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_entry_between_branch.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=9 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    txt_complex_entry.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    txt_complex_entry.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=10 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    txt_complex_bra_entry.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    txt_complex_bra_entry.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
@@ -2187,18 +2187,18 @@ namespace ARCHIVE_SYS
                 try
                 {
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=11 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_send_acc.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_send_acc.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=12 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_paid_acc.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_paid_acc.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
@@ -2206,8 +2206,8 @@ namespace ARCHIVE_SYS
                 try
                 {
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=13 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_service_tra.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_service_tra.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
@@ -2216,28 +2216,28 @@ namespace ARCHIVE_SYS
                 try
                 {
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=14 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_from_to_acc_tra.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_from_to_acc_tra.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=15 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_open_file_cust.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_open_file_cust.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    dr = new System.Data.DataTable();
+                    dt = new System.Data.DataTable();
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=16 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_cur_exch.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_cur_exch.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
@@ -2245,8 +2245,8 @@ namespace ARCHIVE_SYS
                 try
                 {
                     sql_tra = "select * from ARCH_FILES where FINANCIAL_DOC_ID=17 and  userid='" + ARCHIVE_SYS.Properties.Settings.Default.user_id + "' and IS_ARCH=0" + tra_date;
-                    dr = access.SelectData(sql_tra);
-                    btn_incom_remit_ext.Text = dr.Rows.Count.ToString();
+                    dt = access.SelectData(sql_tra);
+                    btn_incom_remit_ext.Text = dt.Rows.Count.ToString();
                 }
                 catch (Exception)
                 {
