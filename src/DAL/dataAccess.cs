@@ -215,12 +215,12 @@ namespace ARCHIVE_SYS.DAL
                             return false;
                     }
                 }
-                var vv = 0;
+                var fullpriv = 0;
                 if (operationid == 9998)
                 {
-                    vv = 1;
+                    fullpriv = 1;
                 }
-                sql = "insert into Roles_UserPrivi values(  " + priviid + ", " + branchid + ", " + userid + ", " + operationid +",'"+vv.ToString()+"')";
+                sql = "insert into Roles_UserPrivi values(  " + priviid + ", " + branchid + ", " + userid + ", " + operationid +",'"+fullpriv.ToString()+"')";
                    
                 if (!ExecData(sql))
                     return false;
