@@ -238,9 +238,9 @@ namespace ARCHIVE_SYS.DAL
                 if (int.Parse(DtBranchAdmin.Rows[0]["BranchAdmin"].ToString()) == 1)
                 {
                     sql = "select nvl(max(showPriv),0)    from roles_userpriv where OperationID=" + operationid + "  and  CompanyId=" + branchid + " and userid=" + userid;
-                    DataTable mm;
-                    mm = SelectData(sql);
-                    if(mm.Rows[0][0].ToString()=="0")
+                    DataTable DtShowPriv;
+                    DtShowPriv = SelectData(sql);
+                    if(DtShowPriv.Rows[0][0].ToString()=="0")
                     
                     {
                         return 0;
@@ -251,9 +251,9 @@ namespace ARCHIVE_SYS.DAL
                 else
                 {
                     sql = "select nvl(max(showPriv),0)    from roles_userpriv where OperationID=" + operationid + "  and  CompanyId=" + branchid + " and userid=" + userid;
-                    DataTable mm;
-                    mm = SelectData(sql);
-                    if (mm.Rows[0][0].ToString() == "0")
+                    DataTable DtShowPriv;
+                    DtShowPriv = SelectData(sql);
+                    if (DtShowPriv.Rows[0][0].ToString() == "0")
 
                     {
                         return 0;
