@@ -286,8 +286,8 @@ namespace ARCHIVE_SYS.DAL
             string year = date_time.Year.ToString();
             string month = date_time.Month.ToString();
             string day = date_time.Day.ToString();
-            string name_ = path + @"\" + folder_name + @"\" + year + @"\" + month + @"\";
-            StreamReader sr = new StreamReader(name_ + day + ".txt");
+            string month_folder = path + @"\" + folder_name + @"\" + year + @"\" + month + @"\";
+            StreamReader sr = new StreamReader(month_folder + day + ".txt");
             string Line;
             while ((Line = sr.ReadLine()) != null)
             {
