@@ -540,13 +540,13 @@ namespace ARCHIVE_SYS.DAL
                     255,
                     ThresholdTypes.BinaryInv);
 
-                double totalDark = page.Width * page.Height;
+                double pageArea = page.Width * page.Height;
 
-                if (totalDark <= 0)
+                if (pageArea <= 0)
                     return 0;
 
                 double overallDark =
-                    Cv2.CountNonZero(binary) / totalDark;
+                    Cv2.CountNonZero(binary) / pageArea;
 
                 int bottomStart = (int)(page.Height * 0.60);
                 int bottomHeight = page.Height - bottomStart;
