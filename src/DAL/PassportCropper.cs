@@ -348,8 +348,6 @@ namespace ARCHIVE_SYS.DAL
                 return null;
 
             double originalScore = CalculateDataPageScore(page);
-            double pageRatio = (double)Math.Max(page.Width, page.Height) /
-                   (double)Math.Min(page.Width, page.Height);
 
             if (page.Width < page.Height)
             {
