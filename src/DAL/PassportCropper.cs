@@ -348,8 +348,6 @@ namespace ARCHIVE_SYS.DAL
                 return null;
 
             double originalScore = CalculateDataPageScore(page);
-            double pageRatio = (double)Math.Max(page.Width, page.Height) /
-                   (double)Math.Min(page.Width, page.Height);
 
             if (page.Width < page.Height)
             {
@@ -540,13 +538,13 @@ namespace ARCHIVE_SYS.DAL
                     255,
                     ThresholdTypes.BinaryInv);
 
-                double totalDark = page.Width * page.Height;
+                double pageArea = page.Width * page.Height;
 
-                if (totalDark <= 0)
+                if (pageArea <= 0)
                     return 0;
 
                 double overallDark =
-                    Cv2.CountNonZero(binary) / totalDark;
+                    Cv2.CountNonZero(binary) / pageArea;
 
                 int bottomStart = (int)(page.Height * 0.60);
                 int bottomHeight = page.Height - bottomStart;

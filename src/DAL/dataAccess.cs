@@ -215,12 +215,12 @@ namespace ARCHIVE_SYS.DAL
                             return false;
                     }
                 }
-                var vv = 0;
+                var fullpriv = 0;
                 if (operationid == 9998)
                 {
-                    vv = 1;
+                    fullpriv = 1;
                 }
-                sql = "insert into Roles_UserPrivi values(  " + priviid + ", " + branchid + ", " + userid + ", " + operationid +",'"+vv.ToString()+"')";
+                sql = "insert into Roles_UserPrivi values(  " + priviid + ", " + branchid + ", " + userid + ", " + operationid +",'"+fullpriv.ToString()+"')";
                    
                 if (!ExecData(sql))
                     return false;
@@ -238,9 +238,9 @@ namespace ARCHIVE_SYS.DAL
                 if (int.Parse(DtBranchAdmin.Rows[0]["BranchAdmin"].ToString()) == 1)
                 {
                     sql = "select nvl(max(showPriv),0)    from roles_userpriv where OperationID=" + operationid + "  and  CompanyId=" + branchid + " and userid=" + userid;
-                    DataTable mm;
-                    mm = SelectData(sql);
-                    if(mm.Rows[0][0].ToString()=="0")
+                    DataTable DtShowPriv;
+                    DtShowPriv = SelectData(sql);
+                    if(DtShowPriv.Rows[0][0].ToString()=="0")
                     
                     {
                         return 0;
@@ -251,9 +251,9 @@ namespace ARCHIVE_SYS.DAL
                 else
                 {
                     sql = "select nvl(max(showPriv),0)    from roles_userpriv where OperationID=" + operationid + "  and  CompanyId=" + branchid + " and userid=" + userid;
-                    DataTable mm;
-                    mm = SelectData(sql);
-                    if (mm.Rows[0][0].ToString() == "0")
+                    DataTable DtShowPriv;
+                    DtShowPriv = SelectData(sql);
+                    if (DtShowPriv.Rows[0][0].ToString() == "0")
 
                     {
                         return 0;
@@ -286,8 +286,8 @@ namespace ARCHIVE_SYS.DAL
             string year = date_time.Year.ToString();
             string month = date_time.Month.ToString();
             string day = date_time.Day.ToString();
-            string name_ = path + @"\" + folder_name + @"\" + year + @"\" + month + @"\";
-            StreamReader sr = new StreamReader(name_ + day + ".txt");
+            string month_folder = path + @"\" + folder_name + @"\" + year + @"\" + month + @"\";
+            StreamReader sr = new StreamReader(month_folder + day + ".txt");
             string Line;
             while ((Line = sr.ReadLine()) != null)
             {
