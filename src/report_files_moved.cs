@@ -304,19 +304,19 @@ namespace ARCHIVE_SYS
 
             ReportParameter[] report_parm = new ReportParameter[5];
 
-            ReportParameter rprtprm = new ReportParameter("from_date", cmb_from_date.Text); report_parm[0] = rprtprm;
-            ReportParameter rprtprm1 = new ReportParameter("to_date", cmb_to_date.Text); report_parm[1] = rprtprm1;
-            ReportParameter rprtprm2 = new ReportParameter("branch_name", cmb_branch.Text); report_parm[2] = rprtprm2;
+            report_parm[0] = new ReportParameter("from_date", cmb_from_date.Text);
+            report_parm[1] = new ReportParameter("to_date", cmb_to_date.Text);
+            report_parm[2] = new ReportParameter("branch_name", cmb_branch.Text);
             if (cmb_boxes.SelectedIndex == -1)
             {
-                ReportParameter rprtprm3 = new ReportParameter("box_name", "كل البوكسات"); report_parm[3] = rprtprm3;
+                report_parm[3] = new ReportParameter("box_name", "كل البوكسات");
             }
             else
             {
-                ReportParameter rprtprm3 = new ReportParameter("box_name", cmb_boxes.Text); report_parm[3] = rprtprm3;
+                report_parm[3] = new ReportParameter("box_name", cmb_boxes.Text);
             }
 
-            ReportParameter rprtprm4 = new ReportParameter("user_name", Properties.Settings.Default.user_name); report_parm[4] = rprtprm4;
+            report_parm[4] = new ReportParameter("user_name", Properties.Settings.Default.user_name);
 
 
             rdlc.reportViewer1.LocalReport.ReportPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\report_files_moved.rdlc";
