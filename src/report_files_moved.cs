@@ -50,7 +50,7 @@ namespace ARCHIVE_SYS
 
         private void report_files_moved_Load(object sender, EventArgs e)
         {
-            DataTable box_const = new DataTable();
+            DataTable dt_boxes = new DataTable();
             DataTable dt = new DataTable();
             DataTable dtable = new DataTable();
             if (Properties.Settings.Default.user_id == "1")
@@ -72,8 +72,8 @@ namespace ARCHIVE_SYS
 
                 cmb_boxes.DisplayMember = "Name";
                 cmb_boxes.ValueMember = "box_no";
-                box_const = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " ;");
-                cmb_boxes.DataSource = box_const;
+                dt_boxes = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " ;");
+                cmb_boxes.DataSource = dt_boxes;
              }
             else
             {
@@ -92,8 +92,8 @@ namespace ARCHIVE_SYS
 
                 cmb_boxes.DisplayMember = "Name";
                 cmb_boxes.ValueMember = "box_no";
-                box_const = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " and box_no=any(select box_no from arch_boxes_priv where UserID=" + Properties.Settings.Default.user_id + ");");
-                cmb_boxes.DataSource = box_const;
+                dt_boxes = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " and box_no=any(select box_no from arch_boxes_priv where UserID=" + Properties.Settings.Default.user_id + ");");
+                cmb_boxes.DataSource = dt_boxes;
             }
 
             cmb_from_date.Checked = false;
@@ -283,14 +283,14 @@ namespace ARCHIVE_SYS
         {
 
             DataSet ds = new DataSet();
-            DataTable ds1 = new DataTable();
-            ds1 = access.SelectData("select * from arch_reports where report_no=1  and BranchID=" + Properties.Settings.Default.branch_id + ";");
+            DataTable dt_reports = new DataTable();
+            dt_reports = access.SelectData("select * from arch_reports where report_no=1  and BranchID=" + Properties.Settings.Default.branch_id + ";");
 
-            DataTable ds11 = new DataTable();
-            ds11 = access.SelectData(sql_query);
+            DataTable dt_moved = new DataTable();
+            dt_moved = access.SelectData(sql_query);
 
-            ds.Tables.Add(ds1);
-            ds.Tables.Add(ds11);
+            ds.Tables.Add(dt_reports);
+            ds.Tables.Add(dt_moved);
 
             ReportDataSource rprt = new ReportDataSource("ds_reports", ds.Tables[0]);
             ReportDataSource rprt1 = new ReportDataSource("ds_files_moved", ds.Tables[1]);
