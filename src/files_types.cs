@@ -146,8 +146,8 @@ namespace ARCHIVE_SYS
             string strsql = "delete from arch_doc_type where doc_type_no=" + txt_file_type_id.Text;
             if (MessageBox.Show(this, "هل انت متأكد من حذف هذه البيانات", "تأكيد الحذف", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
-                DataTable hr_issu = access.SelectData("select * from arch_files where doc_type_no=" + txt_file_type_id.Text);
-                if (hr_issu.Rows.Count > 0)
+                DataTable files_of_type = access.SelectData("select * from arch_files where doc_type_no=" + txt_file_type_id.Text);
+                if (files_of_type.Rows.Count > 0)
                 {
                     MessageBox.Show("لا يمكن عملية الحذف ،هناك ارتباطات اخرى بهذه البيانات");
                 }
