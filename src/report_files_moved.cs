@@ -50,7 +50,7 @@ namespace ARCHIVE_SYS
 
         private void report_files_moved_Load(object sender, EventArgs e)
         {
-            DataTable box_const = new DataTable();
+            DataTable dt_boxes = new DataTable();
             DataTable dt = new DataTable();
             DataTable dtable = new DataTable();
             if (Properties.Settings.Default.user_id == "1")
@@ -72,8 +72,8 @@ namespace ARCHIVE_SYS
 
                 cmb_boxes.DisplayMember = "Name";
                 cmb_boxes.ValueMember = "box_no";
-                box_const = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " ;");
-                cmb_boxes.DataSource = box_const;
+                dt_boxes = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " ;");
+                cmb_boxes.DataSource = dt_boxes;
              }
             else
             {
@@ -92,8 +92,8 @@ namespace ARCHIVE_SYS
 
                 cmb_boxes.DisplayMember = "Name";
                 cmb_boxes.ValueMember = "box_no";
-                box_const = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " and box_no=any(select box_no from arch_boxes_priv where UserID=" + Properties.Settings.Default.user_id + ");");
-                cmb_boxes.DataSource = box_const;
+                dt_boxes = access.SelectData("select * from arch_boxes where box_state='فرعي' and BranchID=" + Properties.Settings.Default.branch_id + " and box_no=any(select box_no from arch_boxes_priv where UserID=" + Properties.Settings.Default.user_id + ");");
+                cmb_boxes.DataSource = dt_boxes;
             }
 
             cmb_from_date.Checked = false;
@@ -283,14 +283,14 @@ namespace ARCHIVE_SYS
         {
 
             DataSet ds = new DataSet();
-            DataTable ds1 = new DataTable();
-            ds1 = access.SelectData("select * from arch_reports where report_no=1  and BranchID=" + Properties.Settings.Default.branch_id + ";");
+            DataTable dt_reports = new DataTable();
+            dt_reports = access.SelectData("select * from arch_reports where report_no=1  and BranchID=" + Properties.Settings.Default.branch_id + ";");
 
-            DataTable ds11 = new DataTable();
-            ds11 = access.SelectData(sql_query);
+            DataTable dt_moved = new DataTable();
+            dt_moved = access.SelectData(sql_query);
 
-            ds.Tables.Add(ds1);
-            ds.Tables.Add(ds11);
+            ds.Tables.Add(dt_reports);
+            ds.Tables.Add(dt_moved);
 
             ReportDataSource rprt = new ReportDataSource("ds_reports", ds.Tables[0]);
             ReportDataSource rprt1 = new ReportDataSource("ds_files_moved", ds.Tables[1]);
@@ -304,19 +304,19 @@ namespace ARCHIVE_SYS
 
             ReportParameter[] report_parm = new ReportParameter[5];
 
-            ReportParameter rprtprm = new ReportParameter("from_date", cmb_from_date.Text); report_parm[0] = rprtprm;
-            ReportParameter rprtprm1 = new ReportParameter("to_date", cmb_to_date.Text); report_parm[1] = rprtprm1;
-            ReportParameter rprtprm2 = new ReportParameter("branch_name", cmb_branch.Text); report_parm[2] = rprtprm2;
+            report_parm[0] = new ReportParameter("from_date", cmb_from_date.Text);
+            report_parm[1] = new ReportParameter("to_date", cmb_to_date.Text);
+            report_parm[2] = new ReportParameter("branch_name", cmb_branch.Text);
             if (cmb_boxes.SelectedIndex == -1)
             {
-                ReportParameter rprtprm3 = new ReportParameter("box_name", "كل البوكسات"); report_parm[3] = rprtprm3;
+                report_parm[3] = new ReportParameter("box_name", "كل البوكسات");
             }
             else
             {
-                ReportParameter rprtprm3 = new ReportParameter("box_name", cmb_boxes.Text); report_parm[3] = rprtprm3;
+                report_parm[3] = new ReportParameter("box_name", cmb_boxes.Text);
             }
 
-            ReportParameter rprtprm4 = new ReportParameter("user_name", Properties.Settings.Default.user_name); report_parm[4] = rprtprm4;
+            report_parm[4] = new ReportParameter("user_name", Properties.Settings.Default.user_name);
 
 
             rdlc.reportViewer1.LocalReport.ReportPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\report_files_moved.rdlc";
