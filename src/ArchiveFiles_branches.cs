@@ -30,7 +30,7 @@ namespace ARCHIVE_SYS
         DataGridViewButtonColumn dgv_delete_btn = new DataGridViewButtonColumn();
         DataTable dt_child = new DataTable();
         TreeNode _selectedNode = null;
-        DataTable _acountsTb = null;
+        DataTable _boxesTb = null;
         public string ref_no = "0", cust_name = "", cust_id = "", ID_no = "", cust_phone = "";
         string financial_doc_id_ = "";
         string tra_date = "";
@@ -221,7 +221,7 @@ namespace ARCHIVE_SYS
 
         private void parent_childs(int parentId)
         {
-            foreach (DataRow row in _acountsTb.Select("[box_parent_no]=" + parentId))
+            foreach (DataRow row in _boxesTb.Select("[box_parent_no]=" + parentId))
             {
                 DataRow nrow = dt_child.NewRow();
                 nrow[0] = row["box_no"].ToString();
@@ -890,8 +890,8 @@ namespace ARCHIVE_SYS
                 file_id = txt_file_id.Text;
                 financial_doc_id = txt_financial_doc_id.Text;
 
-                SearchForm search_form = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
-                search_form.ShowDialog();
+                SearchForm search = new SearchForm(this, "ArchiveFiles", txt_box_id.Text);
+                search.ShowDialog();
                
                 txt_file_id.Text = file_id;
                 txt_financial_doc_id.Text = financial_doc_id;
@@ -1061,8 +1061,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_fileDep.AccessibleName;
             dep_name = txt_fileDep.Text;
-            SearchForm f2 = new SearchForm(this, "ArchiveFiles", "Dep");
-            f2.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles", "Dep");
+            search.ShowDialog();
             txt_fileDep.Text = dep_name;
             txt_fileDep.AccessibleName = dep_id;
         }
@@ -1174,8 +1174,8 @@ namespace ARCHIVE_SYS
         {
             dep_id = txt_org_id.Text;
             dep_name = txt_org_name.Text;
-            SearchForm f2 = new SearchForm(this, "ArchiveFiles","");
-            f2.ShowDialog();
+            SearchForm search = new SearchForm(this, "ArchiveFiles","");
+            search.ShowDialog();
             txt_org_id.Text = dep_id;
             txt_org_name.Text = dep_name;
         }
