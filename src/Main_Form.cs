@@ -59,7 +59,7 @@ namespace ARCHIVE_SYS
             this.barButtonItem22 = new DevExpress.XtraBars.BarButtonItem();
             this.users_priv = new DevExpress.XtraBars.BarButtonItem();
             this.change_pass = new DevExpress.XtraBars.BarButtonItem();
-            this.backup = new DevExpress.XtraBars.BarButtonItem();
+            this.branches_observation = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem28 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem29 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem30 = new DevExpress.XtraBars.BarButtonItem();
@@ -79,7 +79,7 @@ namespace ARCHIVE_SYS
             this.degrees = new DevExpress.XtraBars.BarButtonItem();
             this.sending_mode = new DevExpress.XtraBars.BarButtonItem();
             this.files_category = new DevExpress.XtraBars.BarButtonItem();
-            this.barcode_conf = new DevExpress.XtraBars.BarButtonItem();
+            this.branches_conf = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem39 = new DevExpress.XtraBars.BarButtonItem();
             this.inbox_moved = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
@@ -226,7 +226,7 @@ namespace ARCHIVE_SYS
             this.barButtonItem22,
             this.users_priv,
             this.change_pass,
-            this.backup,
+            this.branches_observation,
             this.barButtonItem28,
             this.barButtonItem29,
             this.barButtonItem30,
@@ -246,7 +246,7 @@ namespace ARCHIVE_SYS
             this.degrees,
             this.sending_mode,
             this.files_category,
-            this.barcode_conf,
+            this.branches_conf,
             this.barButtonItem39,
             this.inbox_moved,
             this.barButtonItem2,
@@ -450,14 +450,14 @@ namespace ARCHIVE_SYS
             this.change_pass.Name = "change_pass";
             this.change_pass.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.change_pass_ItemClick);
             // 
-            // backup
+            // branches_observation
             // 
-            this.backup.Caption = "الرقابه على الفروع";
-            this.backup.Id = 33;
-            this.backup.ImageUri.Uri = "AddNewDataSource";
-            this.backup.LargeWidth = 80;
-            this.backup.Name = "backup";
-            this.backup.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.backup_ItemClick);
+            this.branches_observation.Caption = "الرقابه على الفروع";
+            this.branches_observation.Id = 33;
+            this.branches_observation.ImageUri.Uri = "AddNewDataSource";
+            this.branches_observation.LargeWidth = 80;
+            this.branches_observation.Name = "branches_observation";
+            this.branches_observation.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.branches_observation_ItemClick);
             // 
             // barButtonItem28
             // 
@@ -606,14 +606,14 @@ namespace ARCHIVE_SYS
             this.files_category.Name = "files_category";
             this.files_category.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.files_category_ItemClick);
             // 
-            // barcode_conf
+            // branches_conf
             // 
-            this.barcode_conf.Caption = "بيانات الفروع";
-            this.barcode_conf.Id = 56;
-            this.barcode_conf.ImageUri.Uri = "Home";
-            this.barcode_conf.LargeWidth = 80;
-            this.barcode_conf.Name = "barcode_conf";
-            this.barcode_conf.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barcode_conf_ItemClick);
+            this.branches_conf.Caption = "بيانات الفروع";
+            this.branches_conf.Id = 56;
+            this.branches_conf.ImageUri.Uri = "Home";
+            this.branches_conf.LargeWidth = 80;
+            this.branches_conf.Name = "branches_conf";
+            this.branches_conf.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.branches_conf_ItemClick);
             // 
             // barButtonItem39
             // 
@@ -831,7 +831,7 @@ namespace ARCHIVE_SYS
             // 
             // ribbonPageGroup25
             // 
-            this.ribbonPageGroup25.ItemLinks.Add(this.barcode_conf);
+            this.ribbonPageGroup25.ItemLinks.Add(this.branches_conf);
             this.ribbonPageGroup25.ItemLinks.Add(this.barButtonItem6);
             this.ribbonPageGroup25.Name = "ribbonPageGroup25";
             // 
@@ -911,7 +911,7 @@ namespace ARCHIVE_SYS
             // 
             // ribbonPageGroup20
             // 
-            this.ribbonPageGroup20.ItemLinks.Add(this.backup);
+            this.ribbonPageGroup20.ItemLinks.Add(this.branches_observation);
             this.ribbonPageGroup20.Name = "ribbonPageGroup20";
             // 
             // ribbonPageGroup16
@@ -1697,7 +1697,7 @@ namespace ARCHIVE_SYS
         public DevExpress.XtraBars.BarButtonItem barButtonItem22;
         public DevExpress.XtraBars.BarButtonItem users_priv;
         public DevExpress.XtraBars.BarButtonItem change_pass;
-        public DevExpress.XtraBars.BarButtonItem backup;
+        public DevExpress.XtraBars.BarButtonItem branches_observation;
         public DevExpress.XtraBars.BarButtonItem barButtonItem28;
         public DevExpress.XtraBars.BarButtonItem barButtonItem29;
         public DevExpress.XtraBars.BarButtonItem barButtonItem30;
@@ -1717,7 +1717,7 @@ namespace ARCHIVE_SYS
         private DevExpress.XtraBars.BarButtonItem degrees;
         private DevExpress.XtraBars.BarButtonItem sending_mode;
         private DevExpress.XtraBars.BarButtonItem files_category;
-        private DevExpress.XtraBars.BarButtonItem barcode_conf;
+        private DevExpress.XtraBars.BarButtonItem branches_conf;
         public DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
         public DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
         public DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup4;
@@ -1898,7 +1898,7 @@ namespace ARCHIVE_SYS
             category.Show();
         }
 
-        private void barcode_conf_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void branches_conf_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             branches branche = new branches();
             branche.Show();
@@ -1934,7 +1934,7 @@ namespace ARCHIVE_SYS
             change.ShowDialog();
         }
 
-        private void backup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void branches_observation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             observation_screen scre = new observation_screen();
             scre.ShowDialog();
