@@ -105,14 +105,14 @@ namespace ARCHIVE_SYS
         #region generate barcode
         public void GenerateBarcode()
             {
-                int Weight = 200;
+                int Width = 200;
                 int Height = 30;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 dt = access.SelectData("select * from arch_barcode_setting where category='0'");
                 if (dt.Rows.Count > 0)
                 {
                 
-                    Weight = Convert.ToInt32(dt.Rows[0][3]);
+                    Width = Convert.ToInt32(dt.Rows[0][3]);
                     Height = Convert.ToInt32(dt.Rows[0][4]);
                     string logo_val = dt.Rows[0][6].ToString();
                     string title_va1 = dt.Rows[0][7].ToString();
@@ -410,7 +410,7 @@ namespace ARCHIVE_SYS
                     if (type != BarcodeLib.TYPE.UNSPECIFIED)
                     {
                         bar.IncludeLabel = true;
-                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Weight, Height);
+                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Width, Height);
                     }
                 }
                 catch (Exception ex)
