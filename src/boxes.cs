@@ -484,16 +484,16 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string i;
+                    string ins;
                     if (check_deal_stoping.Checked == true)
                     {
-                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'1',@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
+                        ins = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'1',@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
                     else
                     {
-                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'0',null,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
+                        ins = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'0',null,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
-                    access.ExecData(i, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
+                    access.ExecData(ins, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
 
                     MessageBox.Show("تمت الإضافة بنجاح");
                     btn_barcode.Enabled = true;
