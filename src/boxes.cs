@@ -389,7 +389,7 @@ namespace ARCHIVE_SYS
                     switch (dt.Rows[0][2].ToString().Trim())
                     {
                         case "Code 93": type = BarcodeLib.TYPE.CODE93; break;
-                        case "Standard 2 of 5": type = BarcodeLib.TYPE.STANDARD2OF5; break;
+                        case "Standard 2 of 5": type = BarcodeLib.TYPE.Standard2of5; break;
                         case "Code 128": type = BarcodeLib.TYPE.CODE128; break;
                         case "Code 128-A": type = BarcodeLib.TYPE.CODE128A; break;
                         case "Code 128-B": type = BarcodeLib.TYPE.CODE128B; break;
