@@ -15,14 +15,12 @@ using ZXing.OneD;
 
 namespace BarcodeLib
 {
-    /// <summary>The symbologies the program asks for. STANDARD2OF5 and Standard2of5 are one
-    /// symbology: the two screens spell it differently.</summary>
+    /// <summary>The symbologies the program asks for.</summary>
     public enum TYPE
     {
         UNSPECIFIED,
         CODE93,
         Standard2of5,
-        STANDARD2OF5 = Standard2of5,
         CODE128,
         CODE128A,
         CODE128B,
