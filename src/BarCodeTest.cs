@@ -503,21 +503,21 @@ namespace ARCHIVE_SYS
         public void SetTextWidth(object sender, TextBox Txt)
         {
 
-            NumericUpDown temp = (NumericUpDown)sender;
+            NumericUpDown spinner = (NumericUpDown)sender;
             decimal prev;
-            prevValueText1.TryGetValue(temp, out prev);
+            prevValueText1.TryGetValue(spinner, out prev);
             // If the passed sender is smaller than its previous value then its width must be decreased
-            if (temp.Value < prev)
+            if (spinner.Value < prev)
             {
-                Txt.Width = Txt.Width - int.Parse((prev - temp.Value).ToString());
+                Txt.Width = Txt.Width - int.Parse((prev - spinner.Value).ToString());
             }
             // If the passed sender is bigger than its previous value then its width must be increased
-            else if (temp.Value > prev)
+            else if (spinner.Value > prev)
             {
-                Txt.Width = Txt.Width + int.Parse((temp.Value - prev).ToString());
+                Txt.Width = Txt.Width + int.Parse((spinner.Value - prev).ToString());
             }
             // Set the previous value of this sender to the current value for any future events
-            prevValueText1[temp] = temp.Value;
+            prevValueText1[spinner] = spinner.Value;
         }
 
         private void btn_txt1_font_Click(object sender, EventArgs e)
