@@ -27,7 +27,7 @@ namespace ARCHIVE_SYS
         private int test_insert_and_update = 0;
         Barcode bar = new Barcode();
         BarcodeLib.TYPE type;
-        Dictionary<NumericUpDown, decimal> prevValueText1 = new Dictionary<NumericUpDown, decimal>();
+        Dictionary<NumericUpDown, decimal> prevValues = new Dictionary<NumericUpDown, decimal>();
         string path;
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -497,7 +497,7 @@ namespace ARCHIVE_SYS
         /// <summary>
         /// Grows or shrinks a title box by the difference between the spinner's new value and its
         /// previous one. For example, going from 10 to 12 adds 2 px, and going back from 12 to 10
-        /// removes 2 px. prevValueText1 keeps the previous value of each spinner apart (0 before
+        /// removes 2 px. prevValues keeps the previous value of each spinner apart (0 before
         /// its first change).
         /// </summary>
         public void SetTextWidth(object sender, TextBox Txt)
@@ -505,7 +505,7 @@ namespace ARCHIVE_SYS
 
             NumericUpDown spinner = (NumericUpDown)sender;
             decimal prev;
-            prevValueText1.TryGetValue(spinner, out prev);
+            prevValues.TryGetValue(spinner, out prev);
             // If the passed sender is smaller than its previous value then its width must be decreased
             if (spinner.Value < prev)
             {
@@ -517,7 +517,7 @@ namespace ARCHIVE_SYS
                 Txt.Width = Txt.Width + int.Parse((spinner.Value - prev).ToString());
             }
             // Set the previous value of this sender to the current value for any future events
-            prevValueText1[spinner] = spinner.Value;
+            prevValues[spinner] = spinner.Value;
         }
 
         private void btn_txt1_font_Click(object sender, EventArgs e)
