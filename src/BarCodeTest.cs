@@ -176,9 +176,9 @@ namespace ARCHIVE_SYS
                 int i = 0;
                 // Finds the index of RotateNoneFlipNone by a case-insensitive name match. If the
                 // name were absent, i would end equal to the item count.
-                foreach (object vTR in cbRotateFlip.Items)
+                foreach (object item in cbRotateFlip.Items)
                 {
-                    if (vTR.ToString().Trim().ToLower() == "rotatenoneflipnone")
+                    if (item.ToString().Trim().ToLower() == "rotatenoneflipnone")
                     {
                         break;
                     }
