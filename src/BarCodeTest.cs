@@ -147,12 +147,11 @@ namespace ARCHIVE_SYS
                 // The next pattern_no (highest + 1) goes into the id box. Its TextChanged handler
                 // encodes that text as the barcode data.
                 txt_pattern_id.Text = access.SelectData("select nvl(max(pattern_no),0)+1 from arch_barcode_setting;").Rows[0][0].ToString();
-                DataTable dt = new DataTable();
                 // Column order here is a contract. Indexes 2 to 10 are hidden, and
                 // dgv_pattern_CellClick reads the cells back by the same indexes. Adding or moving
                 // a column in this select means changing both places, and the identical selects in
                 // save and delete.
-                dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                 dgv_pattern.Columns[2].Visible = false;
                 dgv_pattern.Columns[3].Visible = false;
                 dgv_pattern.Columns[4].Visible = false;
@@ -765,10 +764,9 @@ namespace ARCHIVE_SYS
                     MessageBox.Show(" تم الإضافة بنجاح");
                     // The pattern is saved under the number in the id box: a further save updates it.
                     test_insert_and_update = 1;
-                    DataTable dt = new DataTable();
                     // Rebinding refreshes the list from the table and regenerates its columns, so
                     // indexes 2 to 10 are hidden again as in TestApp_Load.
-                    dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                     for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
@@ -811,8 +809,7 @@ namespace ARCHIVE_SYS
                     } // end User Tracing --------------------
 
                     MessageBox.Show(" تم التعديل بنجاح");
-                    DataTable dt = new DataTable();
-                    dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                     for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
@@ -848,8 +845,7 @@ namespace ARCHIVE_SYS
                 } // end User Tracing --------------------
 
                 MessageBox.Show(" تم الحذف بنجاح");
-                DataTable dt = new DataTable();
-                dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                 for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
             }
             else
