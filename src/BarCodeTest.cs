@@ -27,7 +27,7 @@ namespace ARCHIVE_SYS
         private int test_insert_and_update = 0;
         Barcode bar = new Barcode();
         BarcodeLib.TYPE type;
-        Dictionary<NumericUpDown, decimal> prevValueText1 = new Dictionary<NumericUpDown, decimal>();
+        Dictionary<NumericUpDown, decimal> prevValues = new Dictionary<NumericUpDown, decimal>();
         string path;
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -147,12 +147,11 @@ namespace ARCHIVE_SYS
                 // The next pattern_no (highest + 1) goes into the id box. Its TextChanged handler
                 // encodes that text as the barcode data.
                 txt_pattern_id.Text = access.SelectData("select nvl(max(pattern_no),0)+1 from arch_barcode_setting;").Rows[0][0].ToString();
-                DataTable dt = new DataTable();
                 // Column order here is a contract. Indexes 2 to 10 are hidden, and
                 // dgv_pattern_CellClick reads the cells back by the same indexes. Adding or moving
                 // a column in this select means changing both places, and the identical selects in
                 // save and delete.
-                dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                 dgv_pattern.Columns[2].Visible = false;
                 dgv_pattern.Columns[3].Visible = false;
                 dgv_pattern.Columns[4].Visible = false;
@@ -176,9 +175,9 @@ namespace ARCHIVE_SYS
                 int i = 0;
                 // Finds the index of RotateNoneFlipNone by a case-insensitive name match. If the
                 // name were absent, i would end equal to the item count.
-                foreach (object vTR in cbRotateFlip.Items)
+                foreach (object item in cbRotateFlip.Items)
                 {
-                    if (vTR.ToString().Trim().ToLower() == "rotatenoneflipnone")
+                    if (item.ToString().Trim().ToLower() == "rotatenoneflipnone")
                     {
                         break;
                     }
@@ -497,27 +496,27 @@ namespace ARCHIVE_SYS
         /// <summary>
         /// Grows or shrinks a title box by the difference between the spinner's new value and its
         /// previous one. For example, going from 10 to 12 adds 2 px, and going back from 12 to 10
-        /// removes 2 px. prevValueText1 keeps the previous value of each spinner apart (0 before
+        /// removes 2 px. prevValues keeps the previous value of each spinner apart (0 before
         /// its first change).
         /// </summary>
         public void SetTextWidth(object sender, TextBox Txt)
         {
 
-            NumericUpDown temp = (NumericUpDown)sender;
+            NumericUpDown spinner = (NumericUpDown)sender;
             decimal prev;
-            prevValueText1.TryGetValue(temp, out prev);
+            prevValues.TryGetValue(spinner, out prev);
             // If the passed sender is smaller than its previous value then its width must be decreased
-            if (temp.Value < prev)
+            if (spinner.Value < prev)
             {
-                Txt.Width = Txt.Width - int.Parse((prev - temp.Value).ToString());
+                Txt.Width = Txt.Width - int.Parse((prev - spinner.Value).ToString());
             }
             // If the passed sender is bigger than its previous value then its width must be increased
-            else if (temp.Value > prev)
+            else if (spinner.Value > prev)
             {
-                Txt.Width = Txt.Width + int.Parse((temp.Value - prev).ToString());
+                Txt.Width = Txt.Width + int.Parse((spinner.Value - prev).ToString());
             }
             // Set the previous value of this sender to the current value for any future events
-            prevValueText1[temp] = temp.Value;
+            prevValues[spinner] = spinner.Value;
         }
 
         private void btn_txt1_font_Click(object sender, EventArgs e)
@@ -765,10 +764,9 @@ namespace ARCHIVE_SYS
                     MessageBox.Show(" تم الإضافة بنجاح");
                     // The pattern is saved under the number in the id box: a further save updates it.
                     test_insert_and_update = 1;
-                    DataTable dt = new DataTable();
                     // Rebinding refreshes the list from the table and regenerates its columns, so
                     // indexes 2 to 10 are hidden again as in TestApp_Load.
-                    dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                     for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
@@ -811,8 +809,7 @@ namespace ARCHIVE_SYS
                     } // end User Tracing --------------------
 
                     MessageBox.Show(" تم التعديل بنجاح");
-                    DataTable dt = new DataTable();
-                    dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                    dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                     for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
                 }
                 else
@@ -848,8 +845,7 @@ namespace ARCHIVE_SYS
                 } // end User Tracing --------------------
 
                 MessageBox.Show(" تم الحذف بنجاح");
-                DataTable dt = new DataTable();
-                dgv_pattern.DataSource = dt = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
+                dgv_pattern.DataSource = access.SelectData("select pattern_no as'كود النسخة',pattern_name as'اسم النسخة',barcode_type,width,height,category,print_logo,print_comp_name,print_branch_name,print_box_name,print_file_name from arch_barcode_setting;");
                 for (int c = 2; c <= 10; c++) dgv_pattern.Columns[c].Visible = false;
             }
             else

@@ -105,14 +105,14 @@ namespace ARCHIVE_SYS
         #region generate barcode
         public void GenerateBarcode()
             {
-                int Weight = 200;
+                int Width = 200;
                 int Height = 30;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 dt = access.SelectData("select * from arch_barcode_setting where category='0'");
                 if (dt.Rows.Count > 0)
                 {
                 
-                    Weight = Convert.ToInt32(dt.Rows[0][3]);
+                    Width = Convert.ToInt32(dt.Rows[0][3]);
                     Height = Convert.ToInt32(dt.Rows[0][4]);
                     string logo_val = dt.Rows[0][6].ToString();
                     string title_va1 = dt.Rows[0][7].ToString();
@@ -389,7 +389,7 @@ namespace ARCHIVE_SYS
                     switch (dt.Rows[0][2].ToString().Trim())
                     {
                         case "Code 93": type = BarcodeLib.TYPE.CODE93; break;
-                        case "Standard 2 of 5": type = BarcodeLib.TYPE.STANDARD2OF5; break;
+                        case "Standard 2 of 5": type = BarcodeLib.TYPE.Standard2of5; break;
                         case "Code 128": type = BarcodeLib.TYPE.CODE128; break;
                         case "Code 128-A": type = BarcodeLib.TYPE.CODE128A; break;
                         case "Code 128-B": type = BarcodeLib.TYPE.CODE128B; break;
@@ -410,7 +410,7 @@ namespace ARCHIVE_SYS
                     if (type != BarcodeLib.TYPE.UNSPECIFIED)
                     {
                         bar.IncludeLabel = true;
-                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Weight, Height);
+                        pictureBox1.Image = bar.Encode(type, category_num.Text.Trim(), Color.Black, Color.White, Width, Height);
                     }
                 }
                 catch (Exception ex)
@@ -484,16 +484,16 @@ namespace ARCHIVE_SYS
                 }
                 else
                 {
-                    string i;
+                    string ins;
                     if (check_deal_stoping.Checked == true)
                     {
-                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'1',@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
+                        ins = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'1',@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
                     else
                     {
-                        i = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'0',null,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
+                        ins = "insert into arch_boxes values(@p0,@p1,@p2,@p3,@p4,@p5,'0',null,@p7,@p8,@p9,@p10,@p11,@p12,@p13)";
                     }
-                    access.ExecData(i, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
+                    access.ExecData(ins, category_num.Text, Properties.Settings.Default.branch_id, txt_par_num.Text, category_name.Text, txt_box_eng_name.Text, cmb_date_creation.Value.ToString("yyyy-MM-dd HH:mm:ss"), cmb_stoping_date.Value.ToString("yyyy-MM-dd HH:mm:ss"), txt_cause_stoping.Text, txt_stoping_person.Text, cmb_boxType.Text, cmb_box_type.Text, Properties.Settings.Default.user_id, cmb_box_location.SelectedValue, cmb_box_categ.SelectedValue);
 
                     MessageBox.Show("تمت الإضافة بنجاح");
                     btn_barcode.Enabled = true;
