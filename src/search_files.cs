@@ -2592,6 +2592,7 @@ namespace ARCHIVE_SYS
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_files.RowHeadersDefaultCellStyle = dataGridViewCellStyle5;
             this.dgv_files.RowHeadersVisible = false;
+            this.dgv_files.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dgv_files.Size = new System.Drawing.Size(790, 396);
             this.dgv_files.TabIndex = 46;
             this.dgv_files.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_files_CellClick);

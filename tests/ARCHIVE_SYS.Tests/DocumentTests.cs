@@ -278,16 +278,60 @@ namespace ARCHIVE_SYS.Tests
             }
         }
 
-        [Fact]
-        public void search_files_refuses_to_delete_for_a_user_without_the_right_to_delete()
+        // A user of branch 1 who may open search_files and sees the box, but may not delete; the
+        // user is signed in.
+        static int NewSearchUser(int box)
         {
-            Ui.SignInAdmin();
-            int box = NewBox(), file = NewFile(box), user = NewNumber();
-            // A user of branch 1 who may open search_files and sees the box, but may not delete.
+            int user = NewNumber();
             Ui.Db.ExecData("insert into Roles_Users values(@p0,@p0,@p1,'x',@p1,1,0)", user, "u" + user);
             Ui.Db.ExecData("insert into roles_userpriv values(@p0,@p0,2,0,1)", user);
             Ui.Db.ExecData("insert into arch_boxes_priv values(@p0,@p1,1)", user, box);
             Properties.Settings.Default.user_id = user.ToString();
+            return user;
+        }
+
+        static void DropSearchUser(int user)
+        {
+            Ui.Db.ExecData("delete from arch_boxes_priv where UserID=@p0", user);
+            Ui.Db.ExecData("delete from roles_userpriv where ID=@p0", user);
+            Ui.Db.ExecData("delete from Roles_Users where ID=@p0", user);
+            Ui.SignInAdmin();
+        }
+
+        // search_files opened as Main_Form opens it, by a user whose only box holds 18 files of
+        // today: the grid holds them only without its horizontal scroll bar. A grid that shows and
+        // hides its scroll bars in turn paints for ever; it is hidden after 100 paints, so that the
+        // test fails and the run goes on.
+        [Fact]
+        public void search_files_opens_on_18_files_of_today()
+        {
+            Ui.SignInAdmin();
+            int box = NewBox();
+            for (int i = 0; i < 18; i++) NewFile(box);
+            int user = NewSearchUser(box);
+            search_files search = new search_files(0);
+            DataGridView files = Ui.Get<DataGridView>(search, "dgv_files");
+            int paints = 0;
+            files.Paint += (s, e) => { if (++paints == 100) files.Hide(); };
+            try
+            {
+                search.Show();
+                for (int k = 0; k < 10; k++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal(18, files.Rows.Count);
+                Assert.InRange(paints, 1, 99);
+            }
+            finally
+            {
+                search.Close(); search.Dispose();
+                DropSearchUser(user);
+            }
+        }
+
+        [Fact]
+        public void search_files_refuses_to_delete_for_a_user_without_the_right_to_delete()
+        {
+            Ui.SignInAdmin();
+            int box = NewBox(), file = NewFile(box), user = NewSearchUser(box);
             search_files search = new search_files(0);
             try
             {
@@ -302,10 +346,7 @@ namespace ARCHIVE_SYS.Tests
             finally
             {
                 search.Close(); search.Dispose();
-                Ui.Db.ExecData("delete from arch_boxes_priv where UserID=@p0", user);
-                Ui.Db.ExecData("delete from roles_userpriv where ID=@p0", user);
-                Ui.Db.ExecData("delete from Roles_Users where ID=@p0", user);
-                Ui.SignInAdmin();
+                DropSearchUser(user);
             }
         }
 
